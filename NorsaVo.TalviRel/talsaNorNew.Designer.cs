@@ -1,4 +1,4 @@
-namespace MelvaRel
+namespace NorsaVo.TalviRel
 {
 	public partial class talsaNorNew
 	{

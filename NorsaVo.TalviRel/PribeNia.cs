@@ -5,7 +5,7 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 
-namespace ProInfoDownloader
+namespace NorsaVo.TalviRel
 {
     /// <summary>
     /// Holds the application-wide theme state as static fields. The palette fields, skin images and

@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
-namespace MelvaRel
+namespace NorsaVo.TalviRel
 {
 	public partial class talsaNorNew: Form
 	{

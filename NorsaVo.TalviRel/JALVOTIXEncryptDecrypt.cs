@@ -7,7 +7,7 @@ using System.IO;
 using System.Text;
 
 
-namespace ProRestore
+namespace NorsaVo.TalviRel
 {
     public class JALVOTIXEncryptDecrypt
     {

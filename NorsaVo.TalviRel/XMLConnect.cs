@@ -8,7 +8,7 @@ using System.Xml;
 using System.Windows.Forms;
 using System.Collections.Specialized;
 
-namespace ProInfoDownloader
+namespace NorsaVo.TalviRel
 {
     /// <summary>
     /// Runs a small SQL-like query language over encrypted XML customer files and returns the
