@@ -6,7 +6,11 @@ root=$(cd "$(dirname "$0")" && pwd)
 cd "$root"
 dotnet build NorsaVo.sln -nologo -v q -clp:ErrorsOnly
 export MONO_IOMAP=all MONO_REGISTRY_PATH="$root/tests/bin/.registry" PROCESSOR_ARCHITECTURE=x86
-runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48*/xunit.console.exe | head -1)
+# The runner is copied beside the images that the programs' theme classes load from their start folder.
+rm -rf tests/bin/runner; mkdir -p tests/bin/runner/images
+cp -r "$(dirname "$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48*/xunit.console.exe | head -1)")"/. tests/bin/runner/
+find sample -path '*images/*' -type f -exec cp {} tests/bin/runner/images/ \;
+runner=tests/bin/runner/xunit.console.exe
 set +e
 xvfb-run -a mono "$runner" tests/bin/Debug/NorsaVo.Tests.dll -noshadow -parallel none -xml tests/bin/results.xml > tests/bin/xunit.log 2>&1
 rc=$?

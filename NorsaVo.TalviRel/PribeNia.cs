@@ -1,6 +1,6 @@
 using System.Data;
 using System.IO;
-using Infragistics.Win;
+using JALVOTIXDskProInfoDownloaderHdrFunc = NorsaVo.TalviRel.PribeNia;
 using System;
 using System.Windows.Forms;
 using System.Drawing;
@@ -90,6 +90,16 @@ namespace NorsaVo.TalviRel
         /// a Bitmap copy of the icon rather than as an Icon.
         /// </summary>
         public static System.Drawing.Image PrdIcon = ReadImageFromFile("ShowIcon.ico");
+        public static System.Drawing.Image PrdDesignLogo = ReadImageFromFile("LogoDesign.gif");
+
+        // *****START-UP STEP IMAGES (launcher splash)
+        public static System.Drawing.Image disk = ReadImageFromFile("disk.png");
+        public static System.Drawing.Image config = ReadImageFromFile("config.png");
+        public static System.Drawing.Image network = ReadImageFromFile("network.png");
+        public static System.Drawing.Image dbimg = ReadImageFromFile("dbimg.png");
+        public static System.Drawing.Image pass = ReadImageFromFile("pass.png");
+        public static System.Drawing.Image Cbpass = ReadImageFromFile("Cbpass.png");
+        public static System.Drawing.Image fail = ReadImageFromFile("fail.png");
 
         // *****TOOL BAR IMAGES
         public static System.Drawing.Image blank = ReadImageFromFile("blank.png");
@@ -106,11 +116,6 @@ namespace NorsaVo.TalviRel
         public static string gstrSoftWarePatchVersion = "0";
         public static string gstrApplicationName = "JALVOTIXProDesktop";
         public static string gstrProductName = "OLTPRO";
-        /// <summary>
-        /// The theme code reads the site ID from JALVOTIXDskProInfoDownloaderHdrFunc.gstrSiteID,
-        /// not from this field, so setting only this field does not change which partner skin is
-        /// loaded.
-        /// </summary>
         public static string gstrSiteID = "0";
         public static string gstrSiteName = "ProductSite.example";
 

@@ -7,6 +7,7 @@ using System.Security;
 using System.Xml;
 using System.Windows.Forms;
 using System.Collections.Specialized;
+using JALVOTIXDskProInfoDownloaderHdrFunc = NorsaVo.TalviRel.BraneNo;
 
 namespace NorsaVo.TalviRel
 {
@@ -17,7 +18,7 @@ namespace NorsaVo.TalviRel
     /// unless they sit in the trailing WHERE part, where the tokens are joined back together with
     /// spaces.
     /// </summary>
-    public class XMLConnect
+    public partial class XMLConnect
     {
         public static string gstrFileName = null;
         public static string mstrCustomerInfoExt = ".JALVOTIX16";
@@ -1198,6 +1199,7 @@ namespace NorsaVo.TalviRel
             queryStr = queryStr.Replace(" = ", "=");
             queryStr = queryStr.Replace(" =", "=");
             queryStr = queryStr.Replace("= ", "=");
+            queryStr = queryStr.Replace(" order by ", " ORDERBY ");
             DataTable dt = new DataTable("ResultSet");
             if (queryStr != null)
             {
@@ -1212,6 +1214,7 @@ namespace NorsaVo.TalviRel
                         string conditions = null;
                         bool fromFlag = false;
                         string sortColumn = "";
+                        string distinctColumn = "";
                         for (int cnt = 1; cnt < queryArr.Length; cnt++)
                         {
                             if (queryArr[cnt].ToUpper().Trim() != "FROM" && !fromFlag)
@@ -1248,7 +1251,7 @@ namespace NorsaVo.TalviRel
                                         if (queryArr[cnt].ToUpper().Trim() == "DISTINCT" && fromFlag)
                                         {
                                             cnt = cnt + 1;
-                                            string temp1 = queryArr[cnt];
+                                            distinctColumn = queryArr[cnt];
                                         }
                                         else
                                         {
@@ -1265,6 +1268,7 @@ namespace NorsaVo.TalviRel
 
                         string pathName = "";
                         pathName = JALVOTIXDskProInfoDownloaderHdrFunc.gstrApplicationServerPath + "/data/" + strFileName + mstrCustomerInfoExt;
+                        if (tableName.StartsWith("ref_")) pathName = JALVOTIXDskProInfoDownloaderHdrFunc.gstrApplicationServerPath + mstrRefDataFile;
                         XmlDocument CustomerDoc = null;
                         try
                         {
@@ -1285,6 +1289,7 @@ namespace NorsaVo.TalviRel
                         strXMLQuery = "descendant::" + tableName;
                         if (conditions != null)
                         {
+                            conditions = ToXPathLiterals(conditions);
                             string[] conditionArr = null;
                             conditionArr = conditions.Split('&');
                             for (int condCount = 0; condCount < conditionArr.Length; condCount++)
@@ -1347,6 +1352,10 @@ namespace NorsaVo.TalviRel
                                 }
                                 dt.Rows.Add(row);
                             }
+                        }
+                        if (distinctColumn != "")
+                        {
+                            GetDistinctValues(dt, new string[] { distinctColumn });
                         }
                         if (sortColumn != "")
                         {
@@ -1441,7 +1450,7 @@ namespace NorsaVo.TalviRel
                                 columnStr = equalSign[1].Trim();
                                 if (columnStr != null && columnStr != "" && columnStr.Substring(0, 1) == "'" && columnStr.Substring(columnStr.Length - 1, 1) == "'")
                                 {
-                                    columnStr = columnStr.Substring(1, columnStr.Length - 2);
+                                    columnStr = columnStr.Substring(1, columnStr.Length - 2).Replace("''", "'");
                                 }
                                 conditionsArray1.Add(columnStr);
                             }
@@ -1451,6 +1460,7 @@ namespace NorsaVo.TalviRel
                         strXMLQuery1 = "descendant::" + queryArr[1];
                         if (conditions1 != null)
                         {
+                            conditions1 = ToXPathLiterals(conditions1);
                             string[] conditionArr1 = null;
                             conditionArr1 = conditions1.Split('&');
                             for (int condCount = 0; condCount < conditionArr1.Length; condCount++)
@@ -1629,7 +1639,7 @@ namespace NorsaVo.TalviRel
                                 colValStrN = queryArrN2[1].Trim();
                                 if (colValStrN.Substring(0, 1) == "'" && colValStrN.Substring(colValStrN.Length - 1, 1) == "'")
                                 {
-                                    colValStrN = colValStrN.Substring(1, colValStrN.Length - 2);
+                                    colValStrN = colValStrN.Substring(1, colValStrN.Length - 2).Replace("''", "'");
                                 }
                                 conditionArrN.Add(colValStrN);
                             }
@@ -1715,6 +1725,10 @@ namespace NorsaVo.TalviRel
                                 fs.Close();
                             }
                         }
+                        break;
+
+                    case "DELETE":
+                        dt = XMLFileQuery(ToXPathLiterals(queryStr), JALVOTIXDskProInfoDownloaderHdrFunc.gstrApplicationServerPath + "/data/" + strFileName + mstrCustomerInfoExt);
                         break;
 
                     default:

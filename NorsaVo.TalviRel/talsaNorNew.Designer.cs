@@ -1,3 +1,4 @@
+using JALVOTIXDskLiveUpdResource = NorsaVo.TalviRel.NorsaVoRes;
 namespace NorsaVo.TalviRel
 {
 	public partial class talsaNorNew

@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using JALVOTIXDskLiveUpdateHdrFunc = NorsaVo.TalviRel.BraneNo;
 
 namespace NorsaVo.TalviRel
 {
@@ -19,11 +20,11 @@ namespace NorsaVo.TalviRel
 			ApplyTheme();
 			// Rebranding happens only when the heading contains JALVOTIX and either the site id is
 			// positive or the self-prep flag is 1.
-			if (strWarningHead.Contains("JALVOTIX") && (JALVOTIXDskLiveUpdateHdrFunc.FormatInt(JALVOTIXDskLiveUpdateHdrFunc.gstrSiteID) > 0 || JALVOTIXDskLiveUpdateHdrFunc.gintSelfprepDesktopProductInd == 1))
+			if (strWarningHead.Contains("JALVOTIX") && (JALVOTIXDskLiveUpdateHdrFunc.FormatInt(PribeNia.gstrSiteID) > 0 || JALVOTIXDskLiveUpdateHdrFunc.gintSelfprepDesktopProductInd == 1))
 			{
 				strWarningHead = strWarningHead.Replace("OLTPRO",PribeNia.gstrProductName);
 				// Site 9035 keeps the JALVOTIX name, but OLTPRO above is still replaced.
-				if (JALVOTIXDskLiveUpdateHdrFunc.gstrSiteID != "9035") strWarningHead = strWarningHead.Replace("JALVOTIX",PribeNia.gstrProductName);
+				if (PribeNia.gstrSiteID != "9035") strWarningHead = strWarningHead.Replace("JALVOTIX",PribeNia.gstrProductName);
 			}
 			this.Icon = PribeNia.ShowIcon;
             if (strWarningHead == "") lblWarningHead.Text = " Warning"; else lblWarningHead.Text = " " + strWarningHead;
