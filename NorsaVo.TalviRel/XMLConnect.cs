@@ -1458,6 +1458,7 @@ namespace NorsaVo.TalviRel
 
                         string strXMLQuery1 = null;
                         strXMLQuery1 = "descendant::" + queryArr[1];
+                        string strWhereText1 = conditions1;
                         if (conditions1 != null)
                         {
                             conditions1 = ToXPathLiterals(conditions1);
@@ -1517,7 +1518,15 @@ namespace NorsaVo.TalviRel
                                 elemTableID.InnerText = ReplaceOriginalToSplChar(lintExistingIDVal.ToString());
                                 elemTableElem.AppendChild(elemTableID);
                                 docElem.AppendChild(elemTableElem);
-                                baseNode = CustomerInfodoc.SelectSingleNode(strXMLQuery1);
+                                baseNode = elemTableElem;
+                                // The new element takes the WHERE part's column='value' pairs, so that it is the match.
+                                foreach (string strPair in (strWhereText1 ?? "").Split('&'))
+                                {
+                                    System.Text.RegularExpressions.Match objPair = System.Text.RegularExpressions.Regex.Match(strPair, @"^\s*(\w+)\s*=\s*'(.*)'\s*$");
+                                    if (!objPair.Success) continue;
+                                    colNameArray1.Add(objPair.Groups[1].Value);
+                                    conditionsArray1.Add(objPair.Groups[2].Value.Replace("''", "'"));
+                                }
 
                             }
                             for (int cnt3 = 0; cnt3 < colNameArray1.Count; cnt3++)

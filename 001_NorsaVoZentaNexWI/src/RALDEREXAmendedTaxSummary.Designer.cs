@@ -38,7 +38,7 @@ namespace NorsaVo.ZentaNex.WI
             //To identify where the current control is pointing to in Framework!
             BraneNo.gstrControlName = this.Name;
 
-            XMLConnect.XMLQuery("update state_amended_org set st_amd_completed_ind='0' where state_abbr='" + this.Name.Substring(5, 2) + "'");
+            XMLConnect.XMLQuery("update state_amended_org set st_amd_completed_ind='0' where state_abbr='WI'");
             this.Height = 452;
             this.Width = 601;
             JALVOTIXFedContextMenu cFRefundsModule = new JALVOTIXFedContextMenu();

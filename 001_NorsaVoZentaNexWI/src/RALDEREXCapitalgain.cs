@@ -406,7 +406,7 @@ namespace NorsaVo.ZentaNex.WI
                     else
                         dtHelpContents.Rows.Add(new object[] { retValues });
 
-                    frmHelpShow frmShowHelp = new frmHelpShow(this.Name.Substring(5, 2), dtHelpContents);
+                    frmHelpShow frmShowHelp = new frmHelpShow("WI", dtHelpContents);
                     frmShowHelp.ShowDialog();
                 }
             }

@@ -213,7 +213,7 @@ namespace NorsaVo.ZentaNex.WI
             // manageSessionHistory returns the stored history entry for this page. Element 1 names
             // the page to rebuild, and an empty array means there is no earlier page to go back
             // to.
-            string[] m_Key = XMLConnect.manageSessionHistory("RETRIEVE", this.Name, Name.Substring(5, 2));
+            string[] m_Key = XMLConnect.manageSessionHistory("RETRIEVE", this.Name, "WI");
             if (m_Key.Length != 0 && !BraneNo.gblnIsStateTabChangedOnBack)
             {
                 UserControl stPage = (UserControl)RALDEREXFlowNav.getEqualPageObject(m_Key[1]);
@@ -277,7 +277,7 @@ namespace NorsaVo.ZentaNex.WI
             ValidateInputs("ALL");
             if (!blnErrFlag)
             {
-                XMLConnect.manageSessionHistory("INSERT", this.Name, this.Name.Substring(5, 2));
+                XMLConnect.manageSessionHistory("INSERT", this.Name, "WI");
                 BraneNo.gstrRegionName = "JALVOTIXUpdCdtChkList";
                 try
                 {

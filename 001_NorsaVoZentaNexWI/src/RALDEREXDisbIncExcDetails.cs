@@ -294,7 +294,7 @@ namespace NorsaVo.ZentaNex.WI
             // state tab already changed during the back action.
             if (strLastSessionArr.Length != 0 && !BraneNo.gblnIsStateTabChangedOnBack)
             {
-                UserControl objpage = RALDEREXFlowNav.getEqualPageObject(strLastSessionArr[1]);
+                UserControl objpage = (UserControl)RALDEREXFlowNav.getEqualPageObject(strLastSessionArr[1]);
                 UserControl uctrl = (UserControl)objpage;
                 uctrl.Dock = DockStyle.Top;
                 this.Parent.Controls.Add(uctrl);

@@ -210,7 +210,7 @@ namespace NorsaVo.ZentaNex.WI
                     else
                         dtHelp.Rows.Add(new object[] { strTag });
 
-                    NorsaVo.TalviRel.frmHelpShow frm = new NorsaVo.TalviRel.frmHelpShow(Name.Substring(5,2), dtHelp);
+                    NorsaVo.TalviRel.frmHelpShow frm = new NorsaVo.TalviRel.frmHelpShow("WI", dtHelp);
                     frm.ShowDialog();
                 }
             }

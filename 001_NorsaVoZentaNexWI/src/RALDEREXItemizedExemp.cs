@@ -472,7 +472,7 @@ namespace NorsaVo.ZentaNex.WI
             {
                 // Runs the state verification after the save above, so it sees the values just
                 // written.
-                NorsaVo.ZentaNex.OLTSTFunctions.STWIVerfiyDet();
+                OLTSTFunctions.STWIVerfiyDet();
             }
 
             if ((BraneNo.gblnIsReturnClosing) || (blnErrFlag && BraneNo.gblnIsNaviLinkClicked))

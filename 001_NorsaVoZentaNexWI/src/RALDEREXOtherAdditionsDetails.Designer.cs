@@ -10,7 +10,7 @@ using Infragistics.Win.Misc;
 using NorsaVo.EvlaVia;
 using NorsaVo.EvdaRix;
 using NorsaVo.TalviRel;
-using NorsaVo.JALVOTIXTextControl;
+using JALVOTIXTextControl;
 using NorsaVo.ZentaNex;
 using NorsaVo.ZentaNex.PelroTor;
 
@@ -574,7 +574,7 @@ namespace NorsaVo.ZentaNex.WI
             this.cboWIOthAdditDesc = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
             this.lblWICode = new System.Windows.Forms.Label();
             this.lblElrevan = new System.Windows.Forms.Label();
-            this.txtWIOthAdditElrevan = new NorsaVo.JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtWIOthAdditElrevan = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblDollar = new System.Windows.Forms.Label();
             this.errAddition = new System.Windows.Forms.ErrorProvider(this.components);
             this.cmdHelp = new Infragistics.Win.Misc.UltraButton();
@@ -733,13 +733,13 @@ namespace NorsaVo.ZentaNex.WI
             this.txtWIOthAdditElrevan.Name = "txtWIOthAdditElrevan";
             txtWIOthAdditElrevan.JALVOTIXBackColor = System.Drawing.Color.White;
             txtWIOthAdditElrevan.JALVOTIXErrorFlag = 0;
-            txtWIOthAdditElrevan.JALVOTIXInitialValue = NorsaVo.JALVOTIXTextControl.InitialValueType.FormatZero;
+            txtWIOthAdditElrevan.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             txtWIOthAdditElrevan.JALVOTIXMaxlength = 11;
             txtWIOthAdditElrevan.JALVOTIXReadOnly = false;
             txtWIOthAdditElrevan.JALVOTIXShowAsLabel = false;
             txtWIOthAdditElrevan.JALVOTIXText = "0";
             txtWIOthAdditElrevan.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            txtWIOthAdditElrevan.JALVOTIXTextBoxType = NorsaVo.JALVOTIXTextControl.TextBoxType.numberSigned;
+            txtWIOthAdditElrevan.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
             txtWIOthAdditElrevan.JALVOTIXUpperCase = true;
             this.txtWIOthAdditElrevan.Size = new System.Drawing.Size(110, 18);
             this.txtWIOthAdditElrevan.TabIndex = 7;

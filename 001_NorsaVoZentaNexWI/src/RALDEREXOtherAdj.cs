@@ -121,7 +121,7 @@ namespace NorsaVo.ZentaNex.WI
             {
                 if (tablename.Length > 0)
                 {
-                    UserControl refACCtrl = (UserControl)RALDEREXEntityFlow.getEntityFlow(tablename, mstrFormID);
+                    UserControl refACCtrl = (UserControl)RALDEREXEntityFlow.getEntityFlow(tablename);
                     refACCtrl.Dock = DockStyle.Top;
                     Parent.Controls.Add(refACCtrl);
 
@@ -145,7 +145,7 @@ namespace NorsaVo.ZentaNex.WI
             {
                 if (tablename.Length > 0)
                 {
-                    UserControl refACCtrl = (UserControl)RALDEREXEntityFlow.getEntityFlow(tablename, mstrFormID);
+                    UserControl refACCtrl = (UserControl)RALDEREXEntityFlow.getEntityFlow(tablename);
                     refACCtrl.Dock = DockStyle.Top;
                     Parent.Controls.Add(refACCtrl);
 

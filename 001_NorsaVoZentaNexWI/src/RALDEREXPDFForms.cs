@@ -34,9 +34,8 @@ namespace NorsaVo.ZentaNex.WI
                 cmdJALVOTIXSaveandContinue.Text = "Save && Continue Return";
 
             mstrFiledFormsList = "";
-            // Characters 5-6 of the control name give the state code, "WI" for "RALDEREXPDFForms";
-            // the same code filters the filed-forms table and the update below.
-            DataRow[] lstrFormsFiled = obj.dtFiledFormsForPMT.Select("FedOrSt='" + this.Name.Substring(5, 2) + "'");
+            // The state code "WI" filters the filed-forms table and the update below.
+            DataRow[] lstrFormsFiled = obj.dtFiledFormsForPMT.Select("FedOrSt='WI'");
             if (lstrFormsFiled.Length > 0) 
             {
                 mstrFiledFormsList = lstrFormsFiled[0]["FormsFiled"].ToString();
@@ -52,7 +51,7 @@ namespace NorsaVo.ZentaNex.WI
                 // "WI-1,WI-2"; quotes are doubled so a form name cannot end the SQL string early.
                 lstrqry = lstrqry + "StateFormsList='" + mstrFiledFormsList.Remove(mstrFiledFormsList.Length - 1).Replace("'", "''") + "'";
                 lstrqry = lstrqry + ",st_incomplete_ind='0'";
-                lstrqry = lstrqry + " where state='" + this.Name.Substring(5, 2) + "'";
+                lstrqry = lstrqry + " where state='WI'";
                 XMLConnect.XMLQuery(lstrqry);
 
             }
@@ -63,7 +62,7 @@ namespace NorsaVo.ZentaNex.WI
 
                 lstrqry = lstrqry + "StateFormsList=''";
                 lstrqry = lstrqry + ",st_incomplete_ind='0'";
-                lstrqry = lstrqry + " where state='" + this.Name.Substring(5, 2) + "'";
+                lstrqry = lstrqry + " where state='WI'";
                 XMLConnect.XMLQuery(lstrqry);
                 
             }

@@ -210,7 +210,7 @@ namespace NorsaVo.ZentaNex.WI
                     }
                     else
                         dtFAQInfo.Rows.Add(strPath);
-                    NorsaVo.TalviRel.frmHelpShow objfrmHelp = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtFAQInfo);
+                    NorsaVo.TalviRel.frmHelpShow objfrmHelp = new NorsaVo.TalviRel.frmHelpShow("WI", dtFAQInfo);
                     objfrmHelp.ShowDialog();
                 }
             }

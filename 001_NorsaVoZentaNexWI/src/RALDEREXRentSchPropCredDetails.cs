@@ -275,7 +275,7 @@ namespace NorsaVo.ZentaNex.WI
                         dtAVDCOUPHelp.Rows.Add(new object[] { strHelpExp });
 
 
-                    NorsaVo.TalviRel.frmHelpShow JALVOTIXAboutMsgScreen = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtAVDCOUPHelp);
+                    NorsaVo.TalviRel.frmHelpShow JALVOTIXAboutMsgScreen = new NorsaVo.TalviRel.frmHelpShow("WI", dtAVDCOUPHelp);
                     JALVOTIXAboutMsgScreen.ShowDialog();
 
                 }

@@ -463,7 +463,7 @@ namespace NorsaVo.ZentaNex.WI
                     }
                     else
                         dtFiles.Rows.Add(strHelpFileName);
-                    NorsaVo.TalviRel.frmHelpShow objfrmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dtFiles);
+                    NorsaVo.TalviRel.frmHelpShow objfrmHelpShow = new frmHelpShow("WI", dtFiles);
                     objfrmHelpShow.ShowDialog();
                 }
             }
@@ -526,7 +526,7 @@ namespace NorsaVo.ZentaNex.WI
             }
             if (BraneNo.gblnVerifySTCalOnTabChange == true)
             {
-                ZentaNex.OLTSTFunctions.STWIVerfiyDet();
+                OLTSTFunctions.STWIVerfiyDet();
             }
             if ((BraneNo.gblnIsReturnClosing == true) || (blnErrFlag == true && BraneNo.gblnIsNaviLinkClicked == true))
             {

@@ -128,7 +128,7 @@ namespace NorsaVo.ZentaNex.WI
             {
                 if (tablename.Length > 0)
                 {
-                    UserControl formObj = (UserControl)RALDEREXEntityFlow.getEntityFlow(tablename, "");
+                    UserControl formObj = (UserControl)RALDEREXEntityFlow.getEntityFlow(tablename);
                     formObj.Dock = System.Windows.Forms.DockStyle.Top;
                     this.Parent.Controls.Add(formObj);
                     // The next screen is added before this control is removed. The lookup is by
@@ -149,7 +149,7 @@ namespace NorsaVo.ZentaNex.WI
                 // saving.
                 if (tablename.Length > 0)
                 {
-                    UserControl formObj = (UserControl)RALDEREXEntityFlow.getEntityFlow(tablename, "");
+                    UserControl formObj = (UserControl)RALDEREXEntityFlow.getEntityFlow(tablename);
                     formObj.Dock = System.Windows.Forms.DockStyle.Top;
                     this.Parent.Controls.Add(formObj);
                     // Same hand-off as Back: add the entity flow screen, then dispose this one by

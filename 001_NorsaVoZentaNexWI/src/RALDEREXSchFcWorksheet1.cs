@@ -520,7 +520,7 @@ namespace NorsaVo.ZentaNex.WI
                         dtFAQ.Rows.Add(strTag);
                     // The first argument is the same two-character code used for the back button
                     // check.
-                    frmHelpShow helpAdvice = new frmHelpShow(this.Name.Substring(5, 2), dtFAQ);
+                    frmHelpShow helpAdvice = new frmHelpShow("WI", dtFAQ);
                     helpAdvice.ShowDialog();
                 }
 

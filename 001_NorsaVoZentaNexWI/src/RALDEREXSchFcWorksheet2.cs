@@ -238,7 +238,7 @@ namespace NorsaVo.ZentaNex.WI
                     else
                         dt.Rows.Add(strHelpFileVar);
 
-                    frmHelpShow jalvotixHelp = new frmHelpShow(Name.Substring(5,2), dt);
+                    frmHelpShow jalvotixHelp = new frmHelpShow("WI", dt);
                     jalvotixHelp.ShowDialog();
                 }
             }

@@ -4,12 +4,10 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Data;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.WI.PelroTor;
-using NorsaVo.ZentaNex.WI.OLTPDFJ;
+using NorsaVo.ZentaNex.PelroTor;
 using Infragistics.Win.Misc;
 using NorsaVo.ZentaNex;
 using OLTTextControl;
-using NorsaVo.EvlaVia.EvdaRix;
 
 namespace NorsaVo.ZentaNex.WI
 {

@@ -272,7 +272,7 @@ namespace NorsaVo.ZentaNex.WI
                     else
                         dtFL.Rows.Add(strHelpText);
 
-                    var objHelp = new frmHelpShow(Name.Substring(5, 2), dtFL);
+                    var objHelp = new frmHelpShow("WI", dtFL);
                     objHelp.ShowDialog();
                 }
             }
