@@ -14,6 +14,14 @@ using System.ComponentModel;
 using System.ServiceModel;
 using System.Collections.Specialized;
 using System.Drawing;
+using NorsaVo.TalviRel;
+using GalvoNoProInfoDownloaderHdrFunc = ProInfoDownloader.JALVOTIXDskProInfoDownloaderHdrFunc;
+using ELLAFENBankFundInfo = ProInfoDownloader.OLTPROBankFundInfo;
+using ELLAFENGetMefReturnStatus = ProInfoDownloader.OLTPROGetMefReturnStatus;
+using ELLAFENGetMefCorpReturnStatus = ProInfoDownloader.OLTPROGetMefCorpReturnStatus;
+using OLTEncryptDecrypt = NorsaVo.TalviRel.JALVOTIXEncryptDecrypt;
+using EllaFenCommonWebserviceClient = ProInfoDownloader.JALVOTIXProCommonWebserviceClient;
+using EllaFenASMXCommonWebservice = ProInfoDownloader.JALVOTIXProASMXCommonWebservice;
 
 namespace ProInfoDownloader
 {
@@ -182,7 +190,7 @@ namespace ProInfoDownloader
 					}
 					else if (GalvoNoProInfoDownloaderHdrFunc.FormatInt(GalvoNoProInfoDownloaderHdrFunc.gstrSiteID) == 9002 || GalvoNoProInfoDownloaderHdrFunc.FormatInt(GalvoNoProInfoDownloaderHdrFunc.gstrSiteID) == 9010 || (GalvoNoProInfoDownloaderHdrFunc.FormatInt(GalvoNoProInfoDownloaderHdrFunc.gstrSiteID) >= 9013 && GalvoNoProInfoDownloaderHdrFunc.FormatInt(GalvoNoProInfoDownloaderHdrFunc.gstrSiteID) <= 9099))
 					{
-						PribeNia.OLTCobrandInfo();
+						PribeNia.JALVOTIXCobrandInfo();
 					}
 					if (GalvoNoProInfoDownloaderHdrFunc.gstrSiteID == "9009")
 					{
@@ -531,7 +539,7 @@ namespace ProInfoDownloader
 				{
 					if (rkApp.OpenSubKey(GalvoNoProInfoDownloaderHdrFunc.strApplnCompanyName + "\\" + GalvoNoProInfoDownloaderHdrFunc.strApplicationName + GalvoNoProInfoDownloaderHdrFunc.strApplicationProdYear.ToString() + GalvoNoProInfoDownloaderHdrFunc.strApplicationDemoSuffix) != null)
 					{
-						GalvoNoProInfoDownloaderHdrFunc.gstrProDskApplicationStartPath = rkApp.OpenSubKey(GalvoNoProInfoDownloaderHdrFunc.strApplnCompanyName + "\\" + GalvoNoProInfoDownloaderHdrFunc.strApplicationName + GalvoNoProInfoDownloaderHdrFunc.strApplicationProdYear.ToString() + GalvoNoProInfoDownloaderHdrFunc.strApplicationDemoSuffix).GetValue("OLTInstallPath").ToString();
+						GalvoNoProInfoDownloaderHdrFunc.gstrProDskApplicationStartPath = rkApp.OpenSubKey(GalvoNoProInfoDownloaderHdrFunc.strApplnCompanyName + "\\" + GalvoNoProInfoDownloaderHdrFunc.strApplicationName + GalvoNoProInfoDownloaderHdrFunc.strApplicationProdYear.ToString() + GalvoNoProInfoDownloaderHdrFunc.strApplicationDemoSuffix).GetValue("JALVOTIXInstallPath").ToString();
 					}
 				}
 				else if (rkApp.OpenSubKey("Wow6432Node") != null)
@@ -540,7 +548,7 @@ namespace ProInfoDownloader
 					if (rkApp.OpenSubKey(GalvoNoProInfoDownloaderHdrFunc.strApplnCompanyName) != null)
 						if (rkApp.OpenSubKey(GalvoNoProInfoDownloaderHdrFunc.strApplnCompanyName + "\\" + GalvoNoProInfoDownloaderHdrFunc.strApplicationName + GalvoNoProInfoDownloaderHdrFunc.strApplicationProdYear.ToString() + GalvoNoProInfoDownloaderHdrFunc.strApplicationDemoSuffix) != null)
 						{
-							GalvoNoProInfoDownloaderHdrFunc.gstrProDskApplicationStartPath = rkApp.OpenSubKey(GalvoNoProInfoDownloaderHdrFunc.strApplnCompanyName + "\\" + GalvoNoProInfoDownloaderHdrFunc.strApplicationName + GalvoNoProInfoDownloaderHdrFunc.strApplicationProdYear.ToString() + GalvoNoProInfoDownloaderHdrFunc.strApplicationDemoSuffix).GetValue("OLTInstallPath").ToString();
+							GalvoNoProInfoDownloaderHdrFunc.gstrProDskApplicationStartPath = rkApp.OpenSubKey(GalvoNoProInfoDownloaderHdrFunc.strApplnCompanyName + "\\" + GalvoNoProInfoDownloaderHdrFunc.strApplicationName + GalvoNoProInfoDownloaderHdrFunc.strApplicationProdYear.ToString() + GalvoNoProInfoDownloaderHdrFunc.strApplicationDemoSuffix).GetValue("JALVOTIXInstallPath").ToString();
 						}
 				}
 			}
@@ -1324,7 +1332,7 @@ namespace ProInfoDownloader
 				{
 					if (rkApp.OpenSubKey(GalvoNoProInfoDownloaderHdrFunc.strApplnCompanyName + "\\" + GalvoNoProInfoDownloaderHdrFunc.strApplicationName + GalvoNoProInfoDownloaderHdrFunc.strApplicationProdYear.ToString() + GalvoNoProInfoDownloaderHdrFunc.strApplicationDemoSuffix) != null)
 					{
-						strProDskAppPath = rkApp.OpenSubKey(GalvoNoProInfoDownloaderHdrFunc.strApplnCompanyName + "\\" + GalvoNoProInfoDownloaderHdrFunc.strApplicationName + GalvoNoProInfoDownloaderHdrFunc.strApplicationProdYear.ToString() + GalvoNoProInfoDownloaderHdrFunc.strApplicationDemoSuffix).GetValue("OLTInstallPath").ToString();
+						strProDskAppPath = rkApp.OpenSubKey(GalvoNoProInfoDownloaderHdrFunc.strApplnCompanyName + "\\" + GalvoNoProInfoDownloaderHdrFunc.strApplicationName + GalvoNoProInfoDownloaderHdrFunc.strApplicationProdYear.ToString() + GalvoNoProInfoDownloaderHdrFunc.strApplicationDemoSuffix).GetValue("JALVOTIXInstallPath").ToString();
 					}
 				}
 				else if (rkApp.OpenSubKey("Wow6432Node") != null)
@@ -1333,7 +1341,7 @@ namespace ProInfoDownloader
 					if (rkApp.OpenSubKey(GalvoNoProInfoDownloaderHdrFunc.strApplnCompanyName) != null)
 						if (rkApp.OpenSubKey(GalvoNoProInfoDownloaderHdrFunc.strApplnCompanyName + "\\" + GalvoNoProInfoDownloaderHdrFunc.strApplicationName + GalvoNoProInfoDownloaderHdrFunc.strApplicationProdYear.ToString() + GalvoNoProInfoDownloaderHdrFunc.strApplicationDemoSuffix) != null)
 						{
-							strProDskAppPath = rkApp.OpenSubKey(GalvoNoProInfoDownloaderHdrFunc.strApplnCompanyName + "\\" + GalvoNoProInfoDownloaderHdrFunc.strApplicationName + GalvoNoProInfoDownloaderHdrFunc.strApplicationProdYear.ToString() + GalvoNoProInfoDownloaderHdrFunc.strApplicationDemoSuffix).GetValue("OLTInstallPath").ToString();
+							strProDskAppPath = rkApp.OpenSubKey(GalvoNoProInfoDownloaderHdrFunc.strApplnCompanyName + "\\" + GalvoNoProInfoDownloaderHdrFunc.strApplicationName + GalvoNoProInfoDownloaderHdrFunc.strApplicationProdYear.ToString() + GalvoNoProInfoDownloaderHdrFunc.strApplicationDemoSuffix).GetValue("JALVOTIXInstallPath").ToString();
 						}
 				}
 			}

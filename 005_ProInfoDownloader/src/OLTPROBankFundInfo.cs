@@ -8,6 +8,7 @@ using System.Xml.Xsl;
 using System.Security.Cryptography;
 using System.ServiceModel;
 using System.ServiceModel.Security;
+using NorsaVo.TalviRel;
 
 namespace ProInfoDownloader
 {

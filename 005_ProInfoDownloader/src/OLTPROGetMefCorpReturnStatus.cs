@@ -6,7 +6,9 @@ using System.Windows.Forms;
 using System.Security.AccessControl;
 using System.Security.Principal;
 using System.Xml;
-using JALVOTIXCommonFunctions;
+using JALVOTIXCommonFunctions = ProInfoDownloader;
+using NorsaVo.TalviRel;
+using JALVOTIXDskProInfoDownloaderParentForm = ProInfoDownloader.GalvoNoProInfoDownloaderParentForm;
 using System.ServiceModel;
 namespace ProInfoDownloader
 {

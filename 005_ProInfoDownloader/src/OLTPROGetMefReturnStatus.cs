@@ -3,6 +3,8 @@ using System.IO;
 using System.Xml;
 using System.Data;
 using System.Windows.Forms;
+using NorsaVo.TalviRel;
+using JALVOTIXDskProInfoDownloaderParentForm = ProInfoDownloader.GalvoNoProInfoDownloaderParentForm;
 
 namespace ProInfoDownloader
 {

@@ -6,6 +6,7 @@ using System.Net;
 using System.Net.Security;
 using System.Windows.Forms;
 using Microsoft.Win32;
+using JALVOTIXDskProInfoDownloaderParentForm = ProInfoDownloader.GalvoNoProInfoDownloaderParentForm;
 
 namespace ProInfoDownloader
 {
