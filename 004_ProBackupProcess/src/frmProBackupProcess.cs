@@ -10,6 +10,7 @@ using System.Xml;
 using Microsoft.Win32;
 using System.Data.SqlClient;
 using System.Threading;
+using NorsaVo.TalviRel;
 
 namespace ProBackupProcess
 {
@@ -173,7 +174,7 @@ namespace ProBackupProcess
                                 if (File.Exists(strAppStartupPath + "\\backup.txt"))
                                 {
                                     StreamReader readFile = new StreamReader(strAppStartupPath + "\\backup.txt", Encoding.Default);
-                                    strBackupFolderPath = readFile.ReadToEnd();
+                                    strBackupFolderPath = readFile.ReadToEnd().Trim();
                                     readFile.Close();
                                     if (!Directory.Exists(strBackupFolderPath))
                                     {
@@ -211,7 +212,7 @@ namespace ProBackupProcess
                                     // backup is skipped.
                                     if (strTempBkFileDetailsPath.Trim() != strBackupFolderPath.Trim())
                                     {
-                                        strBackupFolderPath = strTempBkFileDetailsPath;
+                                        strBackupFolderPath = strTempBkFileDetailsPath.Trim();
                                     }
                                     if (!Directory.Exists(strBackupFolderPath))
                                     {

@@ -6,6 +6,7 @@ using Microsoft.Win32;
 using System.Xml;
 using System.Data;
 using System.IO;
+using NorsaVo.TalviRel;
 
 namespace ProRestore
 {
@@ -47,7 +48,7 @@ namespace ProRestore
         private void cmdLaunchApp_Click(object sender, EventArgs e)
         {
             Process p = new Process();
-            p.StartInfo.FileName = strInstallPath + "\\" + strApplicationName + strApplicationProdYear + ".exe";
+            p.StartInfo.FileName = strInstallPath + Path.DirectorySeparatorChar + strApplicationName + strApplicationProdYear + ".exe";
             p.StartInfo.Verb = "runas";
             p.StartInfo.Arguments = "";
             p.StartInfo.CreateNoWindow = true;
@@ -76,7 +77,7 @@ namespace ProRestore
             }
             
             int intProcCnt = 0;
-            foreach (Process p in Process.GetProcesses())
+            foreach (Process p in Process.GetProcessesByName(strApplicationName + strApplicationProdYear))
             {
                 if (p.ProcessName.ToUpper() == strApplicationName.ToUpper()+strApplicationProdYear)
                 {
@@ -387,10 +388,10 @@ namespace ProRestore
         private void AssignThemeColor()
         {
             string strPath = Application.StartupPath;
-            strPath = strPath.Substring(0, strPath.LastIndexOf("\\"));
+            strPath = strPath.Substring(0, strPath.LastIndexOf(Path.DirectorySeparatorChar));
             string strSQL = "select ThemeColor,IconFileName,ProductName,ProductID from prodsk_themes";
             string strFileName = strPath + "\\OLTPROSTP11.REF16";
-            DataTable  theData = frmProRestore.XMLFileQuery(strSQL, strFileName);
+            DataTable  theData = XMLConnect.XMLFileQuery(strSQL, strFileName);
             if (theData.Rows.Count > 0)
             {
 
@@ -511,7 +512,7 @@ namespace ProRestore
             // cmdLaunchApp
             // 
             this.cmdLaunchApp.BackColor = System.Drawing.Color.FromArgb(100, 35, 93);
-            this.cmdLaunchApp.BackgroundImage = ProRestore.cmdBackImage;
+            this.cmdLaunchApp.BackgroundImage = PribeNia.cmdBackImage;
             this.cmdLaunchApp.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmdLaunchApp.Location = new System.Drawing.Point(85, 195);
             this.cmdLaunchApp.Name = "cmdLaunchApp";

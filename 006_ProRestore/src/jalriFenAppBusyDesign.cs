@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Threading;
+using NorsaVo.TalviRel;
 
 namespace ProRestore
 {
@@ -86,8 +87,8 @@ namespace ProRestore
             if (PribeNia.CurrentThemeColor != "DEFAULT")
             {
                 lblBusyInfo.ForeColor = PribeNia.FromArgb_88_18_80;
-                pbxApplnBusy.Image = ProRestore.BusyLogo;
-                pnlApplicationBusy.BackgroundImage = ProRestore.BusyBg;
+                pbxApplnBusy.Image = PribeNia.BusyLogo;
+                pnlApplicationBusy.BackgroundImage = PribeNia.BusyBg;
             }
         }
 
