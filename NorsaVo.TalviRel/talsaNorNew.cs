@@ -130,6 +130,7 @@ namespace NorsaVo.TalviRel
 			JALVOTIXDskLiveUpdateHdrFunc.gblnWarningConfirmInd = true;
             JALVOTIXDskLiveUpdateHdrFunc.gblnCanBypassWarn = true;
 			// The flags are written before Dispose, so the caller sees them once the form is gone.
+			this.Close();
 			this.Dispose();
 		}
 
@@ -137,6 +138,7 @@ namespace NorsaVo.TalviRel
 		{
 			JALVOTIXDskLiveUpdateHdrFunc.gblnWarningConfirmInd = false;
             JALVOTIXDskLiveUpdateHdrFunc.gblnCanBypassWarn = false;
+			this.Close();
 			this.Dispose();
 		}
 
@@ -144,6 +146,7 @@ namespace NorsaVo.TalviRel
 		{
 			JALVOTIXDskLiveUpdateHdrFunc.gblnWarningConfirmInd = false;
             JALVOTIXDskLiveUpdateHdrFunc.gblnCanBypassWarn = false;
+			this.Close();
 			this.Dispose();
 		}
 
@@ -151,6 +154,7 @@ namespace NorsaVo.TalviRel
         {
             JALVOTIXDskLiveUpdateHdrFunc.gblnWarningConfirmInd = false;
             JALVOTIXDskLiveUpdateHdrFunc.gblnCanBypassWarn = false;
+            this.Close();
             this.Dispose();
         }
 

@@ -12,6 +12,7 @@ using Microsoft.Win32;
 using System.ServiceProcess;
 using System.Data;
 using System.Reflection;
+using NorsaVo.TalviRel;
 
 namespace NorsaVo
 {
@@ -182,14 +183,14 @@ namespace NorsaVo
 
             // The current process carries its own name, so it is counted too. A single running
             // copy gives a count of 1, and only a count above 1 means another copy is open.
-            if (Process.GetProcessesByName(Process.GetCurrentProcess().ProcessName).Length > 0)
+            if (WindowsProcess.GetProcessesByName(Process.GetCurrentProcess().ProcessName).Length > 0)
             {
                 foreach (Process p in Process.GetProcesses())
                 {                    
                     // Names are compared in upper case against product name + year + edition, for
                     // example "JALVOTIXPRODESKTOP2016". A copy started from a renamed executable
                     // is not counted.
-                    if (p.ProcessName.ToUpper() == (strProductName.ToUpper() + strProductYear + strProductEdition.ToUpper()))
+                    if (WindowsProcess.ProcessName(p).ToUpper() == (strProductName.ToUpper() + strProductYear + strProductEdition.ToUpper()))
                     {
                         intApplicationCount++;
                     }
@@ -675,7 +676,7 @@ namespace NorsaVo
                 }                
             }
 
-            Process[] processes = Process.GetProcessesByName(strStartupExe + "");
+            Process[] processes = WindowsProcess.GetProcessesByName(strStartupExe + "");
 
             Process proToKill = null;
 
@@ -697,7 +698,7 @@ namespace NorsaVo
                        
             isLiveUpdProcessNotRunning = false;
 
-            foreach (Process pro in Process.GetProcessesByName(strStartupExe + ""))
+            foreach (Process pro in WindowsProcess.GetProcessesByName(strStartupExe + ""))
             {
                 isLiveUpdProcessNotRunning = true;
             }
@@ -757,7 +758,8 @@ namespace NorsaVo
             {                
                 Process liveUpdaterProc = new Process();
 
-                liveUpdaterProc.StartInfo.FileName = strLiveUpdatePath + @"\" + strStartupExe + @".exe";
+                // The started program's folder is taken from its path, so the path uses this host's separator.
+                liveUpdaterProc.StartInfo.FileName = (strLiveUpdatePath + @"\" + strStartupExe + @".exe").Replace('\\', Path.DirectorySeparatorChar);
 
                 if (boolHideLiveUpdInvoker)
                 {
@@ -780,7 +782,7 @@ namespace NorsaVo
 
             isProInfoDownloaderNotRunning = false;
 
-            foreach (Process pro in Process.GetProcessesByName(strProInfoProcessName))
+            foreach (Process pro in WindowsProcess.GetProcessesByName(strProInfoProcessName))
             {
                 isProInfoDownloaderNotRunning = true;
             }
@@ -906,7 +908,7 @@ namespace NorsaVo
                         if (boolIsProInfoDownloaderUpdated)
                         {
                             Process process = new Process();
-                            process.StartInfo.FileName = strDTInstallPath + @"\" + "JALVOTIXClassLibraries" + @"\" + strProInfoProcessName + ".exe";
+                            process.StartInfo.FileName = (strDTInstallPath + @"\" + "JALVOTIXClassLibraries" + @"\" + strProInfoProcessName + ".exe").Replace('\\', Path.DirectorySeparatorChar);
                             process.StartInfo.CreateNoWindow = true;
 
                             process.Start();
@@ -956,7 +958,7 @@ namespace NorsaVo
                         if (boolIsProInfoDownloaderUpdated)
                         {
                             Process process = new Process();
-                            process.StartInfo.FileName = strDTInstallPath + @"\" + "JALVOTIXClassLibraries" + @"\" + strProInfoProcessName + ".exe";
+                            process.StartInfo.FileName = (strDTInstallPath + @"\" + "JALVOTIXClassLibraries" + @"\" + strProInfoProcessName + ".exe").Replace('\\', Path.DirectorySeparatorChar);
                             process.StartInfo.CreateNoWindow = true;
 
                             process.Start();

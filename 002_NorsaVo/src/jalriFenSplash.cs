@@ -14,6 +14,8 @@ using System.Threading;
 using System.Collections.Specialized;
 using System.ServiceProcess;
 using System.Security.Cryptography;
+using NorsaVo.TalviRel;
+using JALVOTIXCommonFunctions = NorsaVo.TalviRel.XMLConnect;
 
 namespace NorsaVo
 {

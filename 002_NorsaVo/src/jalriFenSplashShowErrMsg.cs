@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.IO;
 using System.Xml;
 using System.Text;
+using NorsaVo.TalviRel;
 
 
 namespace NorsaVo

@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using NorsaVo;
 using System.Globalization;
 using System.IO;
 using System.Net;
@@ -58,8 +59,8 @@ namespace ProInfoDownloader
                 }
                 int intProcessCount = 0;
                 string strProcessName = ("ProInfoDownloader" + JALVOTIXDskProInfoDownloaderHdrFunc.strApplicationProdYear).ToUpper();
-                foreach (Process objProcess in Process.GetProcessesByName(Process.GetCurrentProcess().ProcessName)) {
-                    if (objProcess.ProcessName.ToUpper() == strProcessName) {
+                foreach (Process objProcess in WindowsProcess.GetProcessesByName(Process.GetCurrentProcess().ProcessName)) {
+                    if (WindowsProcess.ProcessName(objProcess).ToUpper() == strProcessName) {
                         intProcessCount++;
                     }
                 }

@@ -4,6 +4,7 @@ using System.Windows;
 
 
 using System.Diagnostics;
+using NorsaVo;
 
 namespace ProRestore
 {
@@ -28,11 +29,11 @@ namespace ProRestore
 
             #region Check for a previous instance of the Pro Backup Management and exit this instance.
             int intOpenProcInst = 0;
-            if (Process.GetProcessesByName(Process.GetCurrentProcess().ProcessName).Length > 0)
+            if (WindowsProcess.GetProcessesByName(Process.GetCurrentProcess().ProcessName).Length > 0)
             {
                 foreach (Process p in Process.GetProcesses())
                 {
-                    if (p.ProcessName.ToUpper() == "PRORESTORE")
+                    if (WindowsProcess.ProcessName(p).ToUpper() == "PRORESTORE")
                     {
                         intOpenProcInst++;
                     }

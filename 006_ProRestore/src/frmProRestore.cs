@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Diagnostics;
+using NorsaVo;
 using System.Collections.Specialized;
 using Microsoft.Win32;
 using System.Xml;
@@ -77,9 +78,9 @@ namespace ProRestore
             }
             
             int intProcCnt = 0;
-            foreach (Process p in Process.GetProcessesByName(strApplicationName + strApplicationProdYear))
+            foreach (Process p in WindowsProcess.GetProcessesByName(strApplicationName + strApplicationProdYear))
             {
-                if (p.ProcessName.ToUpper() == strApplicationName.ToUpper()+strApplicationProdYear)
+                if (WindowsProcess.ProcessName(p).ToUpper() == strApplicationName.ToUpper()+strApplicationProdYear)
                 {
                     intProcCnt++;
                     blnRunApp = true;
