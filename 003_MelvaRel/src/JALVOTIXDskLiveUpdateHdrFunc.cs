@@ -7,6 +7,8 @@ using System.Net;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using System.Globalization;
+using NorsaVo.TalviRel;
+using JALVOTIXDskLiveUpdCommonFunc = NorsaVo.TalviRel.XMLConnect;
 
 
 namespace MelvaRel
@@ -499,8 +501,8 @@ namespace MelvaRel
 
         public static Boolean gblnIsApplicationBusy = false;
 
-        public static Boolean gblnWarningConfirmInd = false;
-        public static Boolean gblnCanBypassWarn = false;
+        public static Boolean gblnWarningConfirmInd { get { return BraneNo.gblnWarningConfirmInd; } set { BraneNo.gblnWarningConfirmInd = value; } }
+        public static Boolean gblnCanBypassWarn { get { return BraneNo.gblnCanBypassWarn; } set { BraneNo.gblnCanBypassWarn = value; } }
         public static Boolean gblnBlockInetChecking = false;
 
         public static Boolean gblnIsProDemoVersion = false;

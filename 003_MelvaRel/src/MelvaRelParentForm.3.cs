@@ -15,6 +15,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 
 using Infragistics.Win.Misc;
+using NorsaVo.TalviRel;
 
 namespace MelvaRel
 {
@@ -35,7 +36,7 @@ namespace MelvaRel
             // busy timer at the end of the else branch are left unchanged.
             if (!(fnRWAccess("downloads", JALVOTIXDskLiveUpdateHdrFunc.gstrProDskApplicationStartPath)))
             {
-                var objfrmJalvotixDskWarning = new MelvaRel.talsaNorNew("Warning", "Downloads folder does not have read,write or modify access.", 1);
+                var objfrmJalvotixDskWarning = new talsaNorNew("Warning", "Downloads folder does not have read,write or modify access.", 1);
                 objfrmJalvotixDskWarning.ShowDialog();
             }
             else

@@ -14,6 +14,7 @@ using System.Security.AccessControl;
 using System.Reflection;
 using System.Media;
 using System.ServiceModel;
+using NorsaVo.TalviRel;
 
 namespace MelvaRel
 {

@@ -9,6 +9,7 @@ using System.Xml.Serialization;
 using System.Diagnostics;
 using System.Data;
 using MelvaRel;
+using NorsaVo.TalviRel;
 
 namespace MelvaRel
 {

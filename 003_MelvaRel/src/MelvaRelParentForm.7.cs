@@ -11,6 +11,7 @@ using Microsoft.Win32;
 using System.ComponentModel;
 using Infragistics.Win.UltraWinEditors;
 using System.IO.Compression;
+using NorsaVo.TalviRel;
 
 namespace MelvaRel
 {

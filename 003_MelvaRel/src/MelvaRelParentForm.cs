@@ -10,6 +10,9 @@ using System.Threading;
 using System.Data;
 using System.Linq;
 using Microsoft.Win32;
+using NorsaVo.TalviRel;
+using GalvoNoLiveUpdCommonFunc = NorsaVo.TalviRel.XMLConnect;
+using GalvoNoLiveUpdateHdrFunc = MelvaRel.JALVOTIXDskLiveUpdateHdrFunc;
 
 namespace MelvaRel
 {
@@ -439,7 +442,7 @@ namespace MelvaRel
                     }
                     else if (GalvoNoLiveUpdateHdrFunc.FormatInt(GalvoNoLiveUpdateHdrFunc.gstrSiteID) == 9002 || GalvoNoLiveUpdateHdrFunc.FormatInt(GalvoNoLiveUpdateHdrFunc.gstrSiteID) == 9010 ||
                         (GalvoNoLiveUpdateHdrFunc.FormatInt(GalvoNoLiveUpdateHdrFunc.gstrSiteID) >= 9013 && GalvoNoLiveUpdateHdrFunc.FormatInt(GalvoNoLiveUpdateHdrFunc.gstrSiteID) <= 9099))
-                    { PribeNia.OLTCobrandInfo(); }
+                    { PribeNia.JALVOTIXCobrandInfo(); }
                     if (GalvoNoLiveUpdateHdrFunc.gstrSiteID == "9009")
                     {
                         PribeNia.CurrentThemeColor = "DEFAULT";

@@ -7,6 +7,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using System.ServiceModel;
 using System.Runtime.Serialization.Json;
+using JALVOTIXDskLiveUpdCommonFunc = NorsaVo.TalviRel.XMLConnect;
 
 namespace MelvaRel
 {

@@ -8,6 +8,7 @@ using MelvaRel;
 using System.Net.Security;
 using System.Security.Cryptography.X509Certificates;
 using System.Globalization;
+using NorsaVo.TalviRel;
 
 namespace MelvaRel
 {

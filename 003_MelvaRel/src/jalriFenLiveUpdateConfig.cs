@@ -10,6 +10,7 @@ using System.Xml.Serialization;
 using System.ServiceModel;
 using System.Text.RegularExpressions;
 using System.Collections.Specialized;
+using NorsaVo.TalviRel;
 
 namespace MelvaRel
 {
