@@ -164,29 +164,26 @@ namespace NorsaVo.Tests
         [Fact]
         public void InfoDownloaderPutsTheCustomersBankFundRowsAndMefStatusIntoItsFiles()
         {
-            // The sample office (master 1001, SAMPLEOFFICE0001) with one customer whose federal return is queued.
-            const string strMasterAuth = "<oltpro_master_auth><oltpro_master_authID>1001</oltpro_master_authID><uniqueRefMasterKey>OLTPRO1001MASTER</uniqueRefMasterKey><PROPrepRefXML></PROPrepRefXML><OLTPRO_userID>1</OLTPRO_userID></oltpro_master_auth>";
+            // The sample office (master 1001, SAMPLEOFFICE0001) and its customer OLTPRO1001C0001 in sample/data,
+            // whose federal return is queued there.
             using (Server server = new Server(Path.Combine(strRoot, "sample", "WebServices")))
             {
-                string strInstall = NewInstall(server.Port, new[] { "JALVOTIXClassLibraries/ProInfoDownloader2016.exe", "JALVOTIXClassLibraries/NorsaVo.TalviRel.dll", "JALVOTIXClassLibraries/Infragistics.dll" },
-                    "data/ELLAFEN30001.JALVOTIX16", "<CustomerData><ellafen_master_auth><ellafen_master_authID>1001</ellafen_master_authID><ELLAFEN_masterID>1001</ELLAFEN_masterID><uniqueMasterDBRefString>SAMPLEOFFICE0001</uniqueMasterDBRefString><accName>Sample Tax Office</accName><uniqueRefMasterKey>OLTPRO1001MASTER</uniqueRefMasterKey><ELLAFEN_userID>1</ELLAFEN_userID></ellafen_master_auth>" + strMasterAuth + "</CustomerData>",
-                    "data/OLTPRO30001.JALVOTIX16", "<CustomerData>" + strMasterAuth + "</CustomerData>",
-                    "data/OLTPRO30001mefinfo.JALVOTIX16", "<CustomerData></CustomerData>",
-                    "data/OLTPRO1001MASTER.JALVOTIX16", "<CustomerData>" + strMasterAuth + "<oltpro_customer_info><oltpro_customer_infoID>1</oltpro_customer_infoID><ClientWebServiceFName>SAMPLEOFFICE0001C0001</ClientWebServiceFName><CustomerXMLRef>OLTPRO1001C0001</CustomerXMLRef><ssn>123456789</ssn><db_server></db_server><bank_last_modified_dt>2017-01-01 00:00:00.000</bank_last_modified_dt><bank_ref></bank_ref><balance_due></balance_due><FedStatus>QUEUED</FedStatus><DCN></DCN><fed_submission_id></fed_submission_id><QueuedDate></QueuedDate><TransmittedDate></TransmittedDate><AcceptedDate></AcceptedDate><RejectedDate></RejectedDate><REFADV_status></REFADV_status><RA_KSB_status></RA_KSB_status><MIMEMEX_status></MIMEMEX_status><ZALVATIA_status></ZALVATIA_status><advent_status></advent_status><RA_FEE_status></RA_FEE_status></oltpro_customer_info></CustomerData>",
-                    "data/OLTPRO1001C0001.JALVOTIX16", "<CustomerData><ind_transmission><ind_transmissionID>1</ind_transmissionID><filed>QUEUED</filed><VELDADOR_filed></VELDADOR_filed><filed_ind></filed_ind><dcn></dcn><fed_submission_id></fed_submission_id><center></center><queueddate>02/11/2017</queueddate><firstsubmitdate></firstsubmitdate><transmitdate></transmitdate><acceptdate></acceptdate><rejectdate></rejectdate><REFADV_status></REFADV_status><RA_KSB_status></RA_KSB_status><MIMEMEX_status></MIMEMEX_status><ZALVATIA_status></ZALVATIA_status><RA_FEE_status></RA_FEE_status><Advent_status></Advent_status></ind_transmission></CustomerData>");
-                string strReturn = Path.Combine(strInstall, "data", "OLTPRO1001C0001.JALVOTIX16");
-                string strBank = Path.Combine(strInstall, "data", "bank", "OLTPRO1001MASTER.JALVOTIX16");
+                string strInstall = NewInstall(server.Port, new[] { "JALVOTIXClassLibraries/ProInfoDownloader2016.exe", "JALVOTIXClassLibraries/NorsaVo.TalviRel.dll", "JALVOTIXClassLibraries/Infragistics.dll" });
+                string strLogDir = Path.Combine(strInstall, "data", "bank", "BKLOG");
                 using (Process p = Start(strInstall, Path.Combine(strInstall, "JALVOTIXClassLibraries", "ProInfoDownloader2016.exe"), ""))
                 {
-                    WaitFor(() => Decrypt(strReturn).Contains("<filed>ACCEPTED</filed>") && Decrypt(strBank).Contains("BANKFEE"), 60000);
+                    // The first cycle ends (status summary), the second finds nothing new and waits 2 hours.
+                    bool blnDone = WaitFor(() => ReadAll(strLogDir).Contains("ProInfoDownloader Delay Changed to 7200000 MS 100."), 90000);
+                    bool blnRunning = !p.HasExited;
                     p.Kill();
+                    Assert.True(blnDone && blnRunning, ReadAll(strLogDir));
                 }
-                string strCustomer = Decrypt(strReturn);
+                string strCustomer = Decrypt(Path.Combine(strInstall, "data", "OLTPRO1001C0001.JALVOTIX16"));
                 Assert.Contains("<filed>ACCEPTED</filed>", strCustomer);
                 Assert.Contains("<dcn>00123456789012</dcn>", strCustomer);
                 Assert.Contains("<action>Return ACCEPTED on 02/12/2017</action>", strCustomer);
                 Assert.Contains("<FedStatus>ACCEPTED</FedStatus>", Decrypt(Path.Combine(strInstall, "data", "OLTPRO1001MASTER.JALVOTIX16")));
-                string strBankRows = Decrypt(strBank);
+                string strBankRows = Decrypt(Path.Combine(strInstall, "data", "bank", "OLTPRO1001C0001.JALVOTIX16"));
                 Assert.Contains("<item_tag>TAXPREPFEE</item_tag><bank_type>RT</bank_type><actual_amount>150.00</actual_amount>", strBankRows);
                 Assert.Contains("<item_tag>BANKFEE</item_tag>", strBankRows);
             }

@@ -93,6 +93,7 @@ namespace ProInfoDownloader
                 DataTable dtblBan = new DataTable();
                 dtblBan.Columns.Add("modifiedDt");
                 string strXML = XMLConnect.gstrFileName;
+                XMLConnect.gstrFileName = "OLTPRO30001";
                 dtbl = XMLConnect.XMLQuery("select uniqueRefMasterKey,PROPrepRefXML,OLTPRO_userID from oltpro_master_auth");
                 for (int j = 0; j < dtbl.Rows.Count; j++)
                 {
@@ -340,6 +341,7 @@ namespace ProInfoDownloader
                                                         }
                                                         else
                                                         {
+                                                            XMLConnect.gstrFileName = "OLTPRO30001";
                                                             DataTable tblOLTPROMAUTH = XMLConnect.XMLQuery("select uniqueRefMasterKey,PROPrepRefXML from oltpro_master_auth");
                                                             for (int k = 0; k < tblOLTPROMAUTH.Rows.Count; k++)
                                                             {
@@ -351,6 +353,7 @@ namespace ProInfoDownloader
                                                                     strCPXMLRef = tblCustomerInfo.Rows[0]["CustomerXMLRef"].ToString();
                                                                 }
                                                             }
+                                                            XMLConnect.gstrFileName = strCPXMLRef;
                                                         }
                                                     }
 

@@ -91,12 +91,12 @@ namespace ProInfoDownloader
                     {
                         string[] strSelect = new string[] { "MAX(MEFRes_last_modified_dt)" };
                         string[] strSelectRename = new string[] { "formatted_modified_dttm" };
-                        objRALMEDEX = XMLConnect.aggregate2XMLData("OLTPRO_MEF_responseinfo", strSelect, strSelectRename, "db_server = '" + objDT1.Rows[i]["db_server"].ToString() + "' AND process_return_type='Corp'");
+                        objRALMEDEX = XMLConnect.aggregate2XMLData("OLTPRO_MEF_responseinfo", strSelect, strSelectRename, "db_server = '" + objDT1.Rows[i]["db_server"].ToString() + "' and process_return_type='Corp'");
                         if (objRALMEDEX.Rows.Count > 0)
                         {
                             strMdfDt = objRALMEDEX.Rows[0]["formatted_modified_dttm"].ToString();
                         }
-                        DataRow[] foundRow = objDTModDate.Select("db_server = '" + objDT1.Rows[i]["db_server"].ToString() + "' AND process_return_type='Corp'");
+                        DataRow[] foundRow = objDTModDate.Select("db_server = '" + objDT1.Rows[i]["db_server"].ToString() + "'");
                        
                         if (foundRow.Length == 0)
                         { 
@@ -432,6 +432,7 @@ namespace ProInfoDownloader
                                                     strDBQ += " & OLTPRO_mef_process_ack_ref='" + recvd_ack_value + "'";
                                                     strDBQ += " & db_server='" + recvd_db_Server + "'";
                                                     strDBQ += " & process_return_type='Corp'";
+                                                    XMLConnect.XMLQuery(strDBQ);
                                                 }
                                                 else
                                                 {

@@ -86,7 +86,7 @@ namespace ProInfoDownloader
                         string[] xSelctCol = { "MAX(MEFRes_last_modified_dt)" };
                         string[] xReturnColase = { "formatted_modified_dttm" };
                         dtLastModified2 =
-                            XMLConnect.aggregate2XMLData("OLTPRO_MEF_responseinfo", xSelctCol, xReturnColase, "db_server = '" + dtDistDBServer.Rows[k]["db_server"].ToString() + "' AND process_return_type='Indiv'");
+                            XMLConnect.aggregate2XMLData("OLTPRO_MEF_responseinfo", xSelctCol, xReturnColase, "db_server = '" + dtDistDBServer.Rows[k]["db_server"].ToString() + "' and process_return_type='Indiv'");
                         if (dtLastModified2.Rows.Count > 0)
                         {
                             strModDt = dtLastModified2.Rows[0]["formatted_modified_dttm"].ToString();

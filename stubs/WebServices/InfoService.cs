@@ -34,7 +34,9 @@ namespace WebServices
             foreach (string strMark in ((string)req.Element("LastModifiedInfo") ?? "").Split(new[] { '#' }, StringSplitOptions.RemoveEmptyEntries))
             {
                 string[] parts = strMark.Split('^');
-                marks[parts[0]] = Tuple.Create(ParseDate(parts[1]), parts.Length > 2 && int.TryParse(parts[2], out int n) ? n : 0);
+                // A mark whose date does not parse (the client sends "db^0^" before it has a record of that kind) is no mark.
+                DateTime dtMark = DateTime.TryParse(parts[1], CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime d) ? d : DateTime.MinValue;
+                marks[parts[0]] = Tuple.Create(dtMark, parts.Length > 2 && int.TryParse(parts[2], out int n) ? n : 0);
             }
             string strMaster = ((string)req.Element("OLTPRO_masterID") ?? "").Trim();
             string strOffice = ((string)req.Element("uniqueMasterDBRefString") ?? "").Trim();
