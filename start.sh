@@ -4,6 +4,7 @@
 set -e
 root=$(cd "$(dirname "$0")" && pwd)
 export MONO_IOMAP=all MONO_REGISTRY_PATH="$root/install/.registry" PROCESSOR_ARCHITECTURE=x86
+export FONTCONFIG_FILE="$root/fonts.conf"
 mono "$root/tools/SampleInstall/bin/Debug/SampleInstall.exe" "$root/sample" "$root/install"
 case "$1" in
   launcher) exe=JALVOTIXProDesktop2016.exe ;;
