@@ -42,6 +42,5 @@ namespace JALVOTIXTextControl
         public static implicit operator TextErrorFlag(ErrorValueType enmValue) { return (int)enmValue; }
         public static implicit operator TextErrorFlag(TextControlErrorFlagType enmValue) { return (int)enmValue; }
         public static implicit operator int(TextErrorFlag objFlag) { return objFlag.mintValue; }
-        public override string ToString() { return mintValue.ToString(); }
     }
 }

@@ -53,8 +53,8 @@ namespace NorsaVo.TalviRel
         public static string gstrErrWarnMsg = "This page has errors. Do you want to leave it anyway? The entries in error are not saved.";
 
         // Free space that the data folder needs (the database is created with MAXSIZE 70MB).
-        public static long glngRequiredDiskSpaceMB = 70;
-        public static string mstrErrorLogFile = "JALVOTIXErrorLog.txt";
+        private const long glngRequiredDiskSpaceMB = 70;
+        private const string mstrErrorLogFile = "JALVOTIXErrorLog.txt";
 
         #region "Number formatting"
 

@@ -1185,8 +1185,8 @@ namespace NorsaVo.TalviRel
         }
 
         /// <summary>
-        /// Same language as XMLBankQuery, but against the customer file under "/data/". The
-        /// parsing, matching, ID and write rules are identical.
+        /// Same language as XMLBankQuery, but against the customer file under "/data/" (ref_* tables
+        /// from the install's reference data), and with DELETE and "order by" as well.
         /// </summary>
         public static DataTable XMLQuery(string queryStr)
         {

@@ -15,11 +15,9 @@ namespace NorsaVo.TalviRel
     {
         public StringCollection gstrcolSelectedRecID = new StringCollection();
         private ListView lvwRecords;
-        private DataTable mdtRecords;
 
         public frmMultiEntryDelete(string strState, string strTitle, bool blnCheckAll, DataTable dtRecords)
         {
-            mdtRecords = dtRecords;
             this.Text = strTitle + " - Delete Entries";
             this.Icon = PribeNia.ShowIcon;
             this.StartPosition = FormStartPosition.CenterParent;

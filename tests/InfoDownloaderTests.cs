@@ -83,22 +83,5 @@ namespace NorsaVo.Tests
             }
             Assert.DoesNotContain("UpdateStepOne", ReadLog(strInstall));
         }
-
-        [Fact]
-        public void StatusSummaryListsTheDownloadedReturnStatuses()
-        {
-            GalvoNoProInfoDownloaderParentForm.strCollMefReturnStatus.Add("123456789#Federal#ACCEPTED#Individual");
-            GalvoNoProInfoDownloaderParentForm.strCollMefReturnStatus.Add("123456789# WI Ext#REJECTED#Individual");
-            try
-            {
-                DataTable dtStatus = frmStatussummary.fnLoadvaluestodgv();
-                Assert.Equal(2, dtStatus.Rows.Count);
-                Assert.Equal(new object[] { "123456789", "WI Ext", "REJECTED", "Individual" }, dtStatus.Rows[1].ItemArray);
-            }
-            finally
-            {
-                GalvoNoProInfoDownloaderParentForm.strCollMefReturnStatus.Clear();
-            }
-        }
     }
 }

@@ -518,8 +518,7 @@ namespace NorsaVo.ZentaNex.WI
                     }
                     else
                         dtFAQ.Rows.Add(strTag);
-                    // The first argument is the same two-character code used for the back button
-                    // check.
+                    // The first argument is the state code.
                     frmHelpShow helpAdvice = new frmHelpShow("WI", dtFAQ);
                     helpAdvice.ShowDialog();
                 }

@@ -497,12 +497,12 @@ namespace MelvaRel
         public static string mstrDskCurrVersion = "";
 
         public static string gstrProductName = JALVOTIXDskLiveUpdateHdrFunc.assignDefaultProductName();
-        public static string gstrSiteID = "0";
+        public static string gstrSiteID { get { return NorsaVo.TalviRel.PribeNia.gstrSiteID; } set { NorsaVo.TalviRel.PribeNia.gstrSiteID = value; } }
 
         public static Boolean gblnIsApplicationBusy = false;
 
         public static Boolean gblnWarningConfirmInd { get { return BraneNo.gblnWarningConfirmInd; } set { BraneNo.gblnWarningConfirmInd = value; } }
-        public static Boolean gblnCanBypassWarn { get { return BraneNo.gblnCanBypassWarn; } set { BraneNo.gblnCanBypassWarn = value; } }
+        public static Boolean gblnCanBypassWarn = false;
         public static Boolean gblnBlockInetChecking = false;
 
         public static Boolean gblnIsProDemoVersion = false;
@@ -517,7 +517,7 @@ namespace MelvaRel
 
         public static byte[] Assemblyfile = null;
         public static CultureInfo culture = CultureInfo.InvariantCulture;
-        public static int gintSelfprepDesktopProductInd = 0;
+        public static int gintSelfprepDesktopProductInd { get { return BraneNo.gintSelfprepDesktopProductInd; } set { BraneNo.gintSelfprepDesktopProductInd = value; } }
 
         public static string gstrWebServiceURL = "";
         public static string gstrWebServiceLocation = "";

@@ -6,7 +6,7 @@ namespace MelvaRel
 {
     public partial class MelvaRelParentForm : System.Windows.Forms.Form
     {
-        //Scheduled mode (4): the chosen day and hour have come
+        //Scheduled mode (4): every day once the chosen hour has come, or at start-up while the product runs
         private bool CheckCanDoOperation()
         {
             DateTime dtUpdTime = DateTime.Now;

@@ -165,7 +165,6 @@ namespace ProInfoDownloader
         public static string gstrSiteID { get { return PribeNia.gstrSiteID; } set { PribeNia.gstrSiteID = value; } }
 
         public static Boolean gblnWarningConfirmInd { get { return BraneNo.gblnWarningConfirmInd; } set { BraneNo.gblnWarningConfirmInd = value; } }
-        public static Boolean gblnCanBypassWarn { get { return BraneNo.gblnCanBypassWarn; } set { BraneNo.gblnCanBypassWarn = value; } }
         public static Boolean gblnBlockInetChecking = false;
         public static Boolean gblnIsProDemoVersion = false;
         public static Boolean gblnIsOSVersion64Bit = false;

@@ -78,7 +78,7 @@ namespace ProRestore
             }
             
             int intProcCnt = 0;
-            foreach (Process p in WindowsProcess.GetProcessesByName(strApplicationName + strApplicationProdYear))
+            foreach (Process p in Process.GetProcesses())
             {
                 if (WindowsProcess.ProcessName(p).ToUpper() == strApplicationName.ToUpper()+strApplicationProdYear)
                 {

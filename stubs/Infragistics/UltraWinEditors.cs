@@ -71,8 +71,6 @@ namespace Infragistics.Win.UltraWinEditors
             {
                 enmAutoCompleteMode = value;
                 base.AutoCompleteMode = value == AutoCompleteMode.Append ? System.Windows.Forms.AutoCompleteMode.Append
-                    : value == AutoCompleteMode.Suggest ? System.Windows.Forms.AutoCompleteMode.Suggest
-                    : value == AutoCompleteMode.SuggestAppend ? System.Windows.Forms.AutoCompleteMode.SuggestAppend
                     : System.Windows.Forms.AutoCompleteMode.None;
                 if (base.AutoCompleteMode != System.Windows.Forms.AutoCompleteMode.None) AutoCompleteSource = AutoCompleteSource.ListItems;
             }

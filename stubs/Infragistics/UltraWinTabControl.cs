@@ -39,11 +39,6 @@ namespace Infragistics.Win.UltraWinTabControl
             get { return lstTabs.Find(tab => tab.Key == key); }
         }
 
-        public UltraTab this[int index]
-        {
-            get { return lstTabs[index]; }
-        }
-
         public UltraTab Add(string key, string text)
         {
             UltraTab tab = new UltraTab(ctlOwner, key, text);
@@ -73,10 +68,9 @@ namespace Infragistics.Win.UltraWinTabControl
             get { return ctlPage; }
         }
 
-        /// <summary>True when this is the shown tab; setting it shows the tab.</summary>
+        /// <summary>Setting it true shows the tab.</summary>
         public bool Selected
         {
-            get { return ctlOwner.SelectedTab == ctlPage; }
             set { if (value) ctlOwner.SelectedTab = ctlPage; }
         }
     }

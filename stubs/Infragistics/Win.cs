@@ -14,19 +14,19 @@ namespace Infragistics.Win
 
     public enum GradientStyle
     {
-        Default, None, Vertical, Horizontal, BackwardDiagonal, ForwardDiagonal, Elliptical, Rectangular, Circular,
-        VerticalBump, HorizontalBump, VerticalSolid, HorizontalWithMirror, Rounded3DInverseVertical, GlassBottom
+        Default, None, Vertical, Horizontal, BackwardDiagonal, ForwardDiagonal, Elliptical, Circular,
+        VerticalBump, VerticalSolid, HorizontalWithMirror, Rounded3DInverseVertical, GlassBottom
     }
 
-    public enum GradientAlignment { Default, Element, Client, Container, Form, WorkAreaRelative }
+    public enum GradientAlignment { Default, Element, Client, Container, WorkAreaRelative }
 
     public enum BackHatchStyle { Default, None, Horizontal }
 
-    public enum UIElementBorderStyle { Default, None, Solid, Dashed, Dotted, Etched, Rounded1, Rounded4 }
+    public enum UIElementBorderStyle { Default, None, Solid, Dashed, Etched, Rounded1, Rounded4 }
 
     public enum UIElementButtonStyle
     {
-        Default, Button, Button3D, ButtonSoft, Flat, FlatBorderless, Borderless, PopupBorderless, PopupSoft,
+        Default, Button3D, ButtonSoft, Flat, FlatBorderless, Borderless, PopupBorderless, PopupSoft,
         PopupSoftBorderless, HotTrackFlat, OfficeXPToolbarButton, WindowsXPButton, WindowsVista, WindowsVistaButton,
         Office2007RibbonButton, Office2010CommandButton, Office2013Button, Office2013SquareButton, WindowsCommandButton,
         ListItemButton
@@ -34,9 +34,9 @@ namespace Infragistics.Win
 
     public enum DropDownStyle { Default, DropDown, DropDownList }
 
-    public enum AutoCompleteMode { Default, None, Append, Suggest, SuggestAppend }
+    public enum AutoCompleteMode { Default, Append }
 
-    public enum VAlign { Default, Top, Middle, Bottom }
+    public enum VAlign { Default, Middle, Bottom }
 
     /// <summary>Font settings of an Appearance.</summary>
     public class FontData
@@ -154,7 +154,6 @@ namespace Infragistics.Win
             int col = ((int)align & 0x111) != 0 ? 0 : (((int)align & 0x222) != 0 ? 1 : 2);
             switch (enmTextVAlign)
             {
-                case VAlign.Top: return (ContentAlignment)(0x1 << col);
                 case VAlign.Middle: return (ContentAlignment)(0x10 << col);
                 case VAlign.Bottom: return (ContentAlignment)(0x100 << col);
             }
@@ -212,8 +211,6 @@ namespace Infragistics.Win
         /// <summary>Raised after the items changed.</summary>
         public event EventHandler ListChanged;
 
-        public int Count { get { return lstItems.Count; } }
-
         public ValueListItem this[int index] { get { return lstItems[index]; } }
 
         public int Add(ValueListItem item)
@@ -247,11 +244,6 @@ namespace Infragistics.Win
         {
             lstItems.Clear();
             OnChanged();
-        }
-
-        public int IndexOf(ValueListItem item)
-        {
-            return lstItems.IndexOf(item);
         }
 
         /// <summary>Index of the first item that stands for the value, or -1.</summary>

@@ -23,11 +23,11 @@ namespace NorsaVo.ZentaNex
         /// </summary>
         public static void fnStateInformationTrack(string strState, string strABANumber, string strAccountNbr, string strAccountType, double dblOverPayment, double dblAmountOwed, string strRefund)
         {
-            string strWhere = " where state_abbr='" + strState + "'";
+            string strWhere = " where state_abbr='" + strState.Replace("'", "''") + "'";
             if (XMLConnect.XMLQuery("select state_abbr from state_info_track" + strWhere).Rows.Count == 0)
                 XMLConnect.XMLQuery("insert into state_info_track" + strWhere);
             XMLConnect.XMLQuery("update state_info_track set routing_nbr='" + strABANumber.Replace("'", "''") + "',account_nbr='" + strAccountNbr.Replace("'", "''")
-                + "',account_type='" + strAccountType + "',overpayment='" + dblOverPayment + "',amount_owed='" + dblAmountOwed + "',refund_type='" + strRefund + "'" + strWhere);
+                + "',account_type='" + strAccountType.Replace("'", "''") + "',overpayment='" + dblOverPayment + "',amount_owed='" + dblAmountOwed + "',refund_type='" + strRefund.Replace("'", "''") + "'" + strWhere);
         }
     }
 }
