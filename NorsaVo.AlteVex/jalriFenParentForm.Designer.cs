@@ -105,6 +105,7 @@ namespace NorsaVo.AlteVex
             this.infrFedStTABctrl.Name = "infrFedStTABctrl";
             this.infrFedStTABctrl.Size = new System.Drawing.Size(1000, 606);
             this.infrFedStTABctrl.TabIndex = 1;
+            this.infrFedStTABctrl.Selecting += new System.Windows.Forms.TabControlCancelEventHandler(this.infrFedStTABctrl_Selecting);
             // 
             // infrJALVOTIXIndivFedLayout
             // 

@@ -15,6 +15,9 @@ namespace NorsaVo.AlteVex
 	public partial class jalriFenParentForm : Form
 	{
 		// Pages of the state flow that the links of the state layout open, by link position.
+		// The state page shown when the user left the state tab.
+		string mstrLastStatePage = "";
+
 		string[] mstrStateNavPages = { "RALDEREXResidentalStatus", "RALDEREXGeneralInfo", "RALDEREXCreditsChkList", "RALDEREXFarmlandPreCdt", "RALDEREXHomeSteadCredit", "RALDEREXRefundDirect", "RALDEREXAmendedReason", "RALDEREXPDFForms" };
 
 		public jalriFenParentForm()
@@ -64,6 +67,28 @@ namespace NorsaVo.AlteVex
 			infrFedStTABctrl.Tabs["State"].Selected = true;
 		}
 		#endregion "cmdJALVOTIXOpenReturn_Click"
+
+		#region "infrFedStTABctrl_Selecting"
+		private void infrFedStTABctrl_Selecting(object sender, TabControlCancelEventArgs e)
+		{
+			if (string.IsNullOrEmpty(XMLConnect.gstrFileName))
+				return;
+			if (e.TabPage == infrJALVOTIXIndivStateLayout)
+			{
+				//Back on the state tab the page that was left comes again
+				if (pnlJALVOTIXStateScreen.Controls.Count == 0 && mstrLastStatePage != "")
+					ShowStatePage(mstrLastStatePage);
+			}
+			else if (pnlJALVOTIXStateScreen.Controls.Count > 0)
+			{
+				//Leaving the state tab: the page saves and verifies the state return in its Dispose; input errors keep the tab
+				mstrLastStatePage = pnlJALVOTIXStateScreen.Controls[0].Name;
+				BraneNo.gblnVerifySTCalOnTabChange = true;
+				e.Cancel = !DisposeStatePage();
+				BraneNo.gblnVerifySTCalOnTabChange = false;
+			}
+		}
+		#endregion "infrFedStTABctrl_Selecting"
 
 		#region "lstJALVOTIXStateNav_Click"
 		private void lstJALVOTIXStateNav_Click(object sender, EventArgs e)

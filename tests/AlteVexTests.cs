@@ -14,7 +14,7 @@ namespace NorsaVo.Tests
     public class AlteVexTests
     {
         [Fact]
-        public void OpenedReturnStartsAtResidencyAndALinkSavesTheScreenAndShowsItsPage()
+        public void OpenedReturnStartsAtResidencyAndTheStateTabAndALinkSaveTheScreen()
         {
             string strInstall = Path.Combine(Path.GetTempPath(), "AlteVex-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Path.Combine(strInstall, "data"));
@@ -34,6 +34,14 @@ namespace NorsaVo.Tests
                     Assert.NotNull(ctlLayout.Controls["lblRefundMeterEvent"]);
                     Assert.NotNull(ctlLayout.Parent.Parent.Controls["infrJALVOTIXIndivStateLayout"]);
                     Assert.NotNull(ctlLayout.Parent.Parent.Parent.Controls["infrFedStTABctrl"]);
+
+                    // Leaving the state tab saves the page in its Dispose; back on the tab the page comes again.
+                    TabControl tabFedSt = (TabControl)frm.Controls.Find("infrFedStTABctrl", true)[0];
+                    tabFedSt.SelectedTab = (TabPage)frm.Controls.Find("infrJALVOTIXIndivFedLayout", true)[0];
+                    Assert.True(ctlResidency.IsDisposed);
+                    Assert.True(File.Exists(Path.Combine(strInstall, "data", "ALTEVEXTEST.JALVOTIX16")));
+                    tabFedSt.SelectedTab = (TabPage)frm.Controls.Find("infrJALVOTIXIndivStateLayout", true)[0];
+                    ctlResidency = frm.Controls.Find("RALDEREXResidentalStatus", true)[0];
 
                     // A link of the state flow: the screen saves in its Dispose and the linked page replaces it.
                     ListBox lstNav = (ListBox)frm.Controls.Find("lstJALVOTIXStateNav", true)[0];
