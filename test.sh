@@ -5,7 +5,7 @@ set -eo pipefail
 root=$(cd "$(dirname "$0")" && pwd)
 cd "$root"
 dotnet build NorsaVo.sln -nologo -v q -clp:ErrorsOnly
-export MONO_IOMAP=all MONO_REGISTRY_PATH="$root/tests/bin/.registry" PROCESSOR_ARCHITECTURE=x86
+export MONO_IOMAP=all MONO_REGISTRY_PATH="$root/tests/bin/.registry" PROCESSOR_ARCHITECTURE=x86 FONTCONFIG_FILE="$root/fonts.conf"
 # The runner is copied beside the images that the programs' theme classes load from their start folder.
 rm -rf tests/bin/runner; mkdir -p tests/bin/runner/images
 cp -r "$(dirname "$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48*/xunit.console.exe | head -1)")"/. tests/bin/runner/

@@ -45,6 +45,8 @@ namespace NorsaVo.Tests
 
                     // A link of the state flow: the screen saves in its Dispose and the linked page replaces it.
                     ListBox lstNav = (ListBox)frm.Controls.Find("lstJALVOTIXStateNav", true)[0];
+                    foreach (string strLink in lstNav.Items)
+                        Assert.True(TextRenderer.MeasureText(strLink, lstNav.Font).Width <= lstNav.ClientSize.Width, strLink);
                     lstNav.SelectedIndex = 1;
                     typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(lstNav, new object[] { EventArgs.Empty });
                     Assert.True(ctlResidency.IsDisposed);
