@@ -76,6 +76,19 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void ResidencyOptionSetsShowEachItemWholeWithinTheirSize()
+        {
+            RALDEREXResidentalStatus objScreen = new RALDEREXResidentalStatus();
+            mpnlPage.Controls.Add(objScreen);
+            foreach (string strName in new[] { "rdoWiNonresind", "rdoWIPartNonResiInd", "rdoWimariedjoinind" })
+            {
+                UltraOptionSet rdoSet = Find<UltraOptionSet>(objScreen, strName);
+                foreach (Control rdoItem in rdoSet.Controls)
+                    Assert.True(rdoSet.ClientRectangle.Contains(rdoItem.Bounds), strName + ": " + rdoItem.Text + " " + rdoItem.Bounds);
+            }
+        }
+
+        [Fact]
         public void BackRebuildsThePreviousPageFromTheSessionHistory()
         {
             XMLConnect.manageSessionHistory("INSERT", "RALDEREXResidentalStatus", "WI");

@@ -300,25 +300,25 @@ namespace Infragistics.Win.UltraWinEditors
             if (!blnChecking && rdo.Checked) SetChecked(lstRadios.IndexOf(rdo));
         }
 
-        /// <summary>Lays the items out left to right, wrapping onto the next row where the width ends and the
-        /// height leaves room for another row.</summary>
+        /// <summary>Lays the items out at their own size from top to bottom, going on in a new column where the
+        /// height ends.</summary>
         private void LayoutItems()
         {
-            int x = 0, y = 0, rowHeight = 0;
+            int x = 0, y = 0, columnWidth = 0;
             foreach (RadioButton rdo in lstRadios)
             {
                 Size text = TextRenderer.MeasureText(rdo.Text, rdo.Font);
-                Size size = new Size(text.Width + 16, Math.Max(text.Height, 16));
-                if (x > 0 && x + size.Width > ClientSize.Width && y + rowHeight + intSpacingVertical + size.Height <= ClientSize.Height)
+                Size size = new Size(text.Width + 16, Math.Max(text.Height, 13)); // the round glyph is 13 high
+                if (y > 0 && y + size.Height > ClientSize.Height)
                 {
-                    x = 0;
-                    y += rowHeight + intSpacingVertical;
-                    rowHeight = 0;
+                    x += columnWidth + intSpacingHorizontal;
+                    y = 0;
+                    columnWidth = 0;
                 }
                 Rectangle bounds = new Rectangle(new Point(x, y), size);
                 if (rdo.Bounds != bounds) rdo.Bounds = bounds;
-                x += size.Width + intSpacingHorizontal;
-                rowHeight = Math.Max(rowHeight, size.Height);
+                y += size.Height + intSpacingVertical;
+                columnWidth = Math.Max(columnWidth, size.Width);
             }
         }
 
