@@ -88,6 +88,29 @@ namespace NorsaVo.Tests
             }
         }
 
+        // The date parts are typed into the editable lists (the list's own index is then -1).
+        [Fact]
+        public void NursingHomeEntryWithTypedDateIsSaved()
+        {
+            RALDEREXLiveNurseHomeInd objScreen = new RALDEREXLiveNurseHomeInd();
+            mpnlPage.Controls.Add(objScreen);
+            Find<UltraOptionSet>(objScreen, "rdoWiLiveNursHomeInd").Value = "1";
+            Find<UltraComboEditor>(objScreen, "cboWiNursHomeMonth").SelectedText = "03";
+            Find<UltraComboEditor>(objScreen, "cboWiNursHomeDay").SelectedText = "04";
+            Find<UltraComboEditor>(objScreen, "cboWiNursHomeYear").SelectedText = "2014";
+            Find<UltraComboEditor>(objScreen, "cboWiNursHomeState").SelectedText = "WI";
+            Find<JALVOTIXTxtBox>(objScreen, "txtWiNursHomeName").JALVOTIXText = "SUNSET HOME";
+            Find<JALVOTIXTxtBox>(objScreen, "txtWiNursHomeAddr").JALVOTIXText = "MAIN ST";
+            Find<JALVOTIXTxtBox>(objScreen, "txtWiNursHomeCity").JALVOTIXText = "MADISON";
+            Find<JALVOTIXTxtBox>(objScreen, "txtWiNursHomeZip").JALVOTIXText = "53703";
+
+            Find<UltraButton>(objScreen, "cmdJALVOTIXSaveandContinue").PerformClick();
+
+            DataRow drSchH = XMLConnect.XMLQuery("select wi_nurs_home_month,wi_nurs_home_day,wi_nurs_home_year,wi_nurs_home_state from wi_sch_H").Rows[0];
+            Assert.Equal(new object[] { "03", "04", "2014", "WI" }, drSchH.ItemArray);
+            Assert.IsType<RALDEREXMediAssisXIX>(Assert.Single(mpnlPage.Controls));
+        }
+
         [Fact]
         public void BackRebuildsThePreviousPageFromTheSessionHistory()
         {

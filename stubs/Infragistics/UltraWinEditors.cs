@@ -82,6 +82,14 @@ namespace Infragistics.Win.UltraWinEditors
             set { if (value > 0) DropDownWidth = value; }
         }
 
+        /// <summary>The selected item's index, or that of the item whose text is typed or picked (the list's own index is
+        /// lost on a key press in the text); -1 for none.</summary>
+        public new int SelectedIndex
+        {
+            get { return base.SelectedIndex >= 0 || String.IsNullOrEmpty(Text) ? base.SelectedIndex : FindStringExact(Text); }
+            set { base.SelectedIndex = value; }
+        }
+
         /// <summary>The DataValue (or ValueMember) of the selected item, or of the item whose text is typed; else the
         /// typed text, or null.
         /// Setting it selects the item of that value, or else shows the value as text.</summary>
@@ -89,7 +97,7 @@ namespace Infragistics.Win.UltraWinEditors
         {
             get
             {
-                int index = SelectedIndex >= 0 ? SelectedIndex : (String.IsNullOrEmpty(Text) ? -1 : FindStringExact(Text));
+                int index = SelectedIndex;
                 if (index >= 0) return ItemValue(base.Items[index]);
                 if (enmDropDownStyle == DropDownStyle.DropDownList || String.IsNullOrEmpty(Text)) return null;
                 return Text;
