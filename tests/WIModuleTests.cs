@@ -112,6 +112,23 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void PartYearFromMonthAfterToMonthMarksTheToMonthAndSavesNothing()
+        {
+            XMLConnect.XMLQuery("update wi_form1 set wi_non_resi_ind='2'");
+            RALDEREXNonResidentInfo objScreen = new RALDEREXNonResidentInfo();
+            mpnlPage.Controls.Add(objScreen);
+            Find<UltraComboEditor>(objScreen, "cboWifrommon").Value = "03";
+            UltraComboEditor cboToMonth = Find<UltraComboEditor>(objScreen, "cboWiToMonth");
+            cboToMonth.Value = "02";
+
+            Find<UltraButton>(objScreen, "cmdJALVOTIXSaveandContinue").PerformClick();
+
+            Assert.Equal(BraneNo.JALVOTIXErrColor, cboToMonth.BackColor);
+            Assert.Equal("", XMLConnect.XMLQuery("select wi_partyear_from_mon from wi_form1").Rows[0][0].ToString());
+            Assert.Same(objScreen, Assert.Single(mpnlPage.Controls));
+        }
+
+        [Fact]
         public void BackRebuildsThePreviousPageFromTheSessionHistory()
         {
             XMLConnect.manageSessionHistory("INSERT", "RALDEREXResidentalStatus", "WI");

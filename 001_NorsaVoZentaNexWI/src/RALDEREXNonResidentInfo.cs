@@ -396,9 +396,7 @@ namespace NorsaVo.ZentaNex.WI
                     cboWifrommon.Appearance.BackColor = System.Drawing.Color.White;
                     errWInonres.SetError(cboWifrommon, "");
 
-                    cboWiToMonth.Appearance.BackColor = System.Drawing.Color.White;
-                    errWInonres.SetError(cboWiToMonth, "");
-
+                    // The To month was cleared before the month comparison above, which may have marked it.
                     cboWiToDay.Appearance.BackColor = System.Drawing.Color.White;
                     errWInonres.SetError(cboWiToDay, "");
 
