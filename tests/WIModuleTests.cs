@@ -76,6 +76,59 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void ResidencyOptionSetsShowEachItemWholeWithinTheirSize()
+        {
+            RALDEREXResidentalStatus objScreen = new RALDEREXResidentalStatus();
+            mpnlPage.Controls.Add(objScreen);
+            foreach (string strName in new[] { "rdoWiNonresind", "rdoWIPartNonResiInd", "rdoWimariedjoinind" })
+            {
+                UltraOptionSet rdoSet = Find<UltraOptionSet>(objScreen, strName);
+                foreach (Control rdoItem in rdoSet.Controls)
+                    Assert.True(rdoSet.ClientRectangle.Contains(rdoItem.Bounds), strName + ": " + rdoItem.Text + " " + rdoItem.Bounds);
+            }
+        }
+
+        // The date parts are typed into the editable lists (the list's own index is then -1).
+        [Fact]
+        public void NursingHomeEntryWithTypedDateIsSaved()
+        {
+            RALDEREXLiveNurseHomeInd objScreen = new RALDEREXLiveNurseHomeInd();
+            mpnlPage.Controls.Add(objScreen);
+            Find<UltraOptionSet>(objScreen, "rdoWiLiveNursHomeInd").Value = "1";
+            Find<UltraComboEditor>(objScreen, "cboWiNursHomeMonth").SelectedText = "03";
+            Find<UltraComboEditor>(objScreen, "cboWiNursHomeDay").SelectedText = "04";
+            Find<UltraComboEditor>(objScreen, "cboWiNursHomeYear").SelectedText = "2014";
+            Find<UltraComboEditor>(objScreen, "cboWiNursHomeState").SelectedText = "WI";
+            Find<JALVOTIXTxtBox>(objScreen, "txtWiNursHomeName").JALVOTIXText = "SUNSET HOME";
+            Find<JALVOTIXTxtBox>(objScreen, "txtWiNursHomeAddr").JALVOTIXText = "MAIN ST";
+            Find<JALVOTIXTxtBox>(objScreen, "txtWiNursHomeCity").JALVOTIXText = "MADISON";
+            Find<JALVOTIXTxtBox>(objScreen, "txtWiNursHomeZip").JALVOTIXText = "53703";
+
+            Find<UltraButton>(objScreen, "cmdJALVOTIXSaveandContinue").PerformClick();
+
+            DataRow drSchH = XMLConnect.XMLQuery("select wi_nurs_home_month,wi_nurs_home_day,wi_nurs_home_year,wi_nurs_home_state from wi_sch_H").Rows[0];
+            Assert.Equal(new object[] { "03", "04", "2014", "WI" }, drSchH.ItemArray);
+            Assert.IsType<RALDEREXMediAssisXIX>(Assert.Single(mpnlPage.Controls));
+        }
+
+        [Fact]
+        public void PartYearFromMonthAfterToMonthMarksTheToMonthAndSavesNothing()
+        {
+            XMLConnect.XMLQuery("update wi_form1 set wi_non_resi_ind='2'");
+            RALDEREXNonResidentInfo objScreen = new RALDEREXNonResidentInfo();
+            mpnlPage.Controls.Add(objScreen);
+            Find<UltraComboEditor>(objScreen, "cboWifrommon").Value = "03";
+            UltraComboEditor cboToMonth = Find<UltraComboEditor>(objScreen, "cboWiToMonth");
+            cboToMonth.Value = "02";
+
+            Find<UltraButton>(objScreen, "cmdJALVOTIXSaveandContinue").PerformClick();
+
+            Assert.Equal(BraneNo.JALVOTIXErrColor, cboToMonth.BackColor);
+            Assert.Equal("", XMLConnect.XMLQuery("select wi_partyear_from_mon from wi_form1").Rows[0][0].ToString());
+            Assert.Same(objScreen, Assert.Single(mpnlPage.Controls));
+        }
+
+        [Fact]
         public void BackRebuildsThePreviousPageFromTheSessionHistory()
         {
             XMLConnect.manageSessionHistory("INSERT", "RALDEREXResidentalStatus", "WI");

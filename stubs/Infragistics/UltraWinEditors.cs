@@ -82,6 +82,14 @@ namespace Infragistics.Win.UltraWinEditors
             set { if (value > 0) DropDownWidth = value; }
         }
 
+        /// <summary>The selected item's index, or that of the item whose text is typed or picked (the list's own index is
+        /// lost on a key press in the text); -1 for none.</summary>
+        public new int SelectedIndex
+        {
+            get { return base.SelectedIndex >= 0 || String.IsNullOrEmpty(Text) ? base.SelectedIndex : FindStringExact(Text); }
+            set { base.SelectedIndex = value; }
+        }
+
         /// <summary>The DataValue (or ValueMember) of the selected item, or of the item whose text is typed; else the
         /// typed text, or null.
         /// Setting it selects the item of that value, or else shows the value as text.</summary>
@@ -89,7 +97,7 @@ namespace Infragistics.Win.UltraWinEditors
         {
             get
             {
-                int index = SelectedIndex >= 0 ? SelectedIndex : (String.IsNullOrEmpty(Text) ? -1 : FindStringExact(Text));
+                int index = SelectedIndex;
                 if (index >= 0) return ItemValue(base.Items[index]);
                 if (enmDropDownStyle == DropDownStyle.DropDownList || String.IsNullOrEmpty(Text)) return null;
                 return Text;
@@ -300,25 +308,25 @@ namespace Infragistics.Win.UltraWinEditors
             if (!blnChecking && rdo.Checked) SetChecked(lstRadios.IndexOf(rdo));
         }
 
-        /// <summary>Lays the items out left to right, wrapping onto the next row where the width ends and the
-        /// height leaves room for another row.</summary>
+        /// <summary>Lays the items out at their own size from top to bottom, going on in a new column where the
+        /// height ends.</summary>
         private void LayoutItems()
         {
-            int x = 0, y = 0, rowHeight = 0;
+            int x = 0, y = 0, columnWidth = 0;
             foreach (RadioButton rdo in lstRadios)
             {
                 Size text = TextRenderer.MeasureText(rdo.Text, rdo.Font);
-                Size size = new Size(text.Width + 16, Math.Max(text.Height, 16));
-                if (x > 0 && x + size.Width > ClientSize.Width && y + rowHeight + intSpacingVertical + size.Height <= ClientSize.Height)
+                Size size = new Size(text.Width + 16, Math.Max(text.Height, 13)); // the round glyph is 13 high
+                if (y > 0 && y + size.Height > ClientSize.Height)
                 {
-                    x = 0;
-                    y += rowHeight + intSpacingVertical;
-                    rowHeight = 0;
+                    x += columnWidth + intSpacingHorizontal;
+                    y = 0;
+                    columnWidth = 0;
                 }
                 Rectangle bounds = new Rectangle(new Point(x, y), size);
                 if (rdo.Bounds != bounds) rdo.Bounds = bounds;
-                x += size.Width + intSpacingHorizontal;
-                rowHeight = Math.Max(rowHeight, size.Height);
+                y += size.Height + intSpacingVertical;
+                columnWidth = Math.Max(columnWidth, size.Width);
             }
         }
 
