@@ -87,5 +87,23 @@ namespace NorsaVo.Tests
             Assert.True(objScreen.IsDisposed);
             Assert.IsType<RALDEREXResidentalStatus>(Assert.Single(mpnlPage.Controls));
         }
+
+        [Fact]
+        public void BackFromTheHouseholdListReopensTheDependentPageSavedBeforeIt()
+        {
+            RALDEREXHousDepinfo objScreen = new RALDEREXHousDepinfo("Add", 0);
+            mpnlPage.Controls.Add(objScreen);
+            Find<JALVOTIXTxtBox>(objScreen, "txtWiChildname").JALVOTIXText = "Ann";
+            Find<UltraComboEditor>(objScreen, "cboWiChildmon").Value = "05";
+            Find<UltraComboEditor>(objScreen, "cboWiChildday").Value = "17";
+            Find<UltraComboEditor>(objScreen, "cboWiChildyear").Value = "2010";
+            Find<UltraButton>(objScreen, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Assert.Equal("Ann", XMLConnect.XMLQuery("select wi_child_name from wi_sch_FC_dep_inc").Rows[0][0]);
+            RALDEREXHousehold objHousehold = Assert.IsType<RALDEREXHousehold>(Assert.Single(mpnlPage.Controls));
+
+            Find<UltraButton>(objHousehold, "cmdJALVOTIXBack").PerformClick();
+
+            Assert.IsType<RALDEREXHousDepinfo>(Assert.Single(mpnlPage.Controls));
+        }
     }
 }

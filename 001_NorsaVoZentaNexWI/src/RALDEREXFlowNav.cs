@@ -767,6 +767,108 @@ namespace NorsaVo.ZentaNex.WI
             else if (strPageName == "RALDEREXschWC")
             {
             }
+            else if (strPageName == "RALDEREXBlindWorkerCred")
+            {
+                RALDEREXBlindWorkerCred uctl115 = new RALDEREXBlindWorkerCred();
+                uctl115.Location = new System.Drawing.Point(168, 2);
+                uctl = uctl115;
+            }
+            else if (strPageName == "RALDEREXEleSchDist")
+            {
+                RALDEREXEleSchDist uctl116 = new RALDEREXEleSchDist();
+                uctl116.Location = new System.Drawing.Point(168, 2);
+                uctl = uctl116;
+            }
+            else if (strPageName == "RALDEREXHousDepinfo")
+            {
+                RALDEREXHousDepinfo uctl117 = new RALDEREXHousDepinfo("", 0.00m);
+                uctl117.Location = new System.Drawing.Point(168, 2);
+                uctl = uctl117;
+            }
+            else if (strPageName == "RALDEREXOtherAddSub")
+            {
+                RALDEREXOtherAddSub uctl118 = new RALDEREXOtherAddSub("", 0.00m, "", "", "");
+                uctl118.Location = new System.Drawing.Point(168, 2);
+                uctl = uctl118;
+            }
+            else if (strPageName == "RALDEREXRecyclingSurcharge")
+            {
+                RALDEREXRecyclingSurcharge uctl119 = new RALDEREXRecyclingSurcharge();
+                uctl119.Location = new System.Drawing.Point(168, 2);
+                uctl = uctl119;
+            }
+            else if (strPageName == "RALDEREXSchAD")
+            {
+                RALDEREXSchAD uctl120 = new RALDEREXSchAD();
+                uctl120.Location = new System.Drawing.Point(168, 2);
+                uctl = uctl120;
+            }
+            else if (strPageName == "RALDEREXSchDCProperty")
+            {
+                RALDEREXSchDCProperty uctl121 = new RALDEREXSchDCProperty();
+                uctl121.Location = new System.Drawing.Point(168, 2);
+                uctl = uctl121;
+            }
+            else if (strPageName == "RALDEREXSchFcWorksheet1")
+            {
+                RALDEREXSchFcWorksheet1 uctl122 = new RALDEREXSchFcWorksheet1();
+                uctl122.Location = new System.Drawing.Point(168, 2);
+                uctl = uctl122;
+            }
+            else if (strPageName == "RALDEREXSchFcWorksheet2")
+            {
+                RALDEREXSchFcWorksheet2 uctl123 = new RALDEREXSchFcWorksheet2();
+                uctl123.Location = new System.Drawing.Point(168, 2);
+                uctl = uctl123;
+            }
+            else if (strPageName == "RALDEREXSchGL")
+            {
+                RALDEREXSchGL uctl124 = new RALDEREXSchGL();
+                uctl124.Location = new System.Drawing.Point(168, 2);
+                uctl = uctl124;
+            }
+            else if (strPageName == "RALDEREXSchSB")
+            {
+                RALDEREXSchSB uctl125 = new RALDEREXSchSB();
+                uctl125.Location = new System.Drawing.Point(168, 2);
+                uctl = uctl125;
+            }
+            else if (strPageName == "RALDEREXSchVCpart1")
+            {
+                RALDEREXSchVCpart1 uctl126 = new RALDEREXSchVCpart1("", 0.00m, "");
+                uctl126.Location = new System.Drawing.Point(168, 2);
+                uctl = uctl126;
+            }
+            else if (strPageName == "RALDEREXSchedule2441P1")
+            {
+                RALDEREXSchedule2441P1 uctl127 = new RALDEREXSchedule2441P1();
+                uctl127.Location = new System.Drawing.Point(168, 2);
+                uctl = uctl127;
+            }
+            else if (strPageName == "RALDEREXScheduleNOL1")
+            {
+                RALDEREXScheduleNOL1 uctl128 = new RALDEREXScheduleNOL1();
+                uctl128.Location = new System.Drawing.Point(168, 2);
+                uctl = uctl128;
+            }
+            else if (strPageName == "RALDEREXScheduleNOL2")
+            {
+                RALDEREXScheduleNOL2 uctl129 = new RALDEREXScheduleNOL2();
+                uctl129.Location = new System.Drawing.Point(168, 2);
+                uctl = uctl129;
+            }
+            else if (strPageName == "RALDEREXScheduleQI")
+            {
+                RALDEREXScheduleQI uctl130 = new RALDEREXScheduleQI();
+                uctl130.Location = new System.Drawing.Point(168, 2);
+                uctl = uctl130;
+            }
+            else if (strPageName == "RALDEREXschLI")
+            {
+                RALDEREXschLI uctl131 = new RALDEREXschLI();
+                uctl131.Location = new System.Drawing.Point(168, 2);
+                uctl = uctl131;
+            }
             else
             {
                 // Only names that match none of the branches above reach this point, including
