@@ -105,5 +105,17 @@ namespace NorsaVo.Tests
 
             Assert.IsType<RALDEREXHousDepinfo>(Assert.Single(mpnlPage.Controls));
         }
+
+        [Fact]
+        public void BackFromAnEntityOfScheduleSBReturnsToScheduleSB()
+        {
+            XMLConnect.manageSessionHistory("INSERT", "RALDEREXSchSB", "WI");
+            RALDEREXEntityDet objScreen = new RALDEREXEntityDet("Add", 0, "SchSB", "wi_sch_sb_corp_adj", "Wisconsin State Schedule SB");
+            mpnlPage.Controls.Add(objScreen);
+
+            Find<UltraButton>(objScreen, "cmdJALVOTIXBack").PerformClick();
+
+            Assert.IsType<RALDEREXSchSB>(Assert.Single(mpnlPage.Controls));
+        }
     }
 }

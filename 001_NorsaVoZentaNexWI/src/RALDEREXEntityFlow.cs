@@ -117,6 +117,24 @@ namespace NorsaVo.ZentaNex.WI
                 sch.Location = new Point(0, 1);
                 obj = sch;
             }
+            else if (tablename == "wi_sch_ad_corp_adj" || tablename == "wi_sch_ad_corp_ent_adj" || tablename == "wi_sch_ad_pship_adj" || tablename == "wi_sch_ad_pship_ent_adj")
+            {
+                RALDEREXSchAD sch = new RALDEREXSchAD();
+                sch.Location = new Point(0, 1);
+                obj = sch;
+            }
+            else if (tablename == "wi_sch_sb_charit_cont" || tablename == "wi_sch_sb_corp_adj" || tablename == "wi_sch_sb_corp_ent_adj" || tablename == "wi_sch_sb_pship_adj" || tablename == "wi_sch_sb_pship_ent_adj" || tablename == "wi_other_adj")
+            {
+                RALDEREXSchSB sch = new RALDEREXSchSB();
+                sch.Location = new Point(0, 1);
+                obj = sch;
+            }
+            else if (tablename == "wi_lowinc_house_crdt")
+            {
+                RALDEREXschLI sch = new RALDEREXschLI();
+                sch.Location = new Point(0, 1);
+                obj = sch;
+            }
             return obj;
         }
 
