@@ -117,5 +117,19 @@ namespace NorsaVo.Tests
 
             Assert.IsType<RALDEREXSchSB>(Assert.Single(mpnlPage.Controls));
         }
+
+        [Fact]
+        public void ATickedRecyclingSurchargeSendsTheCreditFlowThroughItsScreen()
+        {
+            XMLConnect.XMLQuery("insert into wi_organizer where wi_schRS_cdt_org_ind='1'");
+            RALDEREXCreditsChkList objScreen = new RALDEREXCreditsChkList();
+            mpnlPage.Controls.Add(objScreen);
+
+            Find<UltraButton>(objScreen, "cmdJALVOTIXSaveandContinue").PerformClick();
+            RALDEREXRecyclingSurcharge objSurcharge = Assert.IsType<RALDEREXRecyclingSurcharge>(Assert.Single(mpnlPage.Controls));
+            Find<UltraButton>(objSurcharge, "cmdJALVOTIXSaveandContinue").PerformClick();
+
+            Assert.IsType<RALDEREXDisbIncExcInd>(Assert.Single(mpnlPage.Controls));
+        }
     }
 }

@@ -49,6 +49,7 @@ namespace NorsaVo.ZentaNex.WI
             int ipeIndSel = 0;
             int ipsIndSel = 0;
             int iRIndSel = 0;
+            int iRSIndSel = 0;
             int iTCIndSel = 0;
             int iVCIndSel = 0;
             int iVetPropTaxCreditIndSel = 0;
@@ -98,6 +99,7 @@ namespace NorsaVo.ZentaNex.WI
                 ipeIndSel = BraneNo.FormatInt(dtCharItems.Rows[0]["wi_schPE_cdt_org_ind"].ToString());
                 ipsIndSel = BraneNo.FormatInt(dtCharItems.Rows[0]["wi_schPS_cdt_org_ind"].ToString());
                 iRIndSel = BraneNo.FormatInt(dtCharItems.Rows[0]["wi_schR_cdt_org_ind"].ToString());
+                iRSIndSel = BraneNo.FormatInt(dtCharItems.Rows[0]["wi_schRS_cdt_org_ind"].ToString());
                 iTCIndSel = BraneNo.FormatInt(dtCharItems.Rows[0]["wi_schTC_cdt_org_ind"].ToString());
                 iVCIndSel = BraneNo.FormatInt(dtCharItems.Rows[0]["wi_schVC_cdt_org_ind"].ToString());
                 iFCAIndSel = BraneNo.FormatInt(dtCharItems.Rows[0]["wi_schFCA_cdt_org_ind"].ToString());
@@ -273,6 +275,12 @@ namespace NorsaVo.ZentaNex.WI
                 RALDEREXSchRpart1 objSTWISchRpart1 = new RALDEREXSchRpart1();
                 objSTWISchRpart1.Location = new Point(168, 2);
                 objCreditPage = objSTWISchRpart1;
+            }
+            else if (iRSIndSel == 1 && intNextPageID < 215)
+            {
+                RALDEREXRecyclingSurcharge objRALDEREXRecyclingSurcharge = new RALDEREXRecyclingSurcharge();
+                objRALDEREXRecyclingSurcharge.Location = new Point(168, 2);
+                objCreditPage = objRALDEREXRecyclingSurcharge;
             }
             else if (iTCIndSel == 1 && intNextPageID < 220)
             {
