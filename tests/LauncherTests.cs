@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Threading;
 using Microsoft.Win32;
@@ -22,20 +23,23 @@ namespace NorsaVo.Tests
         {
             string strRepo = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(LauncherTests).Assembly.Location), "..", "..", ".."));
             string strInstall = Path.Combine(Path.GetTempPath(), "Launcher-" + Guid.NewGuid().ToString("N"));
-            foreach (string strFolder in new[] { "", "JALVOTIXClassLibraries", "LiveUpdate" })
+            foreach (string strFolder in new[] { "", "JALVOTIXClassLibraries", "LiveUpdate", "BackupMgmt" })
             {
                 Directory.CreateDirectory(Path.Combine(strInstall, strFolder));
                 foreach (string strFile in Directory.GetFiles(Path.Combine(strRepo, "install", strFolder)).Where(f => f.EndsWith(".exe") || f.EndsWith(".dll") || f.EndsWith(".config")))
                     File.Copy(strFile, Path.Combine(strInstall, strFolder, Path.GetFileName(strFile)), true);
             }
             SampleInstall.Program.Seed(Path.Combine(strRepo, "sample"), strInstall, true);
+            // Live update and the info downloader find no update service (a closed port).
+            foreach (string strFile in new[] { "LiveUpdate/OLTSTPW13.REF16", "references/OLTSTPW13.REF16" })
+                File.WriteAllText(Path.Combine(strInstall, strFile), NorsaVo.TalviRel.JALVOTIXEncryptDecrypt.EncryptData("<JALVOTIXWebServiceInfo><Webservice><EllaFenSerLoc>localhost:1</EllaFenSerLoc></Webservice></JALVOTIXWebServiceInfo>"));
             return strInstall;
         }
 
-        static Process Start(string strInstall)
+        static Process Start(string strInstall, string strProgram = "JALVOTIXProDesktop2016.exe", string strArgs = "")
         {
-            ProcessStartInfo psi = new ProcessStartInfo("mono", "\"" + Path.Combine(strInstall, "JALVOTIXProDesktop2016.exe") + "\"");
-            psi.WorkingDirectory = strInstall;
+            ProcessStartInfo psi = new ProcessStartInfo("mono", "\"" + Path.Combine(strInstall, strProgram) + "\" " + strArgs);
+            psi.WorkingDirectory = Path.GetDirectoryName(Path.Combine(strInstall, strProgram));
             psi.UseShellExecute = false;
             return Process.Start(psi);
         }
@@ -159,6 +163,54 @@ namespace NorsaVo.Tests
                     Assert.Empty(PidsOf(Path.Combine(strInstall, "JALVOTIXClassLibraries")));
                 });
             }
+        }
+
+        // A newer copy of the install's program file, waiting in the downloads folder.
+        static void Pending(string strInstall, string strProgram, string strDownloads)
+        {
+            string strPending = Path.Combine(strInstall, "downloads", strDownloads, Path.GetFileName(strProgram));
+            Directory.CreateDirectory(Path.GetDirectoryName(strPending));
+            File.Copy(Path.Combine(strInstall, strProgram), strPending);
+            File.SetLastWriteTime(strPending, DateTime.Now.AddMinutes(1));
+        }
+
+        [Fact]
+        public void PendingLiveUpdateAndBackupEndTheRunningOnesAndLiveUpdateStartsAgain()
+        {
+            string strInstall = NewInstall();
+            RunOn(strInstall, lstBefore =>
+            {
+                Process pLiveUpdate = Start(strInstall, "LiveUpdate/OLTPROLiveUpdate2016.exe");
+                // A backup in progress: it waits at its log, a FIFO that nobody reads.
+                Directory.CreateDirectory(Path.Combine(strInstall, "BackupMgmt", "BKDLLOG"));
+                Process.Start("mkfifo", Path.Combine(strInstall, "BackupMgmt", "BKDLLOG", "BKDLLOG-" + DateTime.Now.ToString("MM-dd-yyyy") + ".txt")).WaitForExit();
+                Process pBackup = Start(strInstall, "BackupMgmt/ProBackupProcess.exe", "2");
+                Thread.Sleep(5000);
+                Pending(strInstall, "LiveUpdate/OLTPROLiveUpdate2016.exe", "LiveUpddownloads");
+                Pending(strInstall, "BackupMgmt/ProBackupProcess.exe", "BackupDownloads");
+                Start(strInstall);
+                Assert.True(WaitForWindow(lstBefore, SplashTitle, 20));
+                Assert.True(pLiveUpdate.HasExited && pBackup.HasExited);
+                Assert.Single(PidsOf(Path.Combine(strInstall, "LiveUpdate")));
+            });
+        }
+
+        [Fact]
+        public void PendingInfoDownloaderEndsTheRunningOneAndRunsInItsPlace()
+        {
+            string strInstall = NewInstall();
+            RunOn(strInstall, lstBefore =>
+            {
+                Process pOld = Start(strInstall, "JALVOTIXClassLibraries/ProInfoDownloader2016.exe");
+                Thread.Sleep(5000);
+                Pending(strInstall, "JALVOTIXClassLibraries/ProInfoDownloader2016.exe", "ProInfoDownloader");
+                // The launcher's own step; its Main takes it only with JALVOTIXEncryptionDecryption.dll
+                // and the SQL database files, which the sample install lacks.
+                Type.GetType("NorsaVo.Program, JALVOTIXProDesktop2016").GetMethod("startProInfoDownloaderProcess", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { strInstall });
+                Thread.Sleep(5000);
+                Assert.True(pOld.HasExited);
+                Assert.Single(PidsOf(Path.Combine(strInstall, "JALVOTIXClassLibraries")));
+            });
         }
 
         // Names of all windows on the display ($DISPLAY, Xvfb under test.sh): forms and their labels.

@@ -317,7 +317,7 @@ namespace NorsaVo
                 // overwritten. If several copies run, only the last one returned is killed.
                 if (objDownloadsDirectoryInfo.GetFiles().Length > 0)
                 {
-                    Process[] processes = Process.GetProcessesByName("ProBackupProcess");
+                    Process[] processes = WindowsProcess.GetProcessesByName("ProBackupProcess");
 
                     Process proToKill = null;
 
@@ -532,7 +532,7 @@ namespace NorsaVo
                         // equals the registered install path, ignoring case. The running
                         // live-update process is killed only when a new updater executable is
                         // waiting.
-                        if ((File.Exists(Application.StartupPath + "\\" + "downloads\\" + "LIVEUPDDOWNLOADS" + "\\" + "JALVOTIXProLiveUpdate2016.exe")) && (objProToKill != null))
+                        if ((File.Exists(Application.StartupPath + "\\" + "downloads\\" + "LiveUpddownloads" + "\\" + "OLTPROLiveUpdate2016.exe")) && (objProToKill != null))
                         {
                             objProToKill.Kill();
                             // Kill returns before the process has exited. The pause lets it
@@ -846,7 +846,7 @@ namespace NorsaVo
                             {
                                 foreach (Process p in Process.GetProcesses())
                                 {
-                                    if (p.ProcessName.ToUpper() == (strProInfoProcessName.ToUpper()))
+                                    if (WindowsProcess.ProcessName(p).ToUpper() == (strProInfoProcessName.ToUpper()))
                                     {
                                         p.Kill();
                                     }
