@@ -117,9 +117,10 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
-        public void LiveUpdateDownloadsTheUpdateAndPatchOnOfferIntoItsDownloadsFolder()
+        public void LiveUpdateDownloadsThePatchDueIntoItsDownloadsFolder()
         {
-            string[] strOffered = Directory.GetFiles(Path.Combine(strRoot, "sample", "WebServices", "LiveUpdate", "files"));
+            // The install is at version 1: the update on offer brings 1, the patch 2.
+            string[] strOffered = Directory.GetFiles(Path.Combine(strRoot, "sample", "WebServices", "LiveUpdate", "files"), "*Patch*");
             using (Server server = new Server(Path.Combine(strRoot, "sample", "WebServices")))
             {
                 string strInstall = LiveUpdateInstall(server.Port);
@@ -133,16 +134,18 @@ namespace NorsaVo.Tests
                     p.Kill();
                     Assert.True(blnDone, ReadAll(Path.Combine(strInstall, "LiveUpdate", "DLLOG")));
                 }
+                Assert.Single(Directory.GetFiles(strDownloads, "*.zip"));
             }
         }
 
         [Fact]
         public void LiveUpdateOfAnInstallAtTheVersionOnOfferAnswersNoNeedAndWaits()
         {
-            // The offers bring the file version that the install's NorsaVo.AlteVex.dll already has.
+            // The offers bring the install's version (sample/references/OLTPRO77963.REF16), which its
+            // NorsaVo.AlteVex.dll carries as the last part of its file version.
             string strData = Path.Combine(Path.GetTempPath(), "WebSvcData-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Path.Combine(strData, "LiveUpdate"));
-            string strInstalled = FileVersionInfo.GetVersionInfo(Path.Combine(strBin, "NorsaVo.AlteVex.dll")).FileVersion.Split('.').Last();
+            string strInstalled = System.Text.RegularExpressions.Regex.Match(File.ReadAllText(Path.Combine(strRoot, "sample", "references", "OLTPRO77963.REF16")), "<curVersionNum>(.*)</curVersionNum>").Groups[1].Value;
             File.WriteAllText(Path.Combine(strData, "LiveUpdate", "versions.xml"), System.Text.RegularExpressions.Regex.Replace(
                 File.ReadAllText(Path.Combine(strRoot, "sample", "WebServices", "LiveUpdate", "versions.xml")), "OLTPRODESKTOP-[0-9]+", "OLTPRODESKTOP-" + strInstalled));
             using (Server server = new Server(strData))
