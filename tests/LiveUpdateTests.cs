@@ -58,12 +58,15 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
-        public void ModeChosenInTheConfigDialogIsSavedAndReadOnTheNextStart()
+        public void ConfigDialogSavesTheModeForTheNextStartAndSchedulesLiveUpdateWithArgument1()
         {
             string strInstall = NewInstall();
             // The dialog reads and writes OLTDSKSTP01.REF16 beside the running exe, so a small driver
-            // in the LiveUpdate folder opens it, picks "Notify me" and presses OK.
+            // in the LiveUpdate folder opens it, adds a weekly task, picks "Notify me" and presses OK.
             string strDriver = Path.Combine(strInstall, "LiveUpdate", "ConfigDriver.exe");
+            // Temp and temp are one folder on Windows; with temp alone the task's batch file stays as
+            // written, since running it fails (schtasks is a Windows host).
+            Directory.Delete(Path.Combine(strInstall, "Temp"), true);
             CompilerParameters cp = new CompilerParameters(new[] { "System.dll", "System.Windows.Forms.dll", Path.Combine(strInstall, "LiveUpdate", "OLTPROLiveUpdate2016.exe") }, strDriver);
             cp.GenerateExecutable = true;
             CompilerResults cr = new CSharpCodeProvider().CompileAssemblyFromSource(cp, @"
@@ -72,6 +75,7 @@ namespace NorsaVo.Tests
                     JALVOTIXDskLiveUpdateHdrFunc.gstrProDskApplicationStartPath = args[0];
                     jalriFenLiveUpdateConfig f = new jalriFenLiveUpdateConfig(new NotifyIcon());
                     BindingFlags bf = BindingFlags.NonPublic | BindingFlags.Instance;
+                    try { typeof(jalriFenLiveUpdateConfig).GetMethod(""createTask"", bf).Invoke(f, new object[] { ""2016OLTPROWEEKLY"", ""WEEKLY"" }); } catch (TargetInvocationException) { }
                     ((RadioButton)typeof(jalriFenLiveUpdateConfig).GetField(""rdoNotify"", bf).GetValue(f)).Checked = true;
                     typeof(jalriFenLiveUpdateConfig).GetMethod(""cmdOk_Click"", bf).Invoke(f, new object[] { null, EventArgs.Empty }); } }");
             Assert.False(cr.Errors.HasErrors, string.Join("\n", cr.Errors.Cast<CompilerError>()));
@@ -79,6 +83,7 @@ namespace NorsaVo.Tests
 
             Assert.Contains("<AutoUpdateConfigType>2</AutoUpdateConfigType>", JALVOTIXEncryptDecrypt.DecryptData(File.ReadAllText(Path.Combine(strInstall, "LiveUpdate", "OLTDSKSTP01.REF16"))));
             Assert.Contains("UpdateStepOne - (2)", StartLiveUpdate(strInstall));
+            Assert.Contains("OLTPROLiveUpdate2016.exe' 1\" /SC WEEKLY", File.ReadAllText(Path.Combine(strInstall, "temp", "tscmd-SuppAppshtk.bat")));
         }
     }
 }

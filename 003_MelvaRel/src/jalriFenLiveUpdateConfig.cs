@@ -491,8 +491,8 @@ namespace MelvaRel
             strprocessCmdVar += " /TN \"" + strTaskName + "\"";
             // The /TR target is the updater executable in the update-application folder, named
             // from the application name and tax year. Single quotes sit inside the double quotes
-            // so a path with spaces stays one argument.
-            strprocessCmdVar += " /TR \"'" + JALVOTIXDskLiveUpdateHdrFunc.gstrProDskUpdateApplicationStartPath + "\\" + JALVOTIXDskLiveUpdateHdrFunc.strUpdateApplicationName + JALVOTIXDskLiveUpdateHdrFunc.TaxYear + ".exe" + "'\"" + "1";
+            // so a path with spaces stays one argument; the argument 1 follows it inside them.
+            strprocessCmdVar += " /TR \"'" + JALVOTIXDskLiveUpdateHdrFunc.gstrProDskUpdateApplicationStartPath + "\\" + JALVOTIXDskLiveUpdateHdrFunc.strUpdateApplicationName + JALVOTIXDskLiveUpdateHdrFunc.TaxYear + ".exe" + "' 1\"";
 
             if (this.rdoSettingType != null && this.rdoSettingType.Value != null)
             {
