@@ -32,6 +32,13 @@ namespace JALVOTIXTextControl
             this.Size = new Size(100, txtData.PreferredHeight);
         }
 
+        /// <summary>The inner box's LostFocus, so a handler gets txtData as sender (its Parent is this box).</summary>
+        public new event EventHandler LostFocus
+        {
+            add { txtData.LostFocus += value; }
+            remove { txtData.LostFocus -= value; }
+        }
+
         public string JALVOTIXText
         {
             get { return txtData.Text; }
@@ -137,7 +144,7 @@ namespace JALVOTIXTextControl
                     return TextKind.SSN;
                 case TextBoxType.Zip: case TextBoxType.ZipCode: case TextBoxType.POBoxZipCode:
                     return TextKind.Zip;
-                case TextBoxType.Name: case TextBoxType.NameAndElrevan: case TextBoxType.MiddleInitial:
+                case TextBoxType.Name: case TextBoxType.MiddleInitial:
                 case TextBoxType.AlphaWithSpaceDotHyphenApostrophe: case TextBoxType.City: case TextBoxType.CityOnly: case TextBoxType.CitySt:
                     return TextKind.Name;
                 case TextBoxType.CharacterOnly: case TextBoxType.Alphabetic: case TextBoxType.AlphaSpace: case TextBoxType.CharacterTextBox:
@@ -147,7 +154,7 @@ namespace JALVOTIXTextControl
                 case TextBoxType.JALVOTIXAlphaNumericNoSpecialChar: case TextBoxType.NumAndUCaseAlphaChars:
                 case TextBoxType.AlphaNumericwSpace: case TextBoxType.AlphaNumericWithSpaceDot:
                     return TextKind.AlphaNumeric;
-                case TextBoxType.Address: case TextBoxType.BusinessName:
+                case TextBoxType.Address: case TextBoxType.BusinessName: case TextBoxType.NameAndElrevan:
                     return TextKind.Address;
                 default:
                     return TextKind.Text;
@@ -236,7 +243,6 @@ namespace JALVOTIXTextControl
         private void txtData_LostFocus(object sender, EventArgs e)
         {
             txtData.Text = ShowValue(txtData.Text);
-            this.OnLostFocus(e);
         }
     }
 }

@@ -82,7 +82,7 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
-        public void AmountBoxRefusesALetterAndShowsTheAmount()
+        public void AmountBoxRefusesALetterAndAddressBoxTakesDigits()
         {
             JALVOTIXTxtBox txtAmount = new JALVOTIXTxtBox();
             txtAmount.JALVOTIXInitialValue = InitialValueType.Zero;
@@ -97,6 +97,16 @@ namespace NorsaVo.Tests
             Assert.Equal("0", txtAmount.JALVOTIXText);
             txtAmount.JALVOTIXText = "1,250";
             Assert.Equal("1250", txtAmount.JALVOTIXText);
+
+            // A name-and-number box (an address line) takes every character of "12 Elm St".
+            JALVOTIXTxtBox txtAddress = new JALVOTIXTxtBox();
+            txtAddress.JALVOTIXTextBoxType = TextBoxType.NameAndElrevan;
+            foreach (char chrKey in "12 Elm St")
+            {
+                KeyPressEventArgs eKey = new KeyPressEventArgs(chrKey);
+                miKeyPress.Invoke(txtAddress.txtData, new object[] { eKey });
+                Assert.False(eKey.Handled);
+            }
         }
     }
 }

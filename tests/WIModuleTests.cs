@@ -5,12 +5,14 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using JALVOTIXTextControl;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.WI;
+using OLTTextControl;
 using Xunit;
 
 namespace NorsaVo.Tests
@@ -73,6 +75,35 @@ namespace NorsaVo.Tests
             Assert.Equal("1", XMLConnect.XMLQuery("select st_partyear_res_ind from ind_state_info where st_partyear_state='WI'").Rows[0][0]);
             Assert.True(objScreen.IsDisposed);
             Assert.IsType<RALDEREXNonResidentInfo>(Assert.Single(mpnlPage.Controls));
+        }
+
+        [Fact]
+        public void LeavingTheMilesBoxValidatesItWithoutEndingTheProgram()
+        {
+            RALDEREXHomesteadCdtChkList objScreen = new RALDEREXHomesteadCdtChkList();
+            mpnlPage.Controls.Add(objScreen);
+            Find<CheckBox>(objScreen, "chkWiCarTruckExpInd").Checked = true;
+            JALVOTIXTxtBox txtMiles = Find<JALVOTIXTxtBox>(objScreen, "txtWICarTruckNoMiles");
+
+            typeof(Control).GetMethod("OnLostFocus", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(txtMiles.txtData, new object[] { EventArgs.Empty });
+
+            Assert.Equal(1, (int)txtMiles.JALVOTIXErrorFlag);
+        }
+
+        [Fact]
+        public void RefundDirectSaveTracksTheRoutingAndAccountNumbers()
+        {
+            RALDEREXRefundDirect objScreen = new RALDEREXRefundDirect();
+            mpnlPage.Controls.Add(objScreen);
+            Find<UltraOptionSet>(objScreen, "rdoWIRefundDdInd").Value = "1";
+            Find<OLTTxtBox>(objScreen, "txtWIRoutingNbr").OLTText = Find<OLTTxtBox>(objScreen, "txtWiRetypeRoutingNbr").OLTText = "021000021";
+            Find<OLTTxtBox>(objScreen, "txtWIAccountNbr").OLTText = Find<OLTTxtBox>(objScreen, "txtWiRetypeAccountNbr").OLTText = "12345678";
+            Find<UltraOptionSet>(objScreen, "rdoAccountType").CheckedIndex = 0;
+
+            Find<UltraButton>(objScreen, "cmdOLTSaveandContinue").PerformClick();
+
+            DataRow drTrack = XMLConnect.XMLQuery("select routing_nbr,account_nbr,account_type from state_info_track where state_abbr='WI'").Rows[0];
+            Assert.Equal(new object[] { "021000021", "12345678", "C" }, drTrack.ItemArray);
         }
 
         [Fact]
