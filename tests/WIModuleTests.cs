@@ -5,6 +5,7 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
@@ -104,6 +105,24 @@ namespace NorsaVo.Tests
 
             DataRow drTrack = XMLConnect.XMLQuery("select routing_nbr,account_nbr,account_type from state_info_track where state_abbr='WI'").Rows[0];
             Assert.Equal(new object[] { "021000021", "12345678", "C" }, drTrack.ItemArray);
+        }
+
+        [Fact]
+        public void FarmlandClaimThatDoesNotQualifyLosesItsCredit()
+        {
+            XMLConnect.XMLQuery("insert into wi_sch_FC where wi_no_acres_claim='20' & wi_reg_credit='750' & wi_farm_land_credit='750'");
+            RALDEREXFarmlandPreCdtDetails objScreen = new RALDEREXFarmlandPreCdtDetails();
+            mpnlPage.Controls.Add(objScreen);
+            // Closes the "You do not qualify" warning once it shows.
+            Timer tmrWarning = new Timer { Interval = 200 };
+            tmrWarning.Tick += (s, e) => { foreach (Form frmWarning in Application.OpenForms.OfType<talsaNorNew>().ToArray()) frmWarning.Close(); };
+            tmrWarning.Start();
+
+            Find<UltraButton>(objScreen, "cmdJALVOTIXSaveandContinue").PerformClick();
+
+            tmrWarning.Dispose();
+            Assert.Equal(new object[] { "0", "0" }, XMLConnect.XMLQuery("select wi_reg_credit,wi_farm_land_credit from wi_sch_FC").Rows[0].ItemArray);
+            Assert.True(objScreen.IsDisposed);
         }
 
         [Fact]

@@ -254,6 +254,7 @@ namespace NorsaVo.ZentaNex.WI
 					text = text + ",wi_special_min_credit='" + 0 + "'";
 					text = text + ",wi_credit_pr_yr_law  ='" + 0 + "'";
 					text = text + ",wi_farm_land_credit  ='" + 0 + "'";
+					XMLConnect.XMLQuery(text);
 					new talsaNorNew("Schedule FC", "You do not qualify for Farmland Preservation Credit", 1).ShowDialog();
 					// 113 is passed through to pick the credit page that follows this one.
 					UserControl userControl = (UserControl)RALDEREXCreditsFlowNav.getNextCreditPage(113);
