@@ -76,6 +76,9 @@ namespace NorsaVo.Tests
             Assert.Equal("1", XMLConnect.XMLQuery("select st_partyear_res_ind from ind_state_info where st_partyear_state='WI'").Rows[0][0]);
             Assert.True(objScreen.IsDisposed);
             Assert.IsType<RALDEREXNonResidentInfo>(Assert.Single(mpnlPage.Controls));
+
+            // Reopened, the screen shows the saved answers.
+            Assert.Equal("1", Find<UltraOptionSet>(new RALDEREXResidentalStatus(), "rdoWimariedjoinind").Value.ToString());
         }
 
         [Fact]

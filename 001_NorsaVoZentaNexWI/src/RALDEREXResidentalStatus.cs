@@ -76,11 +76,13 @@ namespace NorsaVo.ZentaNex.WI
                     else
                         chkWiSchCGoth.Checked = false;
 
-                    // Amount loads only when wi_married_njoint_live_ind is non-empty, which the
-                    // save always writes. As a result a return that was never saved keeps the
-                    // designer default of "0".
+                    // The answer and the amount load when wi_married_njoint_live_ind is non-empty,
+                    // which the save always writes, so a return never saved keeps "No" and "0".
                     if (dtResData.Rows[0]["wi_married_njoint_live_ind"].ToString() != "")
+                    {
+                        rdoWimariedjoinind.Value = dtResData.Rows[0]["wi_married_njoint_live_ind"].ToString();
                         txtWINonmilitryservice.JALVOTIXText = dtResData.Rows[0]["wi_wages_salarytips"].ToString();
+                    }
 
                 }
             }
