@@ -87,5 +87,35 @@ namespace NorsaVo.Tests
             Assert.True(objScreen.IsDisposed);
             Assert.IsType<RALDEREXResidentalStatus>(Assert.Single(mpnlPage.Controls));
         }
+
+        // A screen not in the first commit goes on to the page that follows it and is in the history for Back.
+        [Fact]
+        public void ScreenNotInCommitContinuesToItsNextPageAndBackWalksTheHistory()
+        {
+            XMLConnect.manageSessionHistory("INSERT", "RALDEREXGeneralInfo", "WI");
+            mpnlPage.Controls.Add(new RALDEREXSpecialCondition());
+
+            Find<UltraButton>(mpnlPage, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Assert.IsType<RALDEREXExtensionPayment>(Assert.Single(mpnlPage.Controls));
+            Find<UltraButton>(mpnlPage, "cmdJALVOTIXBack").PerformClick();
+            Assert.IsType<RALDEREXSpecialCondition>(Assert.Single(mpnlPage.Controls));
+            Find<UltraButton>(mpnlPage, "cmdJALVOTIXBack").PerformClick();
+            Assert.IsType<RALDEREXGeneralInfo>(Assert.Single(mpnlPage.Controls));
+        }
+
+        // Its Add button opens the first-commit detail that comes back to it, with the detail's type.
+        [Fact]
+        public void ScreenNotInCommitAddsARecordThroughTheDetailThatComesBackToIt()
+        {
+            mpnlPage.Controls.Add(new RALDEREXCaponeyearmore());
+
+            Find<UltraButton>(mpnlPage, "cmdJALVOTIXAdd0").PerformClick();
+            RALDEREXCaponeyearless objDetail = Assert.IsType<RALDEREXCaponeyearless>(Assert.Single(mpnlPage.Controls));
+            Find<JALVOTIXTxtBox>(objDetail, "txtWiSchTrsadjDesc").JALVOTIXText = "Farm land";
+            Find<UltraButton>(objDetail, "cmdJALVOTIXSaveandContinue").PerformClick();
+
+            Assert.Equal(new object[] { "3", "Farm land" }, XMLConnect.XMLQuery("select wi_sch_trsadj_type,wi_sch_trsadj_desc from wi_sch_trsadj").Rows[0].ItemArray);
+            Assert.IsType<RALDEREXCaponeyearmore>(Assert.Single(mpnlPage.Controls));
+        }
     }
 }
