@@ -253,6 +253,21 @@ namespace NorsaVo.Tests
             Assert.IsType<RALDEREXGeneralInfo>(Assert.Single(mpnlPage.Controls));
         }
 
+        // The decedent page goes on to the decedent's refund page only for a return whose decedent row says so.
+        [Fact]
+        public void DecedentPageGoesOnToTheRefundPageOnlyForADecedentReturn()
+        {
+            mpnlPage.Controls.Add(new RALDEREXDecendent());
+            Find<UltraButton>(mpnlPage, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Assert.IsType<RALDEREXScheduleRT>(Assert.Single(mpnlPage.Controls));
+
+            mpnlPage.Controls.Clear();
+            XMLConnect.XMLQuery("insert into wi_decedent where wi_decedent_ind='1' & wi_proceeding_ind='0'");
+            mpnlPage.Controls.Add(new RALDEREXDecendent());
+            Find<UltraButton>(mpnlPage, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Assert.IsType<RALDEREXDecendentRef>(Assert.Single(mpnlPage.Controls));
+        }
+
         // Its Add button opens the first-commit detail that comes back to it, with the detail's type.
         [Fact]
         public void ScreenNotInCommitAddsARecordThroughTheDetailThatComesBackToIt()

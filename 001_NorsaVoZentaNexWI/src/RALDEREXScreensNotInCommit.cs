@@ -124,7 +124,8 @@ namespace NorsaVo.ZentaNex.WI
     public class RALDEREXAuditCalSch2440W : RALDEREXScreenNotInCommit { }
     public class RALDEREXCaponeyearmore : RALDEREXScreenNotInCommit { public RALDEREXCaponeyearmore() : base("Schedule T - Capital Assets For More than One Year", () => new RALDEREXCapChangingbasisassets()) { AddDetail("Add Capital Asset", () => new RALDEREXCaponeyearless("Add", 0, 3)); } }
     public class RALDEREXCappartdetails : RALDEREXScreenNotInCommit { public RALDEREXCappartdetails(string strAction, decimal RecordID, int Part) : base("Part III - Changing Basis Assets", () => new RALDEREXCapChangingbasisassets(), false) { } }
-    public class RALDEREXDecendent : RALDEREXScreenNotInCommit { public RALDEREXDecendent() : base("Decedent Information", () => new RALDEREXDecendentRef()) { } }
+    // The decedent's refund page (DecendentRef) is for a return whose decedent row says so; the others go on to Schedule RT.
+    public class RALDEREXDecendent : RALDEREXScreenNotInCommit { public RALDEREXDecendent() : base("Decedent Information", () => XMLConnect.XMLQuery("select wi_decedent_ind from wi_decedent where wi_decedent_ind='1'").Rows.Count > 0 ? (object)new RALDEREXDecendentRef() : new RALDEREXScheduleRT()) { } }
     public class RALDEREXDeductions : RALDEREXScreenNotInCommit { public RALDEREXDeductions() : base("Deductions", () => new RALDEREXScheduleDE()) { } }
     public class RALDEREXForm1ES : RALDEREXScreenNotInCommit { public RALDEREXForm1ES() : base("Form 1-ES - Estimated Tax", () => new RALDEREXContributions()) { } }
     public class RALDEREXItemized : RALDEREXScreenNotInCommit { public RALDEREXItemized() : base("Itemized Deduction Credit - Itemized Deductions", () => RALDEREXCreditsFlowNav.getNextCreditPage(25)) { } }
