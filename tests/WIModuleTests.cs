@@ -251,6 +251,13 @@ namespace NorsaVo.Tests
             Assert.IsType<RALDEREXSpecialCondition>(Assert.Single(mpnlPage.Controls));
             Find<UltraButton>(mpnlPage, "cmdJALVOTIXBack").PerformClick();
             Assert.IsType<RALDEREXGeneralInfo>(Assert.Single(mpnlPage.Controls));
+
+            // A detail page goes back to its list, not to the page before the list.
+            mpnlPage.Controls.Clear();
+            XMLConnect.manageSessionHistory("INSERT", "RALDEREXSchIItemDedOth", "WI");
+            mpnlPage.Controls.Add(new RALDEREXUsetaxDetails("Add", 0));
+            Find<UltraButton>(mpnlPage, "cmdJALVOTIXBack").PerformClick();
+            Assert.IsType<RALDEREXTaxes>(Assert.Single(mpnlPage.Controls));
         }
 
         // The decedent page goes on to the decedent's refund page only for a return whose decedent row says so.

@@ -2,8 +2,8 @@
 // create them by these constructors. Each is a UserControl named after its class, so that a page switch
 // (Parent.Controls.Add, Parent.Controls[Name]) finds it. Those that a flow reaches show their heading,
 // the Save & Continue that opens the page the flow goes on to (the credit flow at the page's own number),
-// Back through the page history, and an Add button per first-commit detail screen that comes back to
-// them; they hold no input and no data. The others stay empty.
+// Back through the page history (a detail screen back to its list), and an Add button per first-commit
+// detail screen that comes back to them; they hold no input and no data. The others stay empty.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -102,6 +102,13 @@ namespace NorsaVo.ZentaNex.WI
         void cmdJALVOTIXBack_Click(object sender, EventArgs e)
         {
             BraneNo.gblnIsBackClicked = true;
+            // A detail screen goes back to its list, as the first-commit detail screens do.
+            if (!mblnInHistory && !BraneNo.gblnVerifySTCalBlockEvent)
+            {
+                ShowPage(mfnNextPage());
+                BraneNo.gblnIsBackClicked = false;
+                return;
+            }
             string[] arrSessionHistory = XMLConnect.manageSessionHistory("RETRIEVE", this.Name, "WI");
             if (arrSessionHistory.Length > 0 && !BraneNo.gblnIsStateTabChangedOnBack)
             {
