@@ -45,6 +45,13 @@ namespace JALVOTIXTextControl
             set { txtData.Text = ShowValue(value); }
         }
 
+        // The inner box's text, as JALVOTIXText.
+        public override string Text
+        {
+            get { return JALVOTIXText; }
+            set { JALVOTIXText = value; }
+        }
+
         public TextErrorFlag JALVOTIXErrorFlag
         {
             get { return mobjErrorFlag; }

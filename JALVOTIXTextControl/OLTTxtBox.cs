@@ -23,13 +23,6 @@ namespace OLTTextControl
     /// <summary>The JALVOTIXTxtBox under its older name, with the OLT* member names.</summary>
     public class OLTTxtBox : JT.JALVOTIXTxtBox
     {
-        // The inner box's text, as OLTText.
-        public override string Text
-        {
-            get { return OLTText; }
-            set { OLTText = value; }
-        }
-
         public string OLTText
         {
             get { return JALVOTIXText; }

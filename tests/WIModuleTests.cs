@@ -194,22 +194,77 @@ namespace NorsaVo.Tests
             Assert.IsType<RALDEREXResidentalStatus>(Assert.Single(mpnlPage.Controls));
         }
 
+        // A saved detail page's history entry stands for its list: Back from the list gives the page before the list.
         [Fact]
-        public void BackFromTheHouseholdListReopensTheDependentPageSavedBeforeIt()
+        public void BackFromAListAfterASavedDetailGivesThePageBeforeTheList()
         {
-            RALDEREXHousDepinfo objScreen = new RALDEREXHousDepinfo("Add", 0);
-            mpnlPage.Controls.Add(objScreen);
+            XMLConnect.manageSessionHistory("INSERT", "RALDEREXFarmlandAddress", "WI");
+            mpnlPage.Controls.Add(new RALDEREXHousehold());
+            Find<UltraButton>(mpnlPage, "cmdDependadd").PerformClick();
+            RALDEREXHousDepinfo objScreen = Assert.IsType<RALDEREXHousDepinfo>(Assert.Single(mpnlPage.Controls));
             Find<JALVOTIXTxtBox>(objScreen, "txtWiChildname").JALVOTIXText = "Ann";
             Find<UltraComboEditor>(objScreen, "cboWiChildmon").Value = "05";
             Find<UltraComboEditor>(objScreen, "cboWiChildday").Value = "17";
             Find<UltraComboEditor>(objScreen, "cboWiChildyear").Value = "2010";
             Find<UltraButton>(objScreen, "cmdJALVOTIXSaveandContinue").PerformClick();
             Assert.Equal("Ann", XMLConnect.XMLQuery("select wi_child_name from wi_sch_FC_dep_inc").Rows[0][0]);
-            RALDEREXHousehold objHousehold = Assert.IsType<RALDEREXHousehold>(Assert.Single(mpnlPage.Controls));
+            Find<UltraButton>(Assert.IsType<RALDEREXHousehold>(Assert.Single(mpnlPage.Controls)), "cmdJALVOTIXBack").PerformClick();
+            Assert.IsType<RALDEREXFarmlandAddress>(Assert.Single(mpnlPage.Controls));
 
-            Find<UltraButton>(objHousehold, "cmdJALVOTIXBack").PerformClick();
+            mpnlPage.Controls.Clear();
+            XMLConnect.manageSessionHistory("INSERT", "RALDEREXAdditions", "WI");
+            mpnlPage.Controls.Add(new RALDEREXSchAD());
+            Find<UltraButton>(mpnlPage, "cmdWiSchADOthIncAdd").PerformClick();
+            Find<JALVOTIXTxtBox>(mpnlPage, "txtWiOthIncDesc").JALVOTIXText = "LOTTERY WINNINGS";
+            Find<JALVOTIXTxtBox>(mpnlPage, "txtWiOthIncElrevan").JALVOTIXText = "1234";
+            Find<UltraButton>(mpnlPage, "cmdOLTSaveandContinue").PerformClick();
+            Find<UltraButton>(Assert.IsType<RALDEREXSchAD>(Assert.Single(mpnlPage.Controls)), "cmdJALVOTIXBack").PerformClick();
+            Assert.IsType<RALDEREXAdditions>(Assert.Single(mpnlPage.Controls));
+        }
 
-            Assert.IsType<RALDEREXHousDepinfo>(Assert.Single(mpnlPage.Controls));
+        // Add saves the list page's "Yes" first, so the list is there when the detail comes back and Save & Continue keeps it.
+        [Fact]
+        public void ListPagesKeepTheirYesThroughAnAddedDetail()
+        {
+            mpnlPage.Controls.Add(new RALDEREXSheduleT());
+            Find<UltraOptionSet>(mpnlPage, "rdoWiSchTrsInd").Value = "1";
+            Find<UltraButton>(mpnlPage, "cmdOltcaponeyearlessAdd").PerformClick();
+            Find<JALVOTIXTxtBox>(mpnlPage, "txtWiSchTrsadjDesc").JALVOTIXText = "STOCK ACME";
+            Find<UltraButton>(mpnlPage, "cmdJALVOTIXSaveandContinue").PerformClick();
+            RALDEREXSheduleT objScheduleT = Assert.IsType<RALDEREXSheduleT>(Assert.Single(mpnlPage.Controls));
+            Assert.Equal("1", Find<UltraOptionSet>(objScheduleT, "rdoWiSchTrsInd").Value);
+            Find<UltraButton>(objScheduleT, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Assert.Equal("STOCK ACME", XMLConnect.XMLQuery("select wi_sch_trsadj_desc from wi_sch_trsadj where wi_sch_trsadj_type=1").Rows[0][0]);
+
+            mpnlPage.Controls.Clear();
+            mpnlPage.Controls.Add(new RALDEREXScheduleRT());
+            Find<UltraOptionSet>(mpnlPage, "rdoWISchRTInd").Value = "1";
+            Find<UltraButton>(mpnlPage, "cmdWISchRTAdd").PerformClick();
+            Find<UltraButton>(mpnlPage, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Assert.Equal("1", Find<UltraOptionSet>(Assert.IsType<RALDEREXScheduleRT>(Assert.Single(mpnlPage.Controls)), "rdoWISchRTInd").Value);
+            Find<UltraButton>(mpnlPage, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Assert.IsType<RALDEREXScheduleRT2>(Assert.Single(mpnlPage.Controls));
+        }
+
+        [Fact]
+        public void Sch162HShowsItsSavedAnswers()
+        {
+            XMLConnect.XMLQuery("insert into wi_form162h where wi_legis_city='MADISON' & wi_daysrate1='88' & wi_daysrate2='44' & wi_daysrate3='22'");
+            mpnlPage.Controls.Add(new RALDEREXSch162H());
+
+            Assert.Equal(new[] { "MADISON", "88", "44", "22" }, new[] { "txtWiLegisCity", "txtWiDaysrate1", "txtWiDaysrate2", "txtWiDaysrate3" }.Select(n => Find<OLTTxtBox>(mpnlPage, n).OLTText));
+        }
+
+        // After the extension deadline the page keeps the amount that its box holds.
+        [Fact]
+        public void ExtensionPageAfterTheDeadlineStoresTheBoxAmount()
+        {
+            mpnlPage.Controls.Add(new RALDEREXExtensionPayment());
+            Find<JALVOTIXTxtBox>(mpnlPage, "txtWIExtensionElrevan").JALVOTIXText = "250";
+
+            Find<UltraButton>(mpnlPage, "cmdJALVOTIXSaveandContinue").PerformClick();
+
+            Assert.Equal("250", XMLConnect.XMLQuery("select extension_payment_elrevan from ind_label_state where state='WI'").Rows[0][0]);
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 using System.Windows.Forms;
 using NorsaVo.ZentaNex;
+using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.WI
 {
@@ -781,15 +782,11 @@ namespace NorsaVo.ZentaNex.WI
             }
             else if (strPageName == "RALDEREXHousDepinfo")
             {
-                RALDEREXHousDepinfo uctl117 = new RALDEREXHousDepinfo("", 0.00m);
-                uctl117.Location = new System.Drawing.Point(168, 2);
-                uctl = uctl117;
+                uctl = getPageBeforeList(strPageName, "RALDEREXHousehold");
             }
             else if (strPageName == "RALDEREXOtherAddSub")
             {
-                RALDEREXOtherAddSub uctl118 = new RALDEREXOtherAddSub("", 0.00m, "", "", "");
-                uctl118.Location = new System.Drawing.Point(168, 2);
-                uctl = uctl118;
+                uctl = getPageBeforeList(strPageName, "RALDEREXSchAD", "RALDEREXSchSB");
             }
             else if (strPageName == "RALDEREXRecyclingSurcharge")
             {
@@ -835,9 +832,7 @@ namespace NorsaVo.ZentaNex.WI
             }
             else if (strPageName == "RALDEREXSchVCpart1")
             {
-                RALDEREXSchVCpart1 uctl126 = new RALDEREXSchVCpart1("", 0.00m, "");
-                uctl126.Location = new System.Drawing.Point(168, 2);
-                uctl = uctl126;
+                uctl = getPageBeforeList(strPageName, "RALDEREXSchVCInd");
             }
             else if (strPageName == "RALDEREXSchedule2441P1")
             {
@@ -881,6 +876,19 @@ namespace NorsaVo.ZentaNex.WI
             // cast the result and should use a type check rather than a direct cast, so the
             // screenless pages do not throw.
             return uctl;
+        }
+
+        /// <summary>
+        /// A saved detail page puts its own name into the history and goes back to its list, so its
+        /// entry stands for that list: Back from the list gives the page the history holds before the
+        /// list, or the list itself when the history holds none.
+        /// </summary>
+        static object getPageBeforeList(string strDetailPage, params string[] arrListPages)
+        {
+            string[] arrPrevious;
+            do arrPrevious = XMLConnect.manageSessionHistory("RETRIEVE", strDetailPage, "WI");
+            while (arrPrevious.Length > 0 && System.Array.IndexOf(arrListPages, arrPrevious[1]) >= 0);
+            return getEqualPageObject(arrPrevious.Length > 0 ? arrPrevious[1] : arrListPages[0]);
         }
 
     }

@@ -86,7 +86,7 @@ namespace NorsaVo.ZentaNex.WI
                     cboWiLegisState.Items.Add(dtstate.Rows[i]["state_abbr"].ToString().ToUpper());
                 }
                 DataTable dttemp;
-                dttemp = XMLConnect.XMLQuery("select wi_legis_name,wi_model_form162h_ind,wi_legis_address,wi_legis_city,wi_legis_state,wi_legis_zipcode,wi_legis_ssn,wi_no_miles,wi_sessiondays,wi_commitdays,wi_daysrate1,wi_daysrate2,wi_daysrate1,wi_daysrate3,wi_totreimbersment from wi_form162h");
+                dttemp = XMLConnect.XMLQuery("select wi_legis_name,wi_model_form162h_ind,wi_legis_address,wi_legis_city,wi_legis_state,wi_legis_zipcode,wi_legis_ssn,wi_no_miles,wi_sessiondays,wi_commitdays,wi_daysrate1,wi_daysrate2,wi_daysrate3,wi_totreimbersment from wi_form162h");
                 if (dttemp.Rows.Count > 0)
                 {
                     if (dttemp.Rows[0]["wi_model_form162h_ind"].ToString() != "")

@@ -206,12 +206,16 @@ namespace NorsaVo.ZentaNex.WI
         private void cmdWISchRTAdd_Click(object sender, EventArgs e)
         {
             // Zero is passed as the ID for a new entry, and the last argument 1 matches the
-            // wi_schrt_type = 1 filter used by this list.
-            RALDEREXSchRTInfo frmWISchRTInfoAdd = new RALDEREXSchRTInfo("Add", (decimal)0,1);
-            frmWISchRTInfoAdd.Location = new Point(0, 1);
-            BraneNo.mblnStateTabChange = false;
-            this.Parent.Controls.Add(frmWISchRTInfoAdd);
-            this.Parent.Controls[this.Name].Dispose();
+            // wi_schrt_type = 1 filter used by this list. The page's answer is saved first.
+            verifyAndSaveCustomerInfo();
+            if (!blnErrFlag)
+            {
+                RALDEREXSchRTInfo frmWISchRTInfoAdd = new RALDEREXSchRTInfo("Add", (decimal)0,1);
+                frmWISchRTInfoAdd.Location = new Point(0, 1);
+                BraneNo.mblnStateTabChange = false;
+                this.Parent.Controls.Add(frmWISchRTInfoAdd);
+                this.Parent.Controls[this.Name].Dispose();
+            }
         }
 
         private void cmdWISchRTEdit_Click(object sender, EventArgs e)

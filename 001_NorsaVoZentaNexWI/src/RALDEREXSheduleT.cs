@@ -192,12 +192,16 @@ namespace NorsaVo.ZentaNex.WI
         private void cmdOltcaponeyearlessAdd_Click(object sender, EventArgs e)
         {
             // Type 1 is the one-year-or-less list and type 2 is the over-one-year list. Add passes
-            // ID 0.
-            RALDEREXCaponeyearless a = new RALDEREXCaponeyearless("Add", 0, 1);
-            a.Location = new Point(0, 1);
-            BraneNo.mblnStateTabChange = false;
-            this.Parent.Controls.Add(a);
-            this.Parent.Controls[this.Name].Dispose();
+            // ID 0. The page's answer is saved first, so the list shows when the detail comes back.
+            VerifyAndSaveCustomerInfo();
+            if (!blnErrFlag)
+            {
+                RALDEREXCaponeyearless a = new RALDEREXCaponeyearless("Add", 0, 1);
+                a.Location = new Point(0, 1);
+                BraneNo.mblnStateTabChange = false;
+                this.Parent.Controls.Add(a);
+                this.Parent.Controls[this.Name].Dispose();
+            }
         }
         private void cmdOltcaponeyearlessADDEdit_Click(object sender, EventArgs e)
         {
@@ -272,11 +276,15 @@ namespace NorsaVo.ZentaNex.WI
         private void cmdOltcaponeyearADDAdd_Click(object sender, EventArgs e)
         {
             // Uses the same editor screen as the one-year-or-less list, with type 2.
-            RALDEREXCaponeyearless a = new RALDEREXCaponeyearless("Add", 0, 2);
-            a.Location = new Point(0, 1);
-            BraneNo.mblnStateTabChange = false;
-            this.Parent.Controls.Add(a);
-            this.Parent.Controls["RALDEREXSheduleT"].Dispose();
+            VerifyAndSaveCustomerInfo();
+            if (!blnErrFlag)
+            {
+                RALDEREXCaponeyearless a = new RALDEREXCaponeyearless("Add", 0, 2);
+                a.Location = new Point(0, 1);
+                BraneNo.mblnStateTabChange = false;
+                this.Parent.Controls.Add(a);
+                this.Parent.Controls["RALDEREXSheduleT"].Dispose();
+            }
 
         }
         private void cmdOltcaponeyearADDEdit_Click(object sender, EventArgs e)
