@@ -259,6 +259,7 @@ namespace NorsaVo.ZentaNex.WI
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     //Store Exception message
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
