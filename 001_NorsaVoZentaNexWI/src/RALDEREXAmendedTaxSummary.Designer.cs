@@ -160,6 +160,8 @@ namespace NorsaVo.ZentaNex.WI
                     string strOldFileName = XMLConnect.gstrFileName;
                     string NewFile = XMLConnect.gstrFileName + "AMD" + amended_ctr;
                     XMLConnect.gstrFileName = NewFile;
+                    try
+                    {
                     strSQL = "select ";
                     strSQL = strSQL + "wi_taxable_inc,wi_tax,wi_tot_tax,wi_net_tax,wi_add_ln20toln23,wi_tot_non_ref_cred";
                     strSQL = strSQL + ",wi_add_ln31toln36,wi_add_ln39toln45,wi_elrevan_owe,wi_refund,wi_pay_credit_ind,wi_fed_agincome";
@@ -177,7 +179,11 @@ namespace NorsaVo.ZentaNex.WI
                         lblRefundOld.Text = "$" + dtbl.Rows[0]["wi_refund"].ToString();
                         lblTotAmountOweOld.Text = "$" + dtbl.Rows[0]["wi_elrevan_owe"].ToString();
                     }
-                    XMLConnect.gstrFileName = strOldFileName;
+                    }
+                    finally
+                    {
+                        XMLConnect.gstrFileName = strOldFileName;
+                    }
                 }
             }
 
