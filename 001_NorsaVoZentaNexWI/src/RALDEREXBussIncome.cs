@@ -143,7 +143,9 @@ namespace NorsaVo.ZentaNex.WI {
                     mblnIsExceptionThrown = true;
                     NorsaVo.TalviRel.draveLia objdraveLia = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, exUpdate.Message.ToString());
                     objdraveLia.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
+                    return;
                 }
                 CalculateRefundMeter();                                                                 // Update Refund Meter
             }
