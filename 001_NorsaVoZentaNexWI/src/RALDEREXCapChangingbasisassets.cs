@@ -43,9 +43,8 @@ namespace NorsaVo.ZentaNex.WI
             cmdJALVOTIXSaveandContinue.Click += new EventHandler(cmdJALVOTIXSaveandContinue_Click);
             cmdHelp.Click += new EventHandler(cmdHelp_Click);
 
-            // Characters 5 and 6 of this control's name give the state code ("WI" for
-            // "RALDEREXCapChangingbasisassets"). Renaming the control changes what is passed here.
-            if (BraneNo.canShowBackButton(this.Name.Substring(5, 2)))
+            // The state code for this screen is "WI", passed here directly.
+            if (BraneNo.canShowBackButton("WI"))
             {
                 UltraButton cmdJALVOTIXBack = BraneNo.buildJALVOTIXBackButton();
                 cmdJALVOTIXBack.Click += new EventHandler(cmdJALVOTIXBack_Click);
@@ -370,7 +369,7 @@ namespace NorsaVo.ZentaNex.WI
 
         private void JALVOTIXBackButton_ContextMenu(object sender, EventArgs e)
         {
-            if (BraneNo.canShowBackButton(this.Name.Substring(5, 2)))
+            if (BraneNo.canShowBackButton("WI"))
             {
                 // The Back button is looked up by name and exists only when the constructor added
                 // it under the same state-code check.
