@@ -129,7 +129,7 @@ namespace NorsaVo.ZentaNex.WI
                             strSubQueryClause = "update wi_capital_gain set";
                             strSubQueryClause = strSubQueryClause + " wi_cap_gain_loss='" + dtResData.Rows[j]["cap_gain_loss"].ToString() + "'";
                             strSubQueryClause = strSubQueryClause + ",wi_term_ind='" + dtResData.Rows[j]["term_ind"].ToString() + "'";
-                            strSubQueryClause = strSubQueryClause + ",wi_prop_descript='" + dtResData.Rows[j]["descrip"].ToString() + "'";
+                            strSubQueryClause = strSubQueryClause + ",wi_prop_descript='" + dtResData.Rows[j]["descrip"].ToString().Replace("'", "''") + "'";
                             strSubQueryClause = strSubQueryClause + ",wi_various_ind='" + dtResData.Rows[j]["various_ind"].ToString() + "'";
                             strSubQueryClause = strSubQueryClause + ",wi_bankrupt_ind='" + dtResData.Rows[j]["bankrupt_ind"].ToString() + "'";
                             strSubQueryClause = strSubQueryClause + ",wi_acqyear='" + dtResData.Rows[j]["acqyear"].ToString() + "'";
