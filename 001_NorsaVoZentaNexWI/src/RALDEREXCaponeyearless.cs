@@ -259,9 +259,9 @@ namespace NorsaVo.ZentaNex.WI
                 {
                     strAddUpdateQry = "update wi_sch_trsadj set ";
 
-                    strAddUpdateQry = strAddUpdateQry + " wi_sch_trsadj_desc='" + txtWiSchTrsadjDesc.JALVOTIXText + "'";
-                    strAddUpdateQry = strAddUpdateQry + ",wi_sch_trsadj_fedadj='" + txtWiSchTrsadjFedadj.JALVOTIXText + "'";
-                    strAddUpdateQry = strAddUpdateQry + ",wi_sch_trsadj_wiadj='" + txtWiSchTrsadjWiadj.JALVOTIXText + "'";
+                    strAddUpdateQry = strAddUpdateQry + " wi_sch_trsadj_desc='" + txtWiSchTrsadjDesc.JALVOTIXText.Replace("'", "''") + "'";
+                    strAddUpdateQry = strAddUpdateQry + ",wi_sch_trsadj_fedadj='" + txtWiSchTrsadjFedadj.JALVOTIXText.Replace("'", "''") + "'";
+                    strAddUpdateQry = strAddUpdateQry + ",wi_sch_trsadj_wiadj='" + txtWiSchTrsadjWiadj.JALVOTIXText.Replace("'", "''") + "'";
                     strAddUpdateQry = strAddUpdateQry + ",wi_sch_trsadj_type='1'";
                     strAddUpdateQry = strAddUpdateQry + ",wi_sch_trsadj_diff='" + wi_sch_trsadj_diff + "'";
 
@@ -272,9 +272,9 @@ namespace NorsaVo.ZentaNex.WI
                 {
                     strAddUpdateQry = "update wi_sch_trsadj set ";
 
-                    strAddUpdateQry = strAddUpdateQry + " wi_sch_trsadj_desc='" + txtWiSchTrsadjDesc.JALVOTIXText + "'";
-                    strAddUpdateQry = strAddUpdateQry + ",wi_sch_trsadj_fedadj='" + txtWiSchTrsadjFedadj.JALVOTIXText + "'";
-                    strAddUpdateQry = strAddUpdateQry + ",wi_sch_trsadj_wiadj='" + txtWiSchTrsadjWiadj.JALVOTIXText + "'";
+                    strAddUpdateQry = strAddUpdateQry + " wi_sch_trsadj_desc='" + txtWiSchTrsadjDesc.JALVOTIXText.Replace("'", "''") + "'";
+                    strAddUpdateQry = strAddUpdateQry + ",wi_sch_trsadj_fedadj='" + txtWiSchTrsadjFedadj.JALVOTIXText.Replace("'", "''") + "'";
+                    strAddUpdateQry = strAddUpdateQry + ",wi_sch_trsadj_wiadj='" + txtWiSchTrsadjWiadj.JALVOTIXText.Replace("'", "''") + "'";
                     strAddUpdateQry = strAddUpdateQry + ",wi_sch_trsadj_type='2'";
                     strAddUpdateQry = strAddUpdateQry + ",wi_sch_trsadj_diff='" + wi_sch_trsadj_diff + "'";
 
@@ -286,9 +286,9 @@ namespace NorsaVo.ZentaNex.WI
                 {
                     strAddUpdateQry = "update wi_sch_trsadj set ";
 
-                    strAddUpdateQry = strAddUpdateQry + " wi_sch_trsadj_desc='" + txtWiSchTrsadjDesc.JALVOTIXText + "'";
-                    strAddUpdateQry = strAddUpdateQry + ",wi_sch_trsadj_fedadj='" + txtWiSchTrsadjFedadj.JALVOTIXText + "'";
-                    strAddUpdateQry = strAddUpdateQry + ",wi_sch_trsadj_wiadj='" + txtWiSchTrsadjWiadj.JALVOTIXText + "'";
+                    strAddUpdateQry = strAddUpdateQry + " wi_sch_trsadj_desc='" + txtWiSchTrsadjDesc.JALVOTIXText.Replace("'", "''") + "'";
+                    strAddUpdateQry = strAddUpdateQry + ",wi_sch_trsadj_fedadj='" + txtWiSchTrsadjFedadj.JALVOTIXText.Replace("'", "''") + "'";
+                    strAddUpdateQry = strAddUpdateQry + ",wi_sch_trsadj_wiadj='" + txtWiSchTrsadjWiadj.JALVOTIXText.Replace("'", "''") + "'";
                     strAddUpdateQry = strAddUpdateQry + ",wi_sch_trsadj_type='3'";
                     strAddUpdateQry = strAddUpdateQry + ",wi_sch_trsadj_diff='0'";
 
@@ -300,6 +300,7 @@ namespace NorsaVo.ZentaNex.WI
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
 
                 CalculateRefundMeter();
