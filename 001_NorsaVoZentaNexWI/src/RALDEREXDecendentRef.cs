@@ -286,25 +286,25 @@ namespace NorsaVo.ZentaNex.WI
                         {
                             wi_relnone_ind = 0;
                         }
-                        sqladd = sqladd + " wi_personalrep_fname            ='" + txtWiPersonalrepFname.JALVOTIXText + "'";
+                        sqladd = sqladd + " wi_personalrep_fname            ='" + EscapeSqlText(txtWiPersonalrepFname.JALVOTIXText) + "'";
                         if (cboWiPersonalrepSuffix.Value != null)
                             sqladd = sqladd + ",wi_personalrep_suffix            ='" + cboWiPersonalrepSuffix.Value.ToString() + "'";
                         if (cboPersonalrepState.Value != null)
                             sqladd = sqladd + " ,wi_personalrep_state            ='" + cboPersonalrepState.Value.ToString() + "'";
-                        sqladd = sqladd + " ,wi_personalrep_lname            ='" + txtWiPersonalrepLname.JALVOTIXText + "'";
-                        sqladd = sqladd + " ,wi_personalrep_address          ='" + txtWiPersonalrepAddress.JALVOTIXText + "'";
-                        sqladd = sqladd + " ,wi_personalrep_city             ='" + txtPersonalrepCity.JALVOTIXText + "'";
-                        sqladd = sqladd + " ,wi_personalrep_zipcode          ='" + txtWiPersonalrepZipcode.JALVOTIXText + "'";
-                        sqladd = sqladd + " ,wi_claiment_fname               ='" + txtWiClaimentFname.JALVOTIXText + "'";
-                        sqladd = sqladd + " ,wi_claiment_lname               ='" + txtWiClaimentLname.JALVOTIXText + "'";
+                        sqladd = sqladd + " ,wi_personalrep_lname            ='" + EscapeSqlText(txtWiPersonalrepLname.JALVOTIXText) + "'";
+                        sqladd = sqladd + " ,wi_personalrep_address          ='" + EscapeSqlText(txtWiPersonalrepAddress.JALVOTIXText) + "'";
+                        sqladd = sqladd + " ,wi_personalrep_city             ='" + EscapeSqlText(txtPersonalrepCity.JALVOTIXText) + "'";
+                        sqladd = sqladd + " ,wi_personalrep_zipcode          ='" + EscapeSqlText(txtWiPersonalrepZipcode.JALVOTIXText) + "'";
+                        sqladd = sqladd + " ,wi_claiment_fname               ='" + EscapeSqlText(txtWiClaimentFname.JALVOTIXText) + "'";
+                        sqladd = sqladd + " ,wi_claiment_lname               ='" + EscapeSqlText(txtWiClaimentLname.JALVOTIXText) + "'";
                         if (txtWiClaimentSsn.JALVOTIXText.Length == 11)
-                            sqladd = sqladd + " ,wi_claiment_ssn                 ='" + primaryssn.ToString() + "'";
+                            sqladd = sqladd + " ,wi_claiment_ssn                 ='" + primaryssn.ToString("000000000") + "'";
                         else
                             sqladd = sqladd + " ,wi_claiment_ssn                 =''";
-                        sqladd = sqladd + " ,wi_claiment_address             ='" + txtWiClaimentAddress.JALVOTIXText + "'";
-                        sqladd = sqladd + " ,wi_claiment_city                ='" + txtWiClaimentCity.JALVOTIXText + "'";
-                        sqladd = sqladd + " ,wi_claiment_zipcode             ='" + txtWiClaimentZipcode.JALVOTIXText + "'";
-                        sqladd = sqladd + " ,wi_claiment_relation            ='" + txtWiClaimentRelation.JALVOTIXText + "'";
+                        sqladd = sqladd + " ,wi_claiment_address             ='" + EscapeSqlText(txtWiClaimentAddress.JALVOTIXText) + "'";
+                        sqladd = sqladd + " ,wi_claiment_city                ='" + EscapeSqlText(txtWiClaimentCity.JALVOTIXText) + "'";
+                        sqladd = sqladd + " ,wi_claiment_zipcode             ='" + EscapeSqlText(txtWiClaimentZipcode.JALVOTIXText) + "'";
+                        sqladd = sqladd + " ,wi_claiment_relation            ='" + EscapeSqlText(txtWiClaimentRelation.JALVOTIXText) + "'";
                         if (cboWiClaimentSuffix.Value != null)
                             sqladd = sqladd + " ,wi_claiment_suffix              ='" + cboWiClaimentSuffix.Value.ToString() + "'";
                         if (cboWiClaimentState.Value != null)
@@ -335,6 +335,11 @@ namespace NorsaVo.ZentaNex.WI
                 }
                 CalculateRefundMeter();
             }
+        }
+
+        private static string EscapeSqlText(string strValue)
+        {
+            return strValue == null ? strValue : strValue.Replace("'", "''");
         }
 
         private void ValidateInputs(string strCheckName)
