@@ -239,7 +239,7 @@ namespace NorsaVo.ZentaNex.WI
 					if ((txtWiEmpNamePr.JALVOTIXText == "") && ((cboWiRetireYearPr.Value != null) && ((cboWiRetireMonthPr.Value != null) && (cboWiRetireDayPr.Value != null))))
 					{
 						txtWiEmpNamePr.txtData.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
-						errDisability .SetError (txtWiEmpNamePr, "discription missing");txtWiEmpNamePr.JALVOTIXErrorFlag = 1;
+						errDisability .SetError (txtWiEmpNamePr, "discription missing");txtWiEmpNamePr.JALVOTIXErrorFlag = 1;blnErrFlag = true;
 					}
 				}
 				if (FillingStatus == "joint")
@@ -252,7 +252,7 @@ namespace NorsaVo.ZentaNex.WI
 						if ((txtWiEmpNameSp.JALVOTIXText == "") && ((cboWiRetireDaySp.Value != null) && ((cboWiRetireMonthSp.Value != null) && (cboWiRetireYearSp.Value != null))))
 						{
 							txtWiEmpNameSp.txtData.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
-							errDisability .SetError (txtWiEmpNameSp, "discription missing");txtWiEmpNameSp.JALVOTIXErrorFlag = 1;
+							errDisability .SetError (txtWiEmpNameSp, "discription missing");txtWiEmpNameSp.JALVOTIXErrorFlag = 1;blnErrFlag = true;
 						}
 					}
 				}
