@@ -731,7 +731,7 @@ namespace NorsaVo.ZentaNex.WI
             this.lblWiSpchildmovInd.Name = "lblWiSpchildmovInd";
             this.lblWiSpchildmovInd.Size = new System.Drawing.Size(560, 15);
             this.lblWiSpchildmovInd.TabIndex = 16;
-            this.lblWiSpchildmovInd.Text = "Did you establish a legal residence in another state?";
+            this.lblWiSpchildmovInd.Text = "Did your spouse and/or children move with you?";
             // 
             // txtWiPhyspresentDates
             // 
