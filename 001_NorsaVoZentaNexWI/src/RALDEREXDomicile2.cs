@@ -277,18 +277,18 @@ namespace NorsaVo.ZentaNex.WI
                     strSQl = strSQl + " ,wi_changefrom_day               ='" + cboWIChangefromDay.Text.ToString() + "'";
                     strSQl = strSQl + " ,wi_changefrom_year              ='" + cboWIChangefromYear.Text.ToString() + "'";
                     strSQl = strSQl + " ,wi_residentof                   ='" + cboWiResidentof.Text.ToString() + "'";
-                    strSQl = strSQl + " ,wi_legalresid_dates             ='" + txtWiLegalresidDates.JALVOTIXText.ToString() + "'";
-                    strSQl = strSQl + " ,wi_physpresent_dates            ='" + txtWiPhyspresentDates.JALVOTIXText.ToString() + "'";
+                    strSQl = strSQl + " ,wi_legalresid_dates             ='" + txtWiLegalresidDates.JALVOTIXText.ToString().Replace("'", "''") + "'";
+                    strSQl = strSQl + " ,wi_physpresent_dates            ='" + txtWiPhyspresentDates.JALVOTIXText.ToString().Replace("'", "''") + "'";
                     strSQl = strSQl + " ,wi_beginwork_month              ='" + cboWiBeginworkMonth.Text.ToString() + "'";
                     strSQl = strSQl + " ,wi_beginwork_day                ='" + cboWiBeginworkDay.Text.ToString() + "'";
                     strSQl = strSQl + " ,wi_beginwork_year               ='" + cboWiBeginworkYear.Text.ToString() + "'";
                     strSQl = strSQl + " ,wi_intmov_mon                   ='" + cboWIIntmovMon.Text.ToString() + "'";
                     strSQl = strSQl + " ,wi_intmov_day                   ='" + cboWIIntmovDay.Text.ToString() + "'";
                     strSQl = strSQl + " ,wi_intmov_year                  ='" + cboWIIntmovYear.Text.ToString() + "'";
-                    strSQl = strSQl + " ,wi_movintent_ind                ='" + rdoWiMovintentInd.Value.ToString() + "'";
-                    strSQl = strSQl + " ,wi_movback_ind                  ='" + rdoWiMovbackInd.Value.ToString() + "'";
-                    strSQl = strSQl + " ,wi_anothresist_ind              ='" + rdoWiAnothresistInd.Value.ToString() + "'";
-                    strSQl = strSQl + " ,wi_spchildmov_ind               ='" + rdoWiSpchildmovInd.Value.ToString() + "'";
+                    strSQl = strSQl + " ,wi_movintent_ind                ='" + Convert.ToString(rdoWiMovintentInd.Value) + "'";
+                    strSQl = strSQl + " ,wi_movback_ind                  ='" + Convert.ToString(rdoWiMovbackInd.Value) + "'";
+                    strSQl = strSQl + " ,wi_anothresist_ind              ='" + Convert.ToString(rdoWiAnothresistInd.Value) + "'";
+                    strSQl = strSQl + " ,wi_spchildmov_ind               ='" + Convert.ToString(rdoWiSpchildmovInd.Value) + "'";
 
                     if (this.chkWiJobTypeInd1.Checked == true)
                     {
@@ -309,7 +309,7 @@ namespace NorsaVo.ZentaNex.WI
 
                     if ((this.chkWiJobTypeInd1.Checked == true) || (this.chkWiJobTypeInd2.Checked == true) || (this.chkWiJobTypeInd3.Checked == true))
                     {
-                        strSQl = strSQl + " ,wi_jobtype_exp              ='" + txtWiwiJobtypeExp.JALVOTIXText.ToString() + "'";
+                        strSQl = strSQl + " ,wi_jobtype_exp              ='" + txtWiwiJobtypeExp.JALVOTIXText.ToString().Replace("'", "''") + "'";
                     }
                     else
                     {
@@ -329,6 +329,7 @@ namespace NorsaVo.ZentaNex.WI
                 catch (Exception Ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
