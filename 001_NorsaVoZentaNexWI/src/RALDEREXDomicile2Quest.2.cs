@@ -39,8 +39,8 @@ namespace NorsaVo.ZentaNex.WI
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            // blnErrFlag is set by ValidateInputs inside VerifyAndSaveCustomerInfo. A failed
-            // validation keeps the user on this page.
+            // blnErrFlag is set by ValidateInputs or a failed save inside VerifyAndSaveCustomerInfo.
+            // A failed validation or save keeps the user on this page.
             if (!blnErrFlag)
             {
                 RALDEREXDomicile3 wiDomicile3 = new RALDEREXDomicile3();
@@ -133,9 +133,10 @@ namespace NorsaVo.ZentaNex.WI
                 }
                 catch(Exception ex)
                 {
-                    // The exception is logged and not rethrown, and blnErrFlag is not changed
-                    // here, so the caller still moves on to the next page.
+                    // The exception is logged and not rethrown, and blnErrFlag is set here, so
+                    // the caller keeps the user on this page.
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
 
             }
