@@ -17,8 +17,8 @@ namespace NorsaVo.ZentaNex.WI
             // names may be joined with '#', each becoming one row.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "") strTag = Convert.ToString(ActiveControl.Tag).Trim(); 
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "") strTag = Convert.ToString(ActiveControl.Parent.Tag).Trim();
+                if (ActiveControl.Name != "" && Convert.ToString(ActiveControl.Tag).Trim() != "") strTag = Convert.ToString(ActiveControl.Tag).Trim(); 
+                else strTag = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 if (strTag!="")
                 {
                     DataTable dtFAQ = new DataTable();
