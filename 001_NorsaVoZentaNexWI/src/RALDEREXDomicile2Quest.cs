@@ -332,9 +332,9 @@ namespace NorsaVo.ZentaNex.WI
                         var k3 = num = BraneNo.TaxYear + 1;
                         while (k3 >= 1900)
                         {
-                            // Years here are added as integers, not formatted strings, unlike
-                            // every other year list on this screen.
-                            cboWiSpchildmovYear.Items.Add(k3);
+                            // Years here are added as formatted strings, like every other year
+                            // list on this screen.
+                            cboWiSpchildmovYear.Items.Add(k3.ToString("0#"));
                             num = k3 - 1;
                             k3 = num;
                         }
