@@ -165,8 +165,7 @@ namespace NorsaVo.ZentaNex.WI
         #region "Procedures"
 
         /// <summary>
-        /// Validation resets the error flag before any save, so a save error alone never sets the
-        /// flag.
+        /// Validation resets the error flag before any save, and a save error sets the flag.
         /// </summary>
         private void VerifyAndSaveCustomerInfo()
         {
@@ -203,6 +202,7 @@ namespace NorsaVo.ZentaNex.WI
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -219,7 +219,7 @@ namespace NorsaVo.ZentaNex.WI
             string strHelpFileName = "";
 
             ///...Help Context menu validation
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 // A control that has a name uses its own Tag; a control without a name falls back
                 // to its parent's Tag.
