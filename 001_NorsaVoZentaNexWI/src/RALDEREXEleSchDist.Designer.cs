@@ -149,18 +149,38 @@ namespace NorsaVo.ZentaNex.WI
                 {                    
                     string sQueryTemp = "update wi_form1 set";
 
-                    sQueryTemp = sQueryTemp + " wi_sch_dist_ele_name ='" + cboWISchDistName.Value + "'";
+                    string sDistName = Convert.ToString(cboWISchDistName.Value);
+                    sQueryTemp = sQueryTemp + " wi_sch_dist_ele_name ='" + sDistName.Replace("'", "''") + "'";
                     XMLConnect.XMLQuery(sQueryTemp);
 
-                    DataTable dtDistNum = XMLConnect.XMLQuery("select wi_sch_dist_code from ref_wi_ele_sch_dist_stwi where wi_sch_dist_name='" + cboWISchDistName.Value + "'");
-                    sQueryTemp = "update wi_form1 set";
-                    sQueryTemp = sQueryTemp + " wi_sch_dist_num ='" + dtDistNum.Rows[0]["wi_sch_dist_code"].ToString() + "'";
+                    DataTable dtDistNum = XMLConnect.XMLQuery("select wi_sch_dist_name,wi_sch_dist_code from ref_wi_ele_sch_dist_stwi");
+                    string sDistCode = null;
+                    for (int iloop = 0; iloop < dtDistNum.Rows.Count; iloop++)
+                    {
+                        if (dtDistNum.Rows[iloop]["wi_sch_dist_name"].ToString().ToUpper().Trim() == sDistName.ToUpper().Trim())
+                        {
+                            sDistCode = dtDistNum.Rows[iloop]["wi_sch_dist_code"].ToString();
+                            break;
+                        }
+                    }
+                    if (sDistCode == null)
+                    {
+                        errSchDist.SetError(cboWISchDistName, "School District Code Missing");
+                        cboWISchDistName.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        blnErrFlag = true;
+                    }
+                    else
+                    {
+                        sQueryTemp = "update wi_form1 set";
+                        sQueryTemp = sQueryTemp + " wi_sch_dist_num ='" + sDistCode.Replace("'", "''") + "'";
 
-                    XMLConnect.XMLQuery(sQueryTemp);
-                    XMLConnect.manageSessionHistory("INSERT", this.Name, "WI");
+                        XMLConnect.XMLQuery(sQueryTemp);
+                        XMLConnect.manageSessionHistory("INSERT", this.Name, "WI");
+                    }
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
                 CalculateRefundMeter();
