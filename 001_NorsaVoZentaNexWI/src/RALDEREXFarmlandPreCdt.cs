@@ -221,12 +221,13 @@ namespace NorsaVo.ZentaNex.WI
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     TalviRel.BraneNo.JALVOTIXStoreException(
                       TalviRel.BraneNo.gstrRegionName, TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
                 }
 
-                // Runs even when the save above threw, because the exception is caught and only
-                // logged.
+                // Runs even when the save above threw, because the exception is caught, logged and
+                // flagged.
                 CalculateRefundMeter();
             }
         }
