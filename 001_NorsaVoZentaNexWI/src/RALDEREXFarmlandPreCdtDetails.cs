@@ -123,11 +123,11 @@ namespace NorsaVo.ZentaNex.WI
 					{
 						this.rdoWiNotifyNoncompInd.Value = dataTable.Rows[0]["wi_notify_noncomp_ind"].ToString();
 					}
-					if (dataTable.Rows[0]["wi_org_law_ind"].ToString() != "")
+					if (text == "1" && dataTable.Rows[0]["wi_org_law_ind"].ToString() != "")
 					{
 						this.rdoWiOrgLawInd.Value = dataTable.Rows[0]["wi_org_law_ind"].ToString();
 					}
-					if (dataTable.Rows[0]["wi_legal_resi_ind"].ToString() != "")
+					if ((text == "0" || text == "2") && dataTable.Rows[0]["wi_legal_resi_ind"].ToString() != "")
 					{
 						this.rdoWiLegalResiInd.Value = dataTable.Rows[0]["wi_legal_resi_ind"].ToString();
 					}
