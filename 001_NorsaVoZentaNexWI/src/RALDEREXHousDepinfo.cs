@@ -156,7 +156,7 @@ namespace NorsaVo.ZentaNex.WI
                     }
 
                     string strqry = "update wi_sch_FC_dep_inc set";
-                    strqry = strqry + " wi_child_name            ='" + txtWiChildname.JALVOTIXText + "'";
+                    strqry = strqry + " wi_child_name            ='" + txtWiChildname.JALVOTIXText.Replace("'", "''") + "'";
                     if (cboWiChildmon.Value != null) strqry = strqry + ",wi_child_dob_mm          ='" + cboWiChildmon.Value + "'";
                     if (cboWiChildday.Value != null) strqry = strqry + ",wi_child_dob_dd          ='" + cboWiChildday.Value + "'";
                     if (cboWiChildyear.Value != null) strqry = strqry + ",wi_child_dob_yyyy          ='" + cboWiChildyear.Value + "'";
@@ -168,6 +168,8 @@ namespace NorsaVo.ZentaNex.WI
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
+                    return;
                 }
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "WI");
                 CalculateRefundMeter();
