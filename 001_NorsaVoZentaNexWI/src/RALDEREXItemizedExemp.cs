@@ -145,10 +145,9 @@ namespace NorsaVo.ZentaNex.WI
 
             #region "Load User Defined Controls"
 
-            // The two characters at index 5 and 6 of the control name are passed on. For
-            // "RALDEREXItemizedExemp" that gives "WI". A name shorter than seven characters would
-            // throw here.
-            if (BraneNo.canShowBackButton(this.Name.Substring(5, 2)))
+            // The state code "WI" is passed on directly. Characters 5 and 6 of
+            // "RALDEREXItemizedExemp" are "RE", not the state code.
+            if (BraneNo.canShowBackButton("WI"))
             {
                 Infragistics.Win.Misc.UltraButton cmdJALVOTIXBack;
                 cmdJALVOTIXBack = BraneNo.buildJALVOTIXBackButton();
@@ -368,7 +367,7 @@ namespace NorsaVo.ZentaNex.WI
         {
             // The back button is looked up by name. It exists only when the same canShowBackButton
             // check passed in the constructor.
-            if (NorsaVo.TalviRel.BraneNo.canShowBackButton(this.Name.Substring(5, 2)))
+            if (NorsaVo.TalviRel.BraneNo.canShowBackButton("WI"))
             {
                 Infragistics.Win.Misc.UltraButton cmdJALVOTIXBack;
                 cmdJALVOTIXBack = (Infragistics.Win.Misc.UltraButton)this.Controls["cmdJALVOTIXBack"];
