@@ -217,6 +217,10 @@ namespace NorsaVo.ZentaNex.WI
 						sSQL=sSQL+ " ,wi_rece_medi_assist_XIX   ='"+rdoWImedicalassind.Value.ToString()+"'";
 						XMLConnect.XMLQuery(sSQL);
 					}
+					else
+					{
+						XMLConnect.XMLQuery("update wi_sch_H set wi_live_nurs_home_ind ='"+rdoWiLiveNursHomeInd.Value.ToString()+"'");
+					}
 					XMLConnect.manageSessionHistory("INSERT", this.Name, "WI");
 				}
 				catch (Exception Err)
