@@ -162,13 +162,13 @@ namespace NorsaVo.ZentaNex.WI
 
                     queryclause = "";
                     queryclause = "update wi_ms_credit set";
-                    queryclause += " wi_buss_name='" + txtWiBussName.JALVOTIXText + "'";
-                    queryclause += ",wi_fed_identity_num='" + txtWiFedIdentityNum.JALVOTIXText + "'";
-                    queryclause += ",wi_schms_unusedcdt='" + txtWIPart1unusedcdt.JALVOTIXText + "'";
-                    queryclause += ",wi_schms_sharofbus='" + txtWIShareunusedcdt.JALVOTIXText + "'";
-                    queryclause += ",wi_buss_net_income='" + txtWiBussNetIncome.JALVOTIXText + "'";
-                    queryclause += ",wi_gross_tax='" + txtWiGrossTax.JALVOTIXText + "'";
-                    queryclause += ",wi_tax_liability='" + txtWiTaxLiability.JALVOTIXText + "'";
+                    queryclause += " wi_buss_name='" + txtWiBussName.JALVOTIXText.Replace("'", "''") + "'";
+                    queryclause += ",wi_fed_identity_num='" + txtWiFedIdentityNum.JALVOTIXText.Replace("'", "''") + "'";
+                    queryclause += ",wi_schms_unusedcdt='" + txtWIPart1unusedcdt.JALVOTIXText.Replace("'", "''") + "'";
+                    queryclause += ",wi_schms_sharofbus='" + txtWIShareunusedcdt.JALVOTIXText.Replace("'", "''") + "'";
+                    queryclause += ",wi_buss_net_income='" + txtWiBussNetIncome.JALVOTIXText.Replace("'", "''") + "'";
+                    queryclause += ",wi_gross_tax='" + txtWiGrossTax.JALVOTIXText.Replace("'", "''") + "'";
+                    queryclause += ",wi_tax_liability='" + txtWiTaxLiability.JALVOTIXText.Replace("'", "''") + "'";
 
                     queryclause += ",wi_unused_sales_credit='" + wi_unused_sales_credit + "'";
                     queryclause += ",wi_gross_attribute='" + remainingCreditAmount + "'";
