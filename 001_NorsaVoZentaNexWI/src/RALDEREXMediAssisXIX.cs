@@ -345,12 +345,12 @@ namespace NorsaVo.ZentaNex.WI
             // The help file names come from the active control's Tag, or from its parent's Tag
             // when the control has no name. Several names are separated by '#', and each becomes
             // one row.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     ControlText = Convert.ToString(ActiveControl.Tag).Trim();
                 else
-                    if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                         ControlText = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 if (ControlText != "")
                 {
