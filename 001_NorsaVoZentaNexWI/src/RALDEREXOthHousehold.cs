@@ -294,9 +294,10 @@ namespace NorsaVo.ZentaNex.WI
                 }
                 catch (Exception ex)
                 {
-                    // A failed save is only logged. blnErrFlag stays false, so the caller still
-                    // moves on to the next page.
+                    // A failed save is logged and blnErrFlag is set, so the caller stays on this
+                    // page.
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
                 // This runs even when the save threw an exception.
                 CalculateRefundMeter();
