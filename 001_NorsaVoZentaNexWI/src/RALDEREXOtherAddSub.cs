@@ -181,6 +181,7 @@ namespace NorsaVo.ZentaNex.WI
 				}
 				catch (Exception SubEx )
 				{
+					blnErrFlag = true;
 					BraneNo.OLTStoreException(BraneNo.gstrRegionName,BraneNo.gstrControlName,SubEx.Message.ToString());
 				}
 				CalculateRefundMeter();  
