@@ -192,6 +192,7 @@ namespace NorsaVo.ZentaNex.WI
                         if (Dt.Rows.Count > 0)
                         {
                             mdecAddRecordID = Convert.ToDecimal(Dt.Rows[0]["wi_other_adjID"]);
+                            mstrOtherAddAction = "Edit";
                         }
                     }
                      
@@ -209,6 +210,7 @@ namespace NorsaVo.ZentaNex.WI
                 }
                 catch (Exception err)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, err.Message.ToString());
                 }
                 // This runs after the try block, so the refund indicator is moved even when the
