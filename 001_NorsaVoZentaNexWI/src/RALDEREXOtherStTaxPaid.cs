@@ -337,11 +337,11 @@ namespace NorsaVo.ZentaNex.WI
             string strHelpIndex = "";
             // The help index comes from the active control's Tag, or its parent's Tag when the
             // control has no name. Several help entries can be given in one tag, split on '#'.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpIndex != "")
                 {
