@@ -163,26 +163,26 @@ namespace NorsaVo.ZentaNex.WI
                 {
                     queryclause = ""; //Used as a global variable to store all the update
                     queryclause = "update wi_prop_tax_bill set";
-                    queryclause += " wi_bill2_num_acres	      ='" + txtWiBill2NumAcres.JALVOTIXText + "'";
-                    queryclause += ",wi_bill2_assess_val_land ='" + txtWiBill2AssessValLand.JALVOTIXText + "'";
-                    queryclause += ",wi_bill2_assess_val_imp  ='" + txtWiBill2AssessValImp.JALVOTIXText + "'";
-                    queryclause += ",wi_bill2_net_taxes       ='" + txtWiBill2NetTaxes.JALVOTIXText + "'";
-                    queryclause += ",wi_bill3_num_acres       ='" + txtWiBill3NumAcres.JALVOTIXText + "'";
-                    queryclause += ",wi_bill3_assess_val_land ='" + txtWiBill3AssessValLand.JALVOTIXText + "'";
-                    queryclause += ",wi_bill3_assess_val_imp  ='" + txtWiBill3AssessValImp.JALVOTIXText + "'";
-                    queryclause += ",wi_bill3_net_taxes       ='" + txtWiBill3NetTaxes.JALVOTIXText + "'";
-                    queryclause += ",wi_bill4_num_acres       ='" + txtWiBill4NumAcres.JALVOTIXText + "'";
-                    queryclause += ",wi_bill4_assess_val_land ='" + txtWiBill4AssessValLand.JALVOTIXText + "'";
-                    queryclause += ",wi_bill4_assess_val_imp  ='" + txtWiBill4AssessValImp.JALVOTIXText + "'";
-                    queryclause += ",wi_bill4_net_taxes       ='" + txtWiBill4NetTaxes.JALVOTIXText + "'";
-                    queryclause += ",wi_bill5_num_acres       ='" + txtWiBill5NumAcres.JALVOTIXText + "'";
-                    queryclause += ",wi_bill5_assess_val_land ='" + txtWiBill5AssessValLand.JALVOTIXText + "'";
-                    queryclause += ",wi_bill5_assess_val_imp  ='" + txtWiBill5AssessValImp.JALVOTIXText + "'";
-                    queryclause += ",wi_bill5_net_taxes       ='" + txtWiBill5NetTaxes.JALVOTIXText + "'";
-                    queryclause += ",wi_bill6_num_acres       ='" + txtWiBill6NumAcres.JALVOTIXText + "'";
-                    queryclause += ",wi_bill6_assess_val_land ='" + txtWiBill6AssessValLand.JALVOTIXText + "'";
-                    queryclause += ",wi_bill6_assess_val_imp  ='" + txtWiBill6AssessValImp.JALVOTIXText + "'";
-                    queryclause += ",wi_bill6_net_taxes       ='" + txtWiBill6NetTaxes.JALVOTIXText + "'";
+                    queryclause += " wi_bill2_num_acres	      ='" + SqlText(txtWiBill2NumAcres.JALVOTIXText) + "'";
+                    queryclause += ",wi_bill2_assess_val_land ='" + SqlText(txtWiBill2AssessValLand.JALVOTIXText) + "'";
+                    queryclause += ",wi_bill2_assess_val_imp  ='" + SqlText(txtWiBill2AssessValImp.JALVOTIXText) + "'";
+                    queryclause += ",wi_bill2_net_taxes       ='" + SqlText(txtWiBill2NetTaxes.JALVOTIXText) + "'";
+                    queryclause += ",wi_bill3_num_acres       ='" + SqlText(txtWiBill3NumAcres.JALVOTIXText) + "'";
+                    queryclause += ",wi_bill3_assess_val_land ='" + SqlText(txtWiBill3AssessValLand.JALVOTIXText) + "'";
+                    queryclause += ",wi_bill3_assess_val_imp  ='" + SqlText(txtWiBill3AssessValImp.JALVOTIXText) + "'";
+                    queryclause += ",wi_bill3_net_taxes       ='" + SqlText(txtWiBill3NetTaxes.JALVOTIXText) + "'";
+                    queryclause += ",wi_bill4_num_acres       ='" + SqlText(txtWiBill4NumAcres.JALVOTIXText) + "'";
+                    queryclause += ",wi_bill4_assess_val_land ='" + SqlText(txtWiBill4AssessValLand.JALVOTIXText) + "'";
+                    queryclause += ",wi_bill4_assess_val_imp  ='" + SqlText(txtWiBill4AssessValImp.JALVOTIXText) + "'";
+                    queryclause += ",wi_bill4_net_taxes       ='" + SqlText(txtWiBill4NetTaxes.JALVOTIXText) + "'";
+                    queryclause += ",wi_bill5_num_acres       ='" + SqlText(txtWiBill5NumAcres.JALVOTIXText) + "'";
+                    queryclause += ",wi_bill5_assess_val_land ='" + SqlText(txtWiBill5AssessValLand.JALVOTIXText) + "'";
+                    queryclause += ",wi_bill5_assess_val_imp  ='" + SqlText(txtWiBill5AssessValImp.JALVOTIXText) + "'";
+                    queryclause += ",wi_bill5_net_taxes       ='" + SqlText(txtWiBill5NetTaxes.JALVOTIXText) + "'";
+                    queryclause += ",wi_bill6_num_acres       ='" + SqlText(txtWiBill6NumAcres.JALVOTIXText) + "'";
+                    queryclause += ",wi_bill6_assess_val_land ='" + SqlText(txtWiBill6AssessValLand.JALVOTIXText) + "'";
+                    queryclause += ",wi_bill6_assess_val_imp  ='" + SqlText(txtWiBill6AssessValImp.JALVOTIXText) + "'";
+                    queryclause += ",wi_bill6_net_taxes       ='" + SqlText(txtWiBill6NetTaxes.JALVOTIXText) + "'";
                     XMLConnect.XMLQuery(queryclause);//Run all the update Query simutaneously
 
                     // Insert Current controlName into Session Order
@@ -380,6 +380,11 @@ namespace NorsaVo.ZentaNex.WI
             faqAllTable.Columns.Add("FileName");
             faqAllTable.Rows.Add("28001302");
             return faqAllTable;
+        }
+
+        private static string SqlText(string value)
+        {
+            return value == null ? "" : value.Replace("'", "''");
         }
 
         private void CalculateRefundMeter()
