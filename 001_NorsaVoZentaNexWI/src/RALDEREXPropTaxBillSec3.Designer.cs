@@ -618,7 +618,7 @@ namespace NorsaVo.ZentaNex.WI
             this.txtWiCityHomeSold.JALVOTIXBackColor = System.Drawing.Color.White;
             this.txtWiCityHomeSold.JALVOTIXErrorFlag = 0;
             this.txtWiCityHomeSold.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.None;
-            this.txtWiCityHomeSold.JALVOTIXMaxlength = 9;
+            this.txtWiCityHomeSold.JALVOTIXMaxlength = 50;
             this.txtWiCityHomeSold.JALVOTIXReadOnly = false;
             this.txtWiCityHomeSold.JALVOTIXShowAsLabel = false;
             this.txtWiCityHomeSold.JALVOTIXText = "";
