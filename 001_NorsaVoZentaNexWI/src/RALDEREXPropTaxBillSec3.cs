@@ -253,14 +253,14 @@ namespace NorsaVo.ZentaNex.WI
                     queryclause =
                     queryclause = "";
                     queryclause = "update wi_prop_tax_bill set";
-                    queryclause = queryclause + " wi_seller_name            ='" + txtWiSellerName.JALVOTIXText + "'";
+                    queryclause = queryclause + " wi_seller_name            ='" + txtWiSellerName.JALVOTIXText.Replace("'", "''") + "'";
                     queryclause = queryclause + ",wi_seller_type           ='" + rdoWiSellerType.Value + "'";
                     queryclause = queryclause + ",wi_seller_ownership_perc ='" + txtWiSellerOwnershipPerc.JALVOTIXText + "'";
-                    queryclause = queryclause + ",wi_other_seller_type     ='" + txtWiOtherSellerType.JALVOTIXText + "'";
-                    queryclause = queryclause + ",wi_address_home_sold     ='" + txtWiAddressHomeSold.JALVOTIXText + "'";
-                    queryclause = queryclause + ",wi_city_home_sold        ='" + txtWiCityHomeSold.JALVOTIXText + "'";
+                    queryclause = queryclause + ",wi_other_seller_type     ='" + txtWiOtherSellerType.JALVOTIXText.Replace("'", "''") + "'";
+                    queryclause = queryclause + ",wi_address_home_sold     ='" + txtWiAddressHomeSold.JALVOTIXText.Replace("'", "''") + "'";
+                    queryclause = queryclause + ",wi_city_home_sold        ='" + txtWiCityHomeSold.JALVOTIXText.Replace("'", "''") + "'";
                     queryclause = queryclause + ",wi_state_home_sold       ='" + cboWiStateHomeSold.Value + "'";
-                    queryclause = queryclause + ",wi_zip_home_sold         ='" + txtWiZipHomeSold.JALVOTIXText + "'";
+                    queryclause = queryclause + ",wi_zip_home_sold         ='" + txtWiZipHomeSold.JALVOTIXText.Replace("'", "''") + "'";
                     queryclause = queryclause + ",wi_prop_tax_allocated    ='" + txtWiPropTaxAllocated.JALVOTIXText + "'";
                     queryclause = queryclause + ",wi_selling_price_home    ='" + txtWiSellingPriceHome.JALVOTIXText + "'";
                     queryclause = queryclause + ",wi_exp_sale              ='" + txtWiExpSale.JALVOTIXText + "'";
