@@ -291,11 +291,11 @@ namespace NorsaVo.ZentaNex.WI
             string strTagForScreen = "";
             // A named active control supplies its own Tag; an unnamed one (such as an editor's
             // inner box) falls back to its parent's Tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strTagForScreen = Convert.ToString(this.ActiveControl.Tag).Trim();//contains the values from the tag of particular component
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTagForScreen = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();//contains the values from the tag of particular component
 
                 // A missing or blank tag shows no help.
