@@ -263,6 +263,7 @@ namespace NorsaVo.ZentaNex.WI
                 catch (Exception ee)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ee.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -393,9 +394,7 @@ namespace NorsaVo.ZentaNex.WI
                     }
                 }
 
-                // The date and account type checks run only for a full validation while the cutoff
-                // has not passed. A single-field check never reaches the account type block, even
-                // though that block tests for "rdoAccountType".
+                // The date checks run only for a full validation while the cutoff has not passed.
                 if (strCheckName == "ALL" && !(mintPmtdays < 0))
                 {
                     cboEwyear.Appearance.BackColor = Color.White;
@@ -473,17 +472,17 @@ namespace NorsaVo.ZentaNex.WI
                         cboEwday.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
+                }
 
-                    if (strCheckName == "ALL" || strCheckName == "rdoAccountType")
+                if (strCheckName == "ALL" || strCheckName == "rdoAccountType")
+                {
+                    rdoAccountType.Appearance.BackColor = Color.White;
+                    errdirdeprefund.SetError(rdoAccountType, "");
+                    if (rdoAccountType.CheckedIndex == -1)
                     {
-                        rdoAccountType.Appearance.BackColor = Color.White;
-                        errdirdeprefund.SetError(rdoAccountType, "");
-                        if (rdoAccountType.CheckedIndex == -1)
-                        {
-                            errdirdeprefund.SetError(rdoAccountType, "Please select your account type");
-                            rdoAccountType.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
-                            blnErrFlag = true;
-                        }
+                        errdirdeprefund.SetError(rdoAccountType, "Please select your account type");
+                        rdoAccountType.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        blnErrFlag = true;
                     }
                 }
             } 
