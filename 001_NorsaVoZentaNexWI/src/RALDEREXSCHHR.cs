@@ -316,12 +316,18 @@ namespace NorsaVo.ZentaNex.WI
           {
                if (lvwWIschEntityDet.SelectedItems.Count == 1)
                {
-                    RALDEREXEntityDet obj1 = new RALDEREXEntityDet("Edit", Convert.ToDecimal(lvwWIschEntityDet.SelectedItems[0].Text), "SchHR", "wi_his_rehab_crdt", "Wisconsin State Schedule HR");
-                    obj1.Location = new Point(0, 1);
-                    Parent.Controls.Add(obj1);
-                    Parent.Controls[this.Name].Dispose();
+                    VerifyAndSaveCustomerInfo();
+                    if (blnErrFlag == false)
+                    {
+                         RALDEREXEntityDet obj1 = new RALDEREXEntityDet("Edit", Convert.ToDecimal(lvwWIschEntityDet.SelectedItems[0].Text), "SchHR", "wi_his_rehab_crdt", "Wisconsin State Schedule HR");
+                         obj1.Location = new Point(0, 1);
+                         BraneNo.mblnStateTabChange = false;
+                         Parent.Controls.Add(obj1);
+                         Parent.Controls[this.Name].Dispose();
+                    }
 
-                    ReloadWISchEntitySummary();
+                    if (!IsDisposed)
+                         ReloadWISchEntitySummary();
                }
           }
 
