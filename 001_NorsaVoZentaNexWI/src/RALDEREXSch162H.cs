@@ -228,7 +228,7 @@ namespace NorsaVo.ZentaNex.WI
                             strtmp = strtmp + " ,wi_legis_address            ='" + txtWiLegisAddress.OLTText + "'";
                             strtmp = strtmp + " ,wi_legis_city               ='" + txtWiLegisCity.OLTText + "'";
                             strtmp = strtmp + " ,wi_legis_zipcode            ='" + txtWiLegisZipcode.OLTText + "'";
-                            strtmp = strtmp + " ,wi_legis_ssn                ='" + primaryssn.ToString() + "'";
+                            strtmp = strtmp + " ,wi_legis_ssn                ='" + primaryssn.ToString("000000000") + "'";
                             strtmp = strtmp + " ,wi_no_miles                 ='" + txtWiNoMiles.OLTText + "'";
                             strtmp = strtmp + " ,wi_sessiondays              ='" + txtWiSessiondays.OLTText + "'";
                             strtmp = strtmp + " ,wi_commitdays               ='" + txtWiCommitdays.OLTText + "'";
@@ -1087,7 +1087,7 @@ namespace NorsaVo.ZentaNex.WI
             this.txtWiLegisAddress.OLTBackColor = System.Drawing.Color.White;
             this.txtWiLegisAddress.OLTErrorFlag = 0;
             this.txtWiLegisAddress.OLTInitialValue = OLTTextControl.InitialValueType.Blank;
-            this.txtWiLegisAddress.OLTMaxlength = ((uint)(11u));
+            this.txtWiLegisAddress.OLTMaxlength = ((uint)(45u));
             this.txtWiLegisAddress.OLTReadOnly = false;
             this.txtWiLegisAddress.OLTShowAsLabel = false;
             this.txtWiLegisAddress.OLTText = "";
