@@ -348,7 +348,7 @@ namespace NorsaVo.ZentaNex.WI
                     strQueryClause += ",wi_schag_cdt='" + EscapeSqlValue(this.txtWiSchcrSchag.JALVOTIXText) + "'";
 
                     strQueryClause += ",wi_state_hrusedcred='" + EscapeSqlValue(this.txtWiSchcrSchHRUsed.JALVOTIXText) + "'";
-                    strQueryClause += ",wi_schhr_ccdt='" + EscapeSqlValue(this.txtWiSchcrSchHrcred.JALVOTIXText) + "'";
+                    strQueryClause += ",wi_state_hrcred='" + EscapeSqlValue(this.txtWiSchcrSchHRstate.JALVOTIXText) + "'";
 
                     strQueryClause += ",wi_schr_used_expcdt='" + EscapeSqlValue(this.txtWiSchcrSchRCdtUsed.JALVOTIXText) + "'";
                     strQueryClause += ",wi_schr_expcdt='" + EscapeSqlValue(this.txtWiSchcrSchRexpCdt.JALVOTIXText) + "'";
