@@ -225,6 +225,7 @@ namespace NorsaVo.ZentaNex.WI
                 catch (Exception excep)
                 {
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, excep.Message.ToString());
+                    blnErrFlag = true;
                 }
                 CalculateRefundMeter();
             }
