@@ -42,9 +42,8 @@ namespace NorsaVo.ZentaNex.WI
             this.Height = 452;
             // Exception logging elsewhere in this control reads this global control name.
             TalviRel.BraneNo.gstrControlName = this.Name;
-            // Characters 5 and 6 of the control name give the state code: "RALDEREXSchDEDetails"
-            // yields "WI".
-            if (TalviRel.BraneNo.canShowBackButton(this.Name.Substring(5, 2)) == true)
+            // The state code for this control is "WI".
+            if (TalviRel.BraneNo.canShowBackButton("WI") == true)
             {
                 UltraButton button = TalviRel.BraneNo.buildJALVOTIXBackButton();
                 button.Click += new EventHandler(cmdJALVOTIXBack_Click);
@@ -198,8 +197,9 @@ namespace NorsaVo.ZentaNex.WI
                 catch (Exception E)
                 {
                     TalviRel.BraneNo.JALVOTIXStoreException(TalviRel.BraneNo.gstrRegionName, TalviRel.BraneNo.gstrControlName, E.Message.ToString());
+                    blnErrFlag = true;
                 }
-                // This runs whether or not the save threw, because the exception is only logged.
+                // This runs whether or not the save threw, because the exception is caught here.
                 CalculateRefundMeter();
             }
         }
@@ -334,7 +334,7 @@ namespace NorsaVo.ZentaNex.WI
         {
             // The same state check as in the constructor, so the back button is looked up only
             // when it was built and added. It is found by the name "cmdJALVOTIXBack".
-            if (TalviRel.BraneNo.canShowBackButton(this.Name.Substring(5, 2)) == true)
+            if (TalviRel.BraneNo.canShowBackButton("WI") == true)
             {
                 UltraButton button = (UltraButton)this.Controls["cmdJALVOTIXBack"];
                 button.Focus();
