@@ -212,9 +212,10 @@ namespace NorsaVo.ZentaNex.WI
                 catch (Exception err)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, err.Message.ToString());
+                    blnErrFlag = true;
                 }
                 // This runs after the try block, so the meter is recalculated even when the save
-                // threw and was only logged.
+                // threw.
                 CalculateRefundMeter();
             }
 
