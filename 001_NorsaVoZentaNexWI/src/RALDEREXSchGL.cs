@@ -361,7 +361,7 @@ namespace NorsaVo.ZentaNex.WI {
                 {
                     cboWiSchGLState.Appearance.BackColor = Color.White;
                     errPrvSchGL.SetError(cboWiSchGLState, "");
-                    if (cboWiSchGLState.SelectedIndex == -1 || cboWiSchGLState.SelectedIndex == 0)
+                    if (cboWiSchGLState.SelectedIndex == -1)
                     {
                         errPrvSchGL.SetError(cboWiSchGLState, BraneNo.getErrorMessage("StateErr"));
                         cboWiSchGLState.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
