@@ -47,9 +47,8 @@ namespace NorsaVo.ZentaNex.WI
             this.Height = 452;
 
             ReloadWIOtherAdj2Summary();
-            // Name.Substring(5, 2) takes the state code from the control name. For
-            // "RALDEREXSchIItemDedOth", characters 5 and 6 give "WI".
-            if (BraneNo.canShowBackButton(Name.Substring(5, 2)))
+            // The state code for this screen is "WI"; the control name does not carry it.
+            if (BraneNo.canShowBackButton("WI"))
             {
                 Infragistics.Win.Misc.UltraButton btnBack = BraneNo.buildJALVOTIXBackButton(); // Mandatory for all Screens..
                 btnBack.Click += new EventHandler(cmdJALVOTIXBack_Click); // Register Id for Back..
@@ -277,7 +276,7 @@ namespace NorsaVo.ZentaNex.WI
         }
         private void JALVOTIXBackButton_ContextMenu(object sender, EventArgs e)
         {
-            if (BraneNo.canShowBackButton(Name.Substring(5, 2)))
+            if (BraneNo.canShowBackButton("WI"))
             {
                 // The back button is found by its control name, so the button built in the
                 // constructor must carry the name "cmdJALVOTIXBack".
