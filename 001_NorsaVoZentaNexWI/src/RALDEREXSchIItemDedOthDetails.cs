@@ -133,9 +133,9 @@ namespace NorsaVo.ZentaNex.WI
                     }
 
                     string strUpdateSQL = "update wi_sch_I_item_ded_oth set ";
-                    strUpdateSQL = strUpdateSQL + "wi_oth_desc='" + txtWiOthDesc.JALVOTIXText + "'";
-                    strUpdateSQL = strUpdateSQL + ",wi_others_federal='" + txtWiOthersFederal.JALVOTIXText + "'";
-                    strUpdateSQL = strUpdateSQL + ",wi_others_determined='" + txtWiOthersDetermined.JALVOTIXText + "'";
+                    strUpdateSQL = strUpdateSQL + "wi_oth_desc='" + txtWiOthDesc.JALVOTIXText.Replace("'", "''") + "'";
+                    strUpdateSQL = strUpdateSQL + ",wi_others_federal='" + txtWiOthersFederal.JALVOTIXText.Replace("'", "''") + "'";
+                    strUpdateSQL = strUpdateSQL + ",wi_others_determined='" + txtWiOthersDetermined.JALVOTIXText.Replace("'", "''") + "'";
 
                     strUpdateSQL = strUpdateSQL + " where wi_sch_I_item_ded_othID ='" + mdecAdj2RecordID.ToString() + "'";
                     XMLConnect.XMLQuery(strUpdateSQL);
