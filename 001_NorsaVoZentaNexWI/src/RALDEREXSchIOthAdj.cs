@@ -74,10 +74,8 @@ namespace NorsaVo.ZentaNex.WI
 
             /*Below code is to show back button*/
             BraneNo.gstrRegionName = "JALVOTIXRetrive";
-            // Substring(5, 2) of "RALDEREXSchIOthAdj" gives "WI", the state code. It throws if the
-            // name is shorter than 7 characters, so the name set in InitializeComponent must come
-            // first.
-            if (BraneNo.canShowBackButton(this.Name.Substring(5, 2)))
+            // The state code "WI" is passed directly, as the screen name does not contain it.
+            if (BraneNo.canShowBackButton("WI"))
             {
                 UltraButton btnJALVOTIXBack = BraneNo.buildJALVOTIXBackButton();
                 btnJALVOTIXBack.Click += new System.EventHandler(cmdJALVOTIXBack_Click);
@@ -424,7 +422,7 @@ namespace NorsaVo.ZentaNex.WI
 
         private void JALVOTIXBackButton_ContextMenu(object sender, EventArgs e)
         {
-            if (BraneNo.canShowBackButton(this.Name.Substring(5, 2)))
+            if (BraneNo.canShowBackButton("WI"))
             {
                 // The back button is found by its control name. It exists only if the same
                 // canShowBackButton check passed in the constructor.
