@@ -305,6 +305,9 @@ namespace NorsaVo.ZentaNex.WI
         {
             if (lvwWIschEntityDet.SelectedItems.Count == 1)
             {
+                VerifyAndSaveCustomerInfo();
+                if (blnErrFlag)
+                    return;
                 RALDEREXEntityDet EditEntity = new RALDEREXEntityDet("Edit", Convert.ToDecimal(lvwWIschEntityDet.SelectedItems[0].Text), "SchJT", "wi_sch_JT", "Wisconsin State Schedule JT");
                 EditEntity.Location = new System.Drawing.Point(0, 1);
                 this.Parent.Controls.Add(EditEntity);
