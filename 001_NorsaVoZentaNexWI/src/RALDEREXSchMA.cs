@@ -241,21 +241,21 @@ namespace NorsaVo.ZentaNex.WI
                     else
                         strQueryClause += " wi_manu_ind='0'";
 
-                    strQueryClause = strQueryClause + ",wi_ma_revaccno='" + txtWiMAMRevAccNo.JALVOTIXText + "'";
-                    strQueryClause = strQueryClause + ",wi_ma_revparno='" + txtWiMAMRevParNo.JALVOTIXText + "'";
+                    strQueryClause = strQueryClause + ",wi_ma_revaccno='" + EscapeQuote(txtWiMAMRevAccNo.JALVOTIXText) + "'";
+                    strQueryClause = strQueryClause + ",wi_ma_revparno='" + EscapeQuote(txtWiMAMRevParNo.JALVOTIXText) + "'";
                     strQueryClause = strQueryClause + ",wi_ma_mach_ind='" + rdoWiMAMmachInd.Value.ToString() + "'";
                     strQueryClause = strQueryClause + ",wi_ma_frstappr_ind='" + rdoWiMAMFrstApprInd.Value.ToString() + "'";
-                    strQueryClause = strQueryClause + ",wi_ma_prodgrossreceip='" + txtwimaprodgrossreceip.JALVOTIXText + "'";
-                    strQueryClause = strQueryClause + ",wi_ma_costofgoods='" + txtwimacostofgoods.JALVOTIXText + "'";
-                    strQueryClause = strQueryClause + ",wi_ma_directCosts='" + txtwimadirectCosts.JALVOTIXText + "'";
-                    strQueryClause = strQueryClause + ",wi_ma_indirectCosts='" + txtwimaindirectCosts.JALVOTIXText + "'";
-                    strQueryClause = strQueryClause + ",wi_ma_grossReceipts='" + txtwimagrossReceipts.JALVOTIXText + "'";
-                    strQueryClause = strQueryClause + ",wi_ma_wiavgvalueprop='" + txtwimawiavgvalueprop.JALVOTIXText + "'";
-                    strQueryClause = strQueryClause + ",wi_ma_avgvalueprop='" + txtwimaavgvalueprop.JALVOTIXText + "'";
-                    strQueryClause = strQueryClause + ",wi_ma_entity_name='" + txtwimaentityname.JALVOTIXText + "'";
-                    strQueryClause = strQueryClause + ",wi_ma_fein='" + txtwimafein.JALVOTIXText + "'";
-                    strQueryClause = strQueryClause + ",wi_ma_withheld_amnt='" + txtwimawithheldamnt.JALVOTIXText + "'";
-                    strQueryClause = strQueryClause + ",wi_ma_carryover_amnt='" + txtwimacarryoveramnt.JALVOTIXText + "'";
+                    strQueryClause = strQueryClause + ",wi_ma_prodgrossreceip='" + EscapeQuote(txtwimaprodgrossreceip.JALVOTIXText) + "'";
+                    strQueryClause = strQueryClause + ",wi_ma_costofgoods='" + EscapeQuote(txtwimacostofgoods.JALVOTIXText) + "'";
+                    strQueryClause = strQueryClause + ",wi_ma_directCosts='" + EscapeQuote(txtwimadirectCosts.JALVOTIXText) + "'";
+                    strQueryClause = strQueryClause + ",wi_ma_indirectCosts='" + EscapeQuote(txtwimaindirectCosts.JALVOTIXText) + "'";
+                    strQueryClause = strQueryClause + ",wi_ma_grossReceipts='" + EscapeQuote(txtwimagrossReceipts.JALVOTIXText) + "'";
+                    strQueryClause = strQueryClause + ",wi_ma_wiavgvalueprop='" + EscapeQuote(txtwimawiavgvalueprop.JALVOTIXText) + "'";
+                    strQueryClause = strQueryClause + ",wi_ma_avgvalueprop='" + EscapeQuote(txtwimaavgvalueprop.JALVOTIXText) + "'";
+                    strQueryClause = strQueryClause + ",wi_ma_entity_name='" + EscapeQuote(txtwimaentityname.JALVOTIXText) + "'";
+                    strQueryClause = strQueryClause + ",wi_ma_fein='" + EscapeQuote(txtwimafein.JALVOTIXText) + "'";
+                    strQueryClause = strQueryClause + ",wi_ma_withheld_amnt='" + EscapeQuote(txtwimawithheldamnt.JALVOTIXText) + "'";
+                    strQueryClause = strQueryClause + ",wi_ma_carryover_amnt='" + EscapeQuote(txtwimacarryoveramnt.JALVOTIXText) + "'";
                     strQueryClause = strQueryClause + ",wi_ma_ind='" + rdoWISchMAMInd.Value.ToString() + "'";
                     XMLConnect.XMLQuery(strQueryClause);
                 }
@@ -265,7 +265,12 @@ namespace NorsaVo.ZentaNex.WI
                                                                              BraneNo.gstrRegionName,
                                                                              XMLConnect.gstrFileName, ex.Message);
                     Err.ShowDialog();
-                    this.Dispose();
+                    if (!blnInDispose)
+                    {
+                        this.Dispose();
+                        blnErrFlag = true;
+                        return;
+                    }
                 }
 
                 CalculateRefundMeter();
@@ -468,6 +473,11 @@ namespace NorsaVo.ZentaNex.WI
 
             return dtFAQName;
         }
+        private static string EscapeQuote(string value)
+        {
+            return value == null ? value : value.Replace("'", "''");
+        }
+
         private void CalculateRefundMeter()
         {
             this.Parent.Parent.Parent.Controls["lblRefundMeterEvent"].Location = new Point(400, 23);
@@ -507,7 +517,9 @@ namespace NorsaVo.ZentaNex.WI
                      BraneNo.gblnIsReturnClosing == true)
             {
                 BraneNo.gblnIsNaviLinkClicked = false;
+                blnInDispose = true;
                 VerifyAndSaveCustomerInfo();
+                blnInDispose = false;
                 BraneNo.gblnIsNaviLinkClicked = true;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange == true)
@@ -575,6 +587,7 @@ namespace NorsaVo.ZentaNex.WI
         #region Uncategorized Declaration
 
         private System.ComponentModel.IContainer components = null;
+        private bool blnInDispose = false;
 
         #endregion
     }
