@@ -540,21 +540,21 @@ namespace NorsaVo.ZentaNex.WI
             // 
             // wi_gross_tax
             // 
-            this.wi_gross_tax.DisplayIndex = 3;
+            this.wi_gross_tax.DisplayIndex = 2;
             this.wi_gross_tax.Text = "wi_gross_tax";
             this.wi_gross_tax.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.wi_gross_tax.Width = 150;
             // 
             // wi_recomputed_tax
             // 
-            this.wi_recomputed_tax.DisplayIndex = 4;
+            this.wi_recomputed_tax.DisplayIndex = 3;
             this.wi_recomputed_tax.Text = "wi_recomputed_tax";
             this.wi_recomputed_tax.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.wi_recomputed_tax.Width = 150;
             // 
             // wi_crdt_attri_buss
             // 
-            this.wi_crdt_attri_buss.DisplayIndex = 2;
+            this.wi_crdt_attri_buss.DisplayIndex = 4;
             this.wi_crdt_attri_buss.Text = "wi_crdt_attri_buss";
             this.wi_crdt_attri_buss.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.wi_crdt_attri_buss.Width = 150;
