@@ -214,7 +214,9 @@ namespace NorsaVo.ZentaNex.WI
                 {
                     draveLia jalvotixSEP = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     jalvotixSEP.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
+                    return;
                 }
 
                 if (rdoWISchMAAInd.Value.ToString() == "0")
@@ -275,7 +277,7 @@ namespace NorsaVo.ZentaNex.WI
         public void ReloadWIBussIncome()
         {
             lvwWIBussIncDet.Items.Clear();
-            DataTable dtCustInfo = XMLConnect.XMLQuery("select wi_sch_buss_incomeID,wi_crdt_attri_buss,wi_gross_tax,wi_recomputed_tax from wi_sch_buss_income where wi_sch_buss_name = 'wi_manufacturing_crdt'");
+            DataTable dtCustInfo = XMLConnect.XMLQuery("select wi_sch_buss_incomeID,wi_crdt_attri_buss,wi_gross_tax,wi_recomputed_tax from wi_sch_buss_income where wi_sch_buss_name = 'wi_agriculturing_crdt'");
             if (dtCustInfo.Rows.Count > 0)
             {
                 for (int i = 0; i < dtCustInfo.Rows.Count; i++)
