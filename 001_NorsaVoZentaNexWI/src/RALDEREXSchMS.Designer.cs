@@ -327,7 +327,7 @@ namespace NorsaVo.ZentaNex.WI
         {
 
             String strFAQFilenames = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strFAQFilenames = Convert.ToString(this.ActiveControl.Tag).Trim();
