@@ -329,7 +329,7 @@ namespace NorsaVo.ZentaNex.WI
             {
                 cbowi_schps_schoolstate.Appearance.BackColor = System.Drawing.Color.White;
                 errWischPS.SetError(cbowi_schps_schoolstate, "");
-                if (cbowi_schps_schoolstate.SelectedIndex == -1 || cbowi_schps_schoolstate.SelectedIndex == 0)
+                if (cbowi_schps_schoolstate.SelectedIndex == -1)
                 {
                     errWischPS.SetError(cbowi_schps_schoolstate, BraneNo.getErrorMessage("StateErr"));
                     cbowi_schps_schoolstate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
