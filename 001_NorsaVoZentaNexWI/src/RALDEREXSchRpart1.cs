@@ -351,7 +351,7 @@ namespace NorsaVo.ZentaNex.WI
             String strFileName = "";
             // The help topic comes from the focused control's Tag, or else from its parent's Tag.
             // Several topics can be joined with '#'. For example, "A#B" gives two rows.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A control with a non-empty Name uses its own Tag, even when that Tag is null.
                 if (this.ActiveControl.Name != "")
