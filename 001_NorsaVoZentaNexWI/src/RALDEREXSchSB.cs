@@ -110,9 +110,9 @@ namespace NorsaVo.ZentaNex.WI
             cmdJALVOTIXSaveandContinue.Click += new System.EventHandler(this.cmdJALVOTIXSaveandContinue_Click);
             cmdHelp.Click += new System.EventHandler(cmdHelp_Click);
             lvwWiOthAdj.DoubleClick += new System.EventHandler(lvwWiOthAdj_DoubleClick);
-            // cmdWiSchSBCharitContEdit gets two Click handlers: this one and the one attached
-            // three lines below.
-            cmdWiSchSBCharitContEdit.Click += new System.EventHandler(cmdWiSchSBOtherAdj_Click);
+            // cmdWiSchSBCharitContEdit must carry only the charitable Click handler attached
+            // three lines below, never the other-adjustments one.
+            cmdWiSchSBCharitContEdit.Click -= new System.EventHandler(cmdWiSchSBOtherAdj_Click);
             lvwWiSchSBCharitCont.DoubleClick += new System.EventHandler(lvwWiSchSBCharitCont_DoubleClick);
             cmdWiSchSBCharitContAdd.Click += new System.EventHandler(cmdWiSchSBCharitContAdd_Click);
             cmdWiSchSBCharitContEdit.Click += new System.EventHandler(cmdWiSchSBCharitContEdit_Click);
