@@ -152,7 +152,7 @@ namespace NorsaVo.ZentaNex.WI
             this.label11.Name = "label11";
             this.label11.Size = new System.Drawing.Size(555, 15);
             this.label11.TabIndex = 10;
-            this.label11.Text = "Did you receive Wisconsin Works (W2) payments or county relief during 2008? ";
+            this.label11.Text = "Did you receive Wisconsin Works (W2) payments or county relief during 2016? ";
             // 
             // label9
             // 
