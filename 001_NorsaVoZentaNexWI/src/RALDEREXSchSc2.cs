@@ -164,7 +164,6 @@ namespace NorsaVo.ZentaNex.WI
                         strValues += " wi_rece_work_payment_ind        ='" + rdoWiSch3ind.Value.ToString() + "'";
                         strValues += ",wi_sch3_num_mths_pay           =''";
                         XMLConnect.XMLQuery(strValues);
-                        XMLConnect.manageSessionHistory("INSERT", this.Name, "WI");
                     }
                     XMLConnect.manageSessionHistory("INSERT", this.Name, "WI");
                 }
