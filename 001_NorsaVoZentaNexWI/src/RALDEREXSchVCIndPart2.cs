@@ -86,7 +86,6 @@ namespace NorsaVo.ZentaNex.WI
             cmdWISchEntityAdd.Click += new System.EventHandler(cmdWISchEntityAdd_Click);
             cmdWISchEntityEdit.Click += new System.EventHandler(cmdWISchEntityEdit_Click);
             cmdWISchEntityDelete.Click += new System.EventHandler(cmdWISchEntityDelete_Click);
-            lvwWIPart2.DoubleClick += new System.EventHandler(lvwWIPart2_DoubleClick);
             cmdPart2Add.Click += new System.EventHandler(cmdPart2Add_Click);
             cmdPart2Edit.Click += new System.EventHandler(cmdPart2Edit_Click);
             cmdPart2Delete.Click += new System.EventHandler(cmdPart2Delete_Click);
@@ -385,11 +384,16 @@ namespace NorsaVo.ZentaNex.WI
         {
             if (lvwWIschEntityDet.SelectedItems.Count == 1)
             {
-                RALDEREXEntityDet objWiSchEntityDet = new RALDEREXEntityDet("Edit", Convert.ToDecimal(lvwWIschEntityDet.SelectedItems[0].Text), "SchVC", "wi_vent2_cap_crdts", "Wisconsin State Schedule VC");
-                objWiSchEntityDet.Location = new Point(0, 1);
-                this.Parent.Controls.Add(objWiSchEntityDet);
-                this.Parent.Controls[this.Name].Dispose();
-                ReloadWISchEntitySummary();
+                VerifyAndSaveCustomerInfo();
+                if (!blnErrFlag)
+                {
+                    RALDEREXEntityDet objWiSchEntityDet = new RALDEREXEntityDet("Edit", Convert.ToDecimal(lvwWIschEntityDet.SelectedItems[0].Text), "SchVC", "wi_vent2_cap_crdts", "Wisconsin State Schedule VC");
+                    objWiSchEntityDet.Location = new Point(0, 1);
+                    ReloadWISchEntitySummary();
+                    BraneNo.mblnStateTabChange = false;
+                    this.Parent.Controls.Add(objWiSchEntityDet);
+                    this.Parent.Controls[this.Name].Dispose();
+                }
             }
         }
         private void OLTHelp_ContextMenu(object sender, EventArgs e)
