@@ -207,8 +207,8 @@ namespace NorsaVo.ZentaNex.WI
                     updatestr = updatestr + ",wi_zip='" + EscapeSql(this.txtZip.JALVOTIXText) + "'";
                     updatestr = updatestr + ",wi_totinv='" + EscapeSql(this.txtWIPart1TotInvestment.JALVOTIXText) + "'";
                     updatestr = updatestr + ",wi_quainv='" + EscapeSql(this.txtWiPart1QualInvestment.JALVOTIXText) + "'";
-                    // Every save writes type 'A', whatever type the screen was opened with.
-                    updatestr += ",wi_type  ='A'";
+                    // Every save writes the type the screen was opened with.
+                    updatestr += ",wi_type  ='" + EscapeSql(type) + "'";
                     // The update is keyed by the record ID alone. After Add, this is the ID read
                     // back from the insert.
                     updatestr = updatestr + " where wi_sch_vc_busvent_fndmangID ='" + mdecwischvcpart1RecordID.ToString() + "'";
@@ -217,9 +217,9 @@ namespace NorsaVo.ZentaNex.WI
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
-                // Session history and the refund meter are updated even when the update threw,
-                // because the catch only logs.
+                // Session history and the refund meter are updated even when the update threw.
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "WI");
                 CalculateRefundMeter();
             }
@@ -258,9 +258,10 @@ namespace NorsaVo.ZentaNex.WI
 
         private void ValidateInputs(string strCheckName)
         {
-            // The flag is reset on every call, so a single-field check clears an error flag left
-            // by an earlier full check.
-            blnErrFlag = false;
+            // The flag is reset only by a full check, so a single-field check never clears an
+            // error flag left by an earlier full check.
+            if (strCheckName == "ALL")
+                blnErrFlag = false;
 
             #region cell 1
             if (strCheckName == "ALL" || strCheckName == "txtPart1businessname")
