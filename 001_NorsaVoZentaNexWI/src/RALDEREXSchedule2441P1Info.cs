@@ -560,8 +560,8 @@ namespace NorsaVo.ZentaNex.WI
             if (wi_2441_p1_ssn_ind == 5 || wi_2441_p1_ssn_ind == 6)
             {
 
-                // The ID number is only checked while its box is still white.
-                if (txtWi2441ProvSsn.txtData.BackColor == System.Drawing.Color.White)
+                // The ID number is checked while its box is white or already marked in error.
+                if (txtWi2441ProvSsn.txtData.BackColor == System.Drawing.Color.White || txtWi2441ProvSsn.txtData.BackColor == BraneNo.JALVOTIXErrColor)
                 {
                     if (strCheckName == "ALL" || strCheckName == "txtWi2441ProvSsn")
                     {
