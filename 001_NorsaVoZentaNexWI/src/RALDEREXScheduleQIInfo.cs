@@ -323,9 +323,10 @@ namespace NorsaVo.ZentaNex.WI
                 }
                 catch (Exception ex)
                 {
-                    // A failed write is only logged; the refund meter below still moves and the
-                    // caller still navigates away.
+                    // A failed write is logged and sets blnErrFlag, so the caller stays on this
+                    // screen; the refund meter below still moves.
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
 				CalculateRefundMeter();
 							
