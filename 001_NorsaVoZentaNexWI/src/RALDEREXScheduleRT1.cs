@@ -336,7 +336,7 @@ namespace NorsaVo.ZentaNex.WI
 
                         sqlTaxPayerIns += " wi_schrt1_nameA        ='" + txtWItaxpayname1.OLTText + "'";
                         if (txtWItaxpayssn1.OLTText.Length == 11)
-                            sqlTaxPayerIns += " ,wi_schrt1_ssnA    ='" + primaryssn.ToString() + "'";
+                            sqlTaxPayerIns += " ,wi_schrt1_ssnA    ='" + primaryssn.ToString("000000000") + "'";
                         else
                             sqlTaxPayerIns += " ,wi_schrt1_ssnA    =''";
                         sqlTaxPayerIns += " ,wi_schrt1_typeA       ='" + rdoWItaxpayertype.Value.ToString() + "'";
@@ -351,7 +351,7 @@ namespace NorsaVo.ZentaNex.WI
 
                         sqlTaxPayerIns += " ,wi_schrt1_nameB        ='" + txtWItaxpayname2.OLTText + "'";
                         if (txtWItaxpayssn2.OLTText.Length == 11)
-                            sqlTaxPayerIns += " ,wi_schrt1_ssnB    ='" + primaryssn2.ToString() + "'";
+                            sqlTaxPayerIns += " ,wi_schrt1_ssnB    ='" + primaryssn2.ToString("000000000") + "'";
                         else
                             sqlTaxPayerIns += " ,wi_schrt1_ssnB    =''";
 
