@@ -176,9 +176,10 @@ namespace NorsaVo.ZentaNex.WI
                 }
                 catch (Exception e)
                 {
-                    // A failed save is recorded and the refund meter still moves, so the flow
-                    // continues as if saved.
+                    // A failed save is recorded and the error flag is set, so the screen stays;
+                    // the refund meter still moves.
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e.Message.ToString());
+                    blnErrFlag = true;
                 }
                 CalculateRefundMeter();
             }
