@@ -280,8 +280,9 @@ namespace NorsaVo.ZentaNex.WI
                 catch (Exception exFed)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exFed.Message.ToString());
+                    this.blnErrFlag = true;
                 }
-                // Runs even if the update threw, because the catch only logs the exception.
+                // Runs even if the update threw, because the catch does not rethrow the exception.
                 CalculateRefundMeter();
             }   
 
