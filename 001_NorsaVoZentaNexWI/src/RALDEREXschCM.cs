@@ -265,12 +265,17 @@ namespace NorsaVo.ZentaNex.WI
         {
             if (lvwWIschEntityDet.SelectedItems.Count == 1)
             {
+                VerifyAndSaveCustomerInfo();
+                if (blnErrFlag == false)
+                {
                 RALDEREXEntityDet JALVOTIXEntityDet = new RALDEREXEntityDet("Edit", Convert.ToDecimal(lvwWIschEntityDet.SelectedItems[0].Text), "SchCM", "wi_com_rehab_crdt", "Wisconsin State Schedule CM");
                 JALVOTIXEntityDet.Location = new Point(0, 1);
 
                 this.Parent.Controls.Add(JALVOTIXEntityDet);
                 this.Parent.Controls[this.Name].Dispose();
-                ReloadWISchEntitySummary();
+                if (!this.IsDisposed)
+                    ReloadWISchEntitySummary();
+                }
             }
         }
         private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
