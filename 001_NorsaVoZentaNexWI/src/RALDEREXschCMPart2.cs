@@ -214,7 +214,7 @@ namespace NorsaVo.ZentaNex.WI
         {
             VerifyAndSaveCustomerInfo();
 
-            // The next screen opens only when VerifyAndSaveCustomerInfo left no validation error.
+            // The next screen opens only when VerifyAndSaveCustomerInfo left no validation or save error.
             if (blnErrFlag == false)
             {
                     //show next screen
@@ -273,6 +273,7 @@ namespace NorsaVo.ZentaNex.WI
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
 
                 // This runs after the try block, so the refund meter label is moved even when the
