@@ -192,6 +192,7 @@ namespace NorsaVo.ZentaNex.WI
                 catch (System.Exception e)
                 {
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, e.Message.ToString());
+                    blnErrFlag = true;
                 }
 
                 CalculateRefundMeter();
