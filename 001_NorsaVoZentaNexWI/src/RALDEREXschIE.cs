@@ -263,11 +263,15 @@ namespace NorsaVo.ZentaNex.WI
         {
             if (lvwWIschEntityDet.SelectedItems.Count == 1)
             {
+                VerifyAndSaveCustomerInfo();
+                if (!(blnErrFlag))
+                {
                 RALDEREXEntityDet olvl = new RALDEREXEntityDet("Edit", Convert.ToDecimal(lvwWIschEntityDet.SelectedItems[0].Text), "SchMI", "wi_schmi", "Wisconsin State Schedule MI");
                 olvl.Location = new System.Drawing.Point(0, 1);// Ticket #3261/#3261 //Bug6547 fix- Begin-- 49 to 1
                 this.Parent.Controls.Add(olvl);
                 this.Parent.Controls[this.Name].Dispose();
                 ReloadWISchEntitySummary();
+                }
             }
         }
 
