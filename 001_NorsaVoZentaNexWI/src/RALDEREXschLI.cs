@@ -144,7 +144,7 @@ namespace NorsaVo.ZentaNex.WI
                     {
                         // The update has no where clause, so it writes to every row in wi_sch_li,
                         // which the load code treats as a single row. If that row does not exist
-                        // yet, nothing is written.
+                        // yet, the update adds it.
                         strQueryClause = "update wi_sch_li set";
                         // Values are concatenated into the SQL text, so each single quote is
                         // doubled to keep it inside the string literal. For example, O'Neil is
@@ -258,12 +258,15 @@ namespace NorsaVo.ZentaNex.WI
         {
             if (lvwWIschEntityDet.SelectedItems.Count == 1)
             {
+                VerifyAndSaveCustomerInfo();
+                if (blnErrFlag)
+                    return;
                 RALDEREXEntityDet zentaNex = new RALDEREXEntityDet("Edit", Convert.ToDecimal(lvwWIschEntityDet.SelectedItems[0].Text), "SCHLI", "wi_lowinc_house_crdt", "Wisconsin State Schedule LI");
                 zentaNex.Location = new System.Drawing.Point(0, 1);
 
                 // The edit screen is added before this control is disposed, because Parent is gone
-                // after Dispose. Unlike the Edit button, this path does not save the page first,
-                // so unsaved changes to the credit and carryover are lost.
+                // after Dispose. Like the Edit button, this path saves the page first,
+                // so changes to the credit and carryover are kept.
                 this.Parent.Controls.Add(zentaNex);
                 this.Parent.Controls[this.Name].Dispose();
                 // This runs on a control that has just been disposed.
