@@ -498,6 +498,9 @@ namespace NorsaVo.ZentaNex.WI
         {
             if (lvwWIschEntityDet.SelectedItems.Count == 1)
             {
+                VerifyAndSaveCustomerInfo();
+                if (blnErrFlag)
+                    return;
                 RALDEREXEntityDet RALDEREXEntityDetEdit = new RALDEREXEntityDet("Edit", Convert.ToDecimal(lvwWIschEntityDet.SelectedItems[0].Text), "SchVC", "wi_vent_cap_crdts", "Wisconsin State Schedule VC");
                 RALDEREXEntityDetEdit.Location = new Point(0, 1);
                 this.Parent.Controls.Add(RALDEREXEntityDetEdit);
