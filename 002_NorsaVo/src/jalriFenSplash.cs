@@ -474,14 +474,14 @@ namespace NorsaVo
 					{
 						string filename = "\\MYDataFile.txt";
 						StreamWriter myfile = 
-							File.CreateText(mstrAppServerLocation + "data"+ filename);
+							File.CreateText(Path.Combine(mstrAppServerLocation, "data")+ filename);
 						myfile.WriteLine ("This is my data file");
 						myfile.Close();
 						if(
-							File.Exists(mstrAppServerLocation + "data"+ filename)					
+							File.Exists(Path.Combine(mstrAppServerLocation, "data")+ filename)					
 							)
 						{
-							File.Delete(mstrAppServerLocation + "data"+ filename);
+							File.Delete(Path.Combine(mstrAppServerLocation, "data")+ filename);
 						}						
 
 					}
@@ -975,7 +975,7 @@ namespace NorsaVo
 				
 				if(strConfigType=="NETWORK" && strSystemName!="(local)")
 				{
-                    if (!sqlDBReader.HasRows || !File.Exists(strApplicationServerPath + "data\\" + strDBName + ".mdf"))
+                    if (!sqlDBReader.HasRows || !File.Exists(Path.Combine(Path.Combine(strApplicationServerPath, "data"), strDBName + ".mdf")))
                     {
                         blnWError = true;
                         dtErrorMessage.Rows.Add(new string[] { "DBNE", "Problem in Connecting Network Database, run " + this.Text + " in " + strSystemName + " for troubleshooting.\n\rCheck if firewall is enabled. Disable all firewalls in server and all workstations." + "Error Code #109" });
@@ -1008,7 +1008,7 @@ namespace NorsaVo
 										blnCreateDB=true;
 										blnQueryExecutable=true;
 										sqlcmd.CommandText="sp_detach_db N'" + SqlLiteral(strDBName) + "'";
-										sqlcmd.ExecuteReader();
+										sqlcmd.ExecuteNonQuery();
 									}
 									catch(System.Exception ex)
 									{
