@@ -373,7 +373,7 @@ namespace MelvaRel
             string strInstallPath = "";
             string strCurrVersion = "0";
             RegistryKey rKey = Registry.LocalMachine;
-            rKey = rKey.OpenSubKey("SOFTWARE", true);
+            rKey = rKey.OpenSubKey("SOFTWARE", false);
             try
             {
                 if (rKey.OpenSubKey(strApplnCompanyName) != null && !(gblnIsOSVersion64Bit))
@@ -388,7 +388,7 @@ namespace MelvaRel
                 {
                     if (rKey.OpenSubKey("Wow6432Node") != null)
                     {
-                        rKey = rKey.OpenSubKey("Wow6432Node", true);
+                        rKey = rKey.OpenSubKey("Wow6432Node", false);
                         if (rKey.OpenSubKey(strApplnCompanyName) != null)
                         {
                             if (rKey.OpenSubKey((strApplnCompanyName + "\\" + strApplicationName + TaxYear.ToString()) + strApplicationDemoSuffix) != null)
@@ -432,7 +432,7 @@ namespace MelvaRel
             string strInstallPath = "";
             string strCurrVersion = "0";
             RegistryKey rKey = Registry.LocalMachine;
-            rKey = rKey.OpenSubKey("SOFTWARE", true);
+            rKey = rKey.OpenSubKey("SOFTWARE", false);
             try
             {
                 if (rKey.OpenSubKey(strApplnCompanyName) != null && !(gblnIsOSVersion64Bit))
@@ -447,7 +447,7 @@ namespace MelvaRel
                 {
                     if (rKey.OpenSubKey("Wow6432Node") != null)
                     {
-                        rKey = rKey.OpenSubKey("Wow6432Node", true);
+                        rKey = rKey.OpenSubKey("Wow6432Node", false);
                         if (rKey.OpenSubKey(strApplnCompanyName) != null)
                         {
                             if (rKey.OpenSubKey((strApplnCompanyName + "\\" + strApplicationName + TaxYear.ToString()) + strApplicationDemoSuffix) != null)
