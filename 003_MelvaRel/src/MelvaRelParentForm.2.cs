@@ -18,7 +18,7 @@ namespace MelvaRel
         private void GetApplicationInfo()
         {
             RegistryKey MyReg = Registry.LocalMachine;
-            MyReg = MyReg.OpenSubKey("SOFTWARE", true);
+            MyReg = MyReg.OpenSubKey("SOFTWARE", false);
 
             try
             {
@@ -39,7 +39,7 @@ namespace MelvaRel
                     {
                         // MyReg now refers to the Wow6432Node key, so the finally block closes
                         // this key rather than SOFTWARE.
-                        MyReg = MyReg.OpenSubKey("Wow6432Node", true);
+                        MyReg = MyReg.OpenSubKey("Wow6432Node", false);
 
                         if (MyReg.OpenSubKey(JALVOTIXDskLiveUpdateHdrFunc.strApplnCompanyName) != null)
                         {
