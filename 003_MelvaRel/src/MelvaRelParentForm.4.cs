@@ -78,7 +78,7 @@ namespace MelvaRel
                 }
                 catch (Exception)
                 {
-                    if (webClient != null)
+                    if (webClient != null && webClient.ResponseHeaders != null)
                         strCheckFileSize = webClient.ResponseHeaders.Get("Content-Length");
                     webClient.Dispose();
                     lblAutoUpdCurProcess.Invoke(new MethodInvoker(() => { lblAutoUpdCurProcess.Text = "Download File"; }));
