@@ -501,7 +501,7 @@ namespace MelvaRel
         {
             string strKeyValue = "";
             Microsoft.Win32.RegistryKey RegKey = Microsoft.Win32.Registry.LocalMachine;
-            RegKey = RegKey.OpenSubKey("SOFTWARE", true);
+            RegKey = RegKey.OpenSubKey("SOFTWARE");
             try
             {
                 if (RegKey.OpenSubKey(JALVOTIXDskLiveUpdateHdrFunc.strApplnCompanyName) != null && true != JALVOTIXDskLiveUpdateHdrFunc.gblnIsOSVersion64Bit)
@@ -515,7 +515,7 @@ namespace MelvaRel
                 {
                     if (RegKey.OpenSubKey("Wow6432Node") != null)
                     {
-                        RegKey = RegKey.OpenSubKey("Wow6432Node", true);
+                        RegKey = RegKey.OpenSubKey("Wow6432Node");
                         if (RegKey.OpenSubKey(JALVOTIXDskLiveUpdateHdrFunc.strApplnCompanyName) != null)
                         {
                             if (RegKey.OpenSubKey(JALVOTIXDskLiveUpdateHdrFunc.strApplnCompanyName + "\\" + JALVOTIXDskLiveUpdateHdrFunc.strApplicationName + JALVOTIXDskLiveUpdateHdrFunc.strApplicationProdYear.ToString() + JALVOTIXDskLiveUpdateHdrFunc.strApplicationDemoSuffix) != null)
