@@ -410,7 +410,7 @@ namespace MelvaRel
                 }
             }
             Microsoft.Win32.RegistryKey rk = Microsoft.Win32.Registry.LocalMachine;
-            rk = rk.OpenSubKey("SOFTWARE", true);
+            rk = rk.OpenSubKey("SOFTWARE", false);
             if (rk.OpenSubKey(strApplnCompanyName) != null)
             {
                 if (rk.OpenSubKey(strApplnCompanyName + "\\" + strApplicationName + strApplicationProdYear.ToString() + strApplicationDemoSuffix) != null)
@@ -420,8 +420,8 @@ namespace MelvaRel
             }
             else
             {
-                rk = rk.OpenSubKey("Wow6432Node", true);
-                if (rk.OpenSubKey(strApplnCompanyName + "\\" + strApplicationName + strApplicationProdYear.ToString() + strApplicationDemoSuffix) != null)
+                rk = rk.OpenSubKey("Wow6432Node", false);
+                if (rk != null && rk.OpenSubKey(strApplnCompanyName + "\\" + strApplicationName + strApplicationProdYear.ToString() + strApplicationDemoSuffix) != null)
                 {
                     PribeNia.strColorRefPath = rk.OpenSubKey(strApplnCompanyName + "\\" + strApplicationName + strApplicationProdYear.ToString() + strApplicationDemoSuffix).GetValue("OLTInstallPath").ToString();
                 }
@@ -619,6 +619,7 @@ namespace MelvaRel
             else
             {
                 jalriFenLiveUpdateConfig objLiveUpdateConfig = new jalriFenLiveUpdateConfig(this.nfyIcon);
+                objLiveUpdateConfig.Disposed += new EventHandler(objLiveUpdateConfig_Disposed);
                 objLiveUpdateConfig.Show();
             }
 
