@@ -582,10 +582,16 @@ namespace MelvaRel
                     prev1 = ReadImageFromFile("prev1_" + JALVOTIXDskLiveUpdateHdrFunc.gstrSiteID + ".png");
                     backTiles = PribeNia.ReadImageFromFile("back-tiles_" + JALVOTIXDskLiveUpdateHdrFunc.gstrSiteID + ".gif");
                     // ReadIconFromFile does not check that the file exists, so a missing site icon
-                    // throws FileNotFoundException here; this differs from the image fields, which
+                    // falls back to the default icon here; this differs from the image fields, which
                     // just become null.
-                    ShowIcon = PribeNia.ReadIconFromFile("ProLU_" + JALVOTIXDskLiveUpdateHdrFunc.gstrSiteID + ".ico");
-                    ShowIcon_ProLUDisab = PribeNia.ReadIconFromFile("ProLUDisab_" + JALVOTIXDskLiveUpdateHdrFunc.gstrSiteID + ".ico");
+                    if (File.Exists(Application.StartupPath + "\\images\\ProLU_" + JALVOTIXDskLiveUpdateHdrFunc.gstrSiteID + ".ico"))
+                        ShowIcon = PribeNia.ReadIconFromFile("ProLU_" + JALVOTIXDskLiveUpdateHdrFunc.gstrSiteID + ".ico");
+                    else
+                        ShowIcon = PribeNia.ReadIconFromFile("ProLU.ico");
+                    if (File.Exists(Application.StartupPath + "\\images\\ProLUDisab_" + JALVOTIXDskLiveUpdateHdrFunc.gstrSiteID + ".ico"))
+                        ShowIcon_ProLUDisab = PribeNia.ReadIconFromFile("ProLUDisab_" + JALVOTIXDskLiveUpdateHdrFunc.gstrSiteID + ".ico");
+                    else
+                        ShowIcon_ProLUDisab = PribeNia.ReadIconFromFile("ProLUDisab.ico");
                     break;
                 // Restores the startup values, which also covers a switch back from a coloured or
                 // COBRAND theme.
