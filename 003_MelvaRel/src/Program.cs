@@ -189,11 +189,19 @@ namespace MelvaRel
                     {
                         if (intLiveUpdateCount > 1)
                         {
-                            // With arguments, the first process returned under the matched name is
+                            // With arguments, the first other process returned under the matched name is
                             // killed and the count is reset, so this start goes on instead of
                             // showing the duplicate warning.
                             System.Diagnostics.Process[] currentInstances1 = System.Diagnostics.Process.GetProcessesByName(strProcessName3);
-                            currentInstances1[0].Kill();
+                            int intCurrentProcessId = System.Diagnostics.Process.GetCurrentProcess().Id;
+                            foreach (System.Diagnostics.Process oldProcess in currentInstances1)
+                            {
+                                if (oldProcess.Id != intCurrentProcessId)
+                                {
+                                    oldProcess.Kill();
+                                    break;
+                                }
+                            }
                             intLiveUpdateCount = 0;
                         }
                     }
