@@ -140,10 +140,11 @@ namespace ProInfoDownloader
                     {
                         case "SELECT":
                             {
+                                SqlDataReader dataReader = null;
                                 try
                                 {
                                     SqlCommand dataCommand = new SqlCommand(strQueryClause, OLTDBConn);
-                                    SqlDataReader dataReader = dataCommand.ExecuteReader();
+                                    dataReader = dataCommand.ExecuteReader();
 
                                     String[] coloumn = new string[dataReader.FieldCount];
 
@@ -169,6 +170,13 @@ namespace ProInfoDownloader
                                 {
                                     mblnIsExceptionThrown = true;
                                     ImporterStoreException(strQueryClause, e.Message);
+                                }
+                                finally
+                                {
+                                    if (dataReader != null)
+                                    {
+                                        dataReader.Close();
+                                    }
                                 }
                                 break;
                             }
@@ -387,10 +395,11 @@ namespace ProInfoDownloader
             //To run query only if it is select
             if (strTmp == "SELECT")
             {
+                SqlDataReader dataReader = null;
                 try
                 {
                     SqlCommand dataCommand = new SqlCommand(strQueryClause, OLTDBConn);
-                    SqlDataReader dataReader = dataCommand.ExecuteReader();
+                    dataReader = dataCommand.ExecuteReader();
 
                     String[] coloumn = new string[dataReader.FieldCount];
 
@@ -415,6 +424,13 @@ namespace ProInfoDownloader
                 {
                     mblnIsExceptionThrown = true;
                     ImporterStoreException(strQueryClause, e.Message);
+                }
+                finally
+                {
+                    if (dataReader != null)
+                    {
+                        dataReader.Close();
+                    }
                 }
             }
             return dataTable;
