@@ -603,7 +603,7 @@ namespace ProInfoDownloader
 					ellafenWS.Dispose();
 				}
 				strResult = OLTEncryptDecrypt.DecryptData(strResult);
-				if (strResult.ToUpper().IndexOf("SUCCESS") > 0)
+				if (strResult.ToUpper().IndexOf("SUCCESS") != -1)
 				{
 					blnIsOLTConnected = true;
 				}
@@ -896,6 +896,9 @@ namespace ProInfoDownloader
 			catch (Exception exc)
 			{
 				GalvoNoProInfoDownloaderHdrFunc.fnStoreException("Step 5 : " + exc.StackTrace.ToString(), "ERROR");
+				mintAutoUpdateStatus = 75;
+				blnIsProcessStarted = false;
+				intIndivProccessCount = intIndivProccessCount + 1;
 			}
 		}
 		private void fnLiveUpdateStepSix()
@@ -1212,7 +1215,7 @@ namespace ProInfoDownloader
 							{
 								string strRefFile = XMLConnect.gstrFileName;
 								XMLConnect.gstrFileName = strMasterXMLFileName;
-								stroltprocustomerupd = stroltprocustomerupd + " where CustomerXMLRef='" + XMLConnect.gstrFileName + "'";
+								stroltprocustomerupd = stroltprocustomerupd + " where CustomerXMLRef='" + strRefFile + "'";
 								XMLConnect.XMLQuery(stroltprocustomerupd);
 								XMLConnect.gstrFileName = strRefFile;
 							}
