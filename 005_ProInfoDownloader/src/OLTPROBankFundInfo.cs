@@ -116,9 +116,10 @@ namespace ProInfoDownloader
                         {
                             dtblTemp.Rows.Add(new object[] { dtblDB.Rows[k]["db_server"].ToString(), strModifiedDt });
                         }
-                        else
+                        else if (strModifiedDt != "")
                         {
-                            DateTime dttm = System.Convert.ToDateTime(foundRows[0]["ModifiedDt"].ToString());
+                            DateTime dttm = DateTime.MinValue;
+                            if (foundRows[0]["ModifiedDt"].ToString() != "") dttm = System.Convert.ToDateTime(foundRows[0]["ModifiedDt"].ToString());
                             if (System.DateTime.Compare(System.Convert.ToDateTime(strModifiedDt), dttm) > 0)
                             {
                                 for (int n = 0; n < dtblTemp.Rows.Count; n++)
@@ -201,7 +202,7 @@ namespace ProInfoDownloader
                     }
 
                     strInternetCheckStatus = JALVOTIXEncryptDecrypt.DecryptData(strInternetCheckStatus);
-                    if (strInternetCheckStatus.ToUpper().IndexOf("SUCCESS") > 0) blnSVCReadyInd = true;
+                    if (strInternetCheckStatus.ToUpper().IndexOf("SUCCESS") >= 0) blnSVCReadyInd = true;
 
                     if (blnSVCReadyInd)
                     {
@@ -586,8 +587,8 @@ namespace ProInfoDownloader
                         dbltotalpaid = dbltotalpaid + dbladdlamt;
                         dblallamount = dblallamount + dbladdlcharge;
                     }
+                    dbltotalamt += (dblallamount - dbltotalpaid);
                 }
-                dbltotalamt += (dblallamount - dbltotalpaid);
 
                 strRtn = dbltotalamt.ToString();
             }
