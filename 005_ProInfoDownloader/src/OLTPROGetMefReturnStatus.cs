@@ -256,7 +256,7 @@ namespace ProInfoDownloader
                                                 }
                                                 else
                                                 {
-                                                    strSQL = "select OLTPRO_mef_process_ackID from OLTPRO_mef_process_ack where OLTPRO_masterID='" + JALVOTIXDskProInfoDownloaderHdrFunc.gstrPROMasterID + "' & process_table_name='" + dtGetMefStatus.TableName.ToString() + "' & process_return_type='F1040'";
+                                                    strSQL = "select OLTPRO_mef_process_ackID from OLTPRO_mef_process_ack where OLTPRO_masterID='" + JALVOTIXDskProInfoDownloaderHdrFunc.gstrPROMasterID + "' & process_table_name='" + dtGetMefStatus.TableName.ToString() + "' & CustomerXMLRef='" + strCustFileName.Trim() + "' & process_return_type='F1040'";
                                                     string strXmlOld3 = XMLConnect.gstrFileName;
                                                     XMLConnect.gstrFileName = "OLTPRO30001mefinfo";
                                                     dtDetInsrtFedrl = XMLConnect.XMLQuery(strSQL);
@@ -266,13 +266,13 @@ namespace ProInfoDownloader
                                                 {
                                                     if (JALVOTIXDskProInfoDownloaderHdrFunc.gstrSoftwareModeInd == "SQL")
                                                     {
-                                                        objDBConnect.OLTDBQuery("update OLTPRO_mef_process_ack set ind_trans_detail='" + strCusData + "',updated_dttm='" + DateTime.Now.ToString("MM-dd-yyyy hh:mm:ss.fff") + "' where OLTPRO_masterID='" + JALVOTIXDskProInfoDownloaderHdrFunc.gstrPROMasterID + "' and process_table_name='" + dtGetMefStatus.TableName.ToString() + "' and CustomerXMLRef='" + strCustFileName.Trim() + "' and process_return_type='F1040'");
+                                                        objDBConnect.OLTDBQuery("update OLTPRO_mef_process_ack set ind_trans_detail='" + strCusData.Replace("'", "''") + "',updated_dttm='" + DateTime.Now.ToString("MM-dd-yyyy hh:mm:ss.fff") + "' where OLTPRO_masterID='" + JALVOTIXDskProInfoDownloaderHdrFunc.gstrPROMasterID + "' and process_table_name='" + dtGetMefStatus.TableName.ToString() + "' and CustomerXMLRef='" + strCustFileName.Trim().Replace("'", "''") + "' and process_return_type='F1040'");
                                                     }
                                                     else
                                                     {
                                                         string strXmlOld3 = XMLConnect.gstrFileName;
                                                         XMLConnect.gstrFileName = "OLTPRO30001mefinfo";
-                                                        XMLConnect.XMLQuery("update OLTPRO_mef_process_ack set ind_trans_detail='" + strCusData + "',updated_dttm='" + DateTime.Now.ToString("MM-dd-yyyy hh:mm:ss.fff") + "' where process_return_type='F1040'");
+                                                        XMLConnect.XMLQuery("update OLTPRO_mef_process_ack set ind_trans_detail='" + strCusData + "',updated_dttm='" + DateTime.Now.ToString("MM-dd-yyyy hh:mm:ss.fff") + "' where CustomerXMLRef='" + strCustFileName.Trim() + "' & process_return_type='F1040'");
                                                         XMLConnect.gstrFileName = strXmlOld3;
                                                     }
                                                 }
