@@ -33,7 +33,7 @@ namespace ProInfoDownloader
                     JALVOTIXDskProInfoDownloaderHdrFunc.strApplicationDemoSuffix = "Demo";
                 }
                 RegistryKey regKey = Registry.LocalMachine;
-                regKey = regKey.OpenSubKey("SOFTWARE", true);
+                regKey = regKey.OpenSubKey("SOFTWARE", false);
                 try {
                     try {
                         string strProductKeyPath = JALVOTIXDskProInfoDownloaderHdrFunc.strApplnCompanyName + "\\" + JALVOTIXDskProInfoDownloaderHdrFunc.strApplicationName + JALVOTIXDskProInfoDownloaderHdrFunc.strApplicationProdYear.ToString() + JALVOTIXDskProInfoDownloaderHdrFunc.strApplicationDemoSuffix;
@@ -42,7 +42,7 @@ namespace ProInfoDownloader
                                 JALVOTIXDskProInfoDownloaderHdrFunc.gstrProDskApplicationStartPath = regKey.OpenSubKey(strProductKeyPath).GetValue("JALVOTIXInstallPath").ToString();
                             }
                         } else if (regKey.OpenSubKey("Wow6432Node") != null) {
-                            regKey = regKey.OpenSubKey("Wow6432Node", true);
+                            regKey = regKey.OpenSubKey("Wow6432Node", false);
                             if (regKey.OpenSubKey(JALVOTIXDskProInfoDownloaderHdrFunc.strApplnCompanyName) != null && regKey.OpenSubKey(strProductKeyPath) != null) {
                                 JALVOTIXDskProInfoDownloaderHdrFunc.gstrProDskApplicationStartPath = regKey.OpenSubKey(strProductKeyPath).GetValue("JALVOTIXInstallPath").ToString();
                             }
