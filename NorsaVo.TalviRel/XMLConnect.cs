@@ -167,9 +167,8 @@ namespace NorsaVo.TalviRel
                             {
                                 // For "*", the column set is taken from the first match's
                                 // children. Later matches with extra child names cannot be written
-                                // into this table. With no matches, matchNodeList[0] is null and
-                                // this throws.
-                                for (int j = 0; j < matchNodeList[0].ChildNodes.Count; j++)
+                                // into this table. With no matches, no columns are added for it.
+                                for (int j = 0; matchNodeList.Count > 0 && j < matchNodeList[0].ChildNodes.Count; j++)
                                 {
                                     dt.Columns.Add(matchNodeList[0].ChildNodes[j].Name);
                                 }
@@ -308,14 +307,14 @@ namespace NorsaVo.TalviRel
                         {
                             // A piece without "=" is taken to be the rest of a value that itself
                             // contained a comma. It is appended to the previous value, and when
-                            // the result ends in a quote, its last two characters are dropped. A
+                            // the result is wrapped in quotes, those quotes are dropped. A
                             // first piece without "=" has no previous value and throws.
                             if (columnArr1[cnt].IndexOf('=') == -1)
                             {
                                 conditionsArray1[cnt - 1] = conditionsArray1[cnt - 1] + "," + columnArr1[cnt];
-                                if (conditionsArray1[cnt - 1].EndsWith("'"))
+                                if (conditionsArray1[cnt - 1].StartsWith("'") && conditionsArray1[cnt - 1].EndsWith("'"))
                                 {
-                                    conditionsArray1[cnt - 1] = conditionsArray1[cnt - 1].Substring(0, conditionsArray1[cnt - 1].Length - 2);
+                                    conditionsArray1[cnt - 1] = conditionsArray1[cnt - 1].Substring(1, conditionsArray1[cnt - 1].Length - 2);
                                 }
                             }
                             else
@@ -386,8 +385,7 @@ namespace NorsaVo.TalviRel
                         {
                             XmlNode baseNode = CustomerInfodoc.SelectSingleNode(strXMLQuery1);
                             // When nothing matches, a new element with ID 1001 is appended under
-                            // the root. The query is then run again to pick it up, so later
-                            // assignments go to whatever that query finds.
+                            // the root, and the assignments below go to that new element.
                             if (baseNode == null)
                             {
                                 XmlNode docElem = CustomerInfodoc.DocumentElement;
@@ -399,7 +397,15 @@ namespace NorsaVo.TalviRel
                                 elemTableID.InnerText = ReplaceOriginalToSplChar(lintExistingIDVal.ToString());
                                 elemTableElem.AppendChild(elemTableID);
                                 docElem.AppendChild(elemTableElem);
-                                baseNode = CustomerInfodoc.SelectSingleNode(strXMLQuery1);
+                                baseNode = elemTableElem;
+                                // The new element takes the WHERE part's column='value' pairs, so that it is the match.
+                                foreach (string strPair in (conditions1 ?? "").Split('&'))
+                                {
+                                    System.Text.RegularExpressions.Match objPair = System.Text.RegularExpressions.Regex.Match(strPair, @"^\s*(\w+)\s*=\s*'(.*)'\s*$");
+                                    if (!objPair.Success) continue;
+                                    colNameArray1.Add(objPair.Groups[1].Value);
+                                    conditionsArray1.Add(objPair.Groups[2].Value);
+                                }
 
                             }
                             for (int cnt3 = 0; cnt3 < colNameArray1.Count; cnt3++)
@@ -746,7 +752,7 @@ namespace NorsaVo.TalviRel
                         {
                             if (colNameArray[cnt3].Trim() == "*" && matchNodeList != null)
                             {
-                                for (int j = 0; j < matchNodeList[0].ChildNodes.Count; j++)
+                                for (int j = 0; matchNodeList.Count > 0 && j < matchNodeList[0].ChildNodes.Count; j++)
                                 {
                                     dt.Columns.Add(matchNodeList[0].ChildNodes[j].Name);
                                 }
@@ -1312,7 +1318,7 @@ namespace NorsaVo.TalviRel
                         {
                             if (colNameArray[cnt3].Trim() == "*" && matchNodeList != null)
                             {
-                                for (int j = 0; j < matchNodeList[0].ChildNodes.Count; j++)
+                                for (int j = 0; matchNodeList.Count > 0 && j < matchNodeList[0].ChildNodes.Count; j++)
                                 {
                                     dt.Columns.Add(matchNodeList[0].ChildNodes[j].Name);
                                 }
@@ -2823,10 +2829,10 @@ namespace NorsaVo.TalviRel
                 // ["amount ", " 5", "name ", " 'x'"]. Taking every second piece gives "amount" and
                 // "name".
                 string[] full = condition.ToLower().Split(condn, StringSplitOptions.RemoveEmptyEntries);
-                // The result length is half the piece count, rounded down. A condition that leaves
+                // The result length is half the piece count, rounded up. A condition that leaves
                 // an odd number of pieces still fits, because the loop steps by two and writes at
                 // most that many entries.
-                ColumnCondn = new string[full.Length / 2];
+                ColumnCondn = new string[(full.Length + 1) / 2];
                 int i = 0,k = 0;
                 for (; i < full.Length; i++)
                 {
