@@ -222,11 +222,11 @@ namespace NorsaVo.ZentaNex.WI
             string strToolTip = "";
             // Help text comes from the active control's tag, or from its parent's tag when the
             // control has no name. Several help files can be listed in one tag, separated by '#'.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strToolTip = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strToolTip = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strToolTip != "")
                 {

@@ -196,13 +196,13 @@ namespace NorsaVo.ZentaNex.WI
             DataTable dtbl;
             // Help text comes from the focused control's Tag, and several help file names can be
             // joined with '#'.
-            if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
+            if (ActiveControl != null && ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null)))
             {
                 // A control with a name uses its own Tag, even when that Tag is null, which gives
                 // an empty string and no help.
                 if (ActiveControl.Name != "")
                     strTmp = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strTmp = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
                 if (strTmp != "")

@@ -177,9 +177,9 @@ namespace NorsaVo.ZentaNex.WI {
         }
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e) {
             string strControlName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) {
                 if (this.ActiveControl.Name != "") strControlName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strControlName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strControlName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strControlName != "") {
                     DataTable dtHelpFiles = new DataTable();
                     dtHelpFiles.Columns.Add("FileName");

@@ -328,11 +328,11 @@ namespace NorsaVo.ZentaNex.WI
             string strFileName = "";
             // The focused control's own Tag is used when it has a name; otherwise the parent's Tag
             // is used. A Tag holding '#' lists several help files, one table row each.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     strFileName = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strFileName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
                 if (strFileName != "")

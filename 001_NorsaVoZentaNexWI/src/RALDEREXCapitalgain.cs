@@ -384,10 +384,10 @@ namespace NorsaVo.ZentaNex.WI
         private void JALVOTIXHelp_ContextMenu(Object sender, EventArgs e)
         {
             string retValues = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "") { retValues = System.Convert.ToString(this.ActiveControl.Tag).Trim(); }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") { retValues = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim(); }
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") { retValues = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim(); }
 
                 if (retValues != "")
                 {

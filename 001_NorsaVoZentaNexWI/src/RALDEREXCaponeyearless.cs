@@ -332,11 +332,11 @@ namespace NorsaVo.ZentaNex.WI
         {
             string lstrIndivHelpFileName = "";
 
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                     lstrIndivHelpFileName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     lstrIndivHelpFileName = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (lstrIndivHelpFileName != "")

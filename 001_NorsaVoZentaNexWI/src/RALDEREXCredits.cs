@@ -481,11 +481,11 @@ namespace NorsaVo.ZentaNex.WI
             // The help ID comes from the active control's Tag, or from its parent's Tag when the
             // control has no name. Several IDs can be joined with '#', and each one becomes a row
             // in the help file list.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strContHelpId = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strContHelpId = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strContHelpId != "")
                 {

@@ -385,10 +385,10 @@ namespace NorsaVo.ZentaNex.WI
             string strTmptag = "";
             // The help topic comes from the active control's Tag, or else from its parent's Tag. A
             // '#' separates several help file names, so "A#B" becomes two rows, "A" and "B".
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "") strTmptag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strTmptag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strTmptag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strTmptag != "")
                 {

@@ -421,11 +421,11 @@ namespace NorsaVo.ZentaNex.WI
             string strFileName = "";
             // The F1 help file comes from the active control's Tag. A Tag with '#' separators
             // names several files, and each one becomes its own row.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != string.Empty)
                     strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if ((this.ActiveControl.Parent.Tag.ToString().Trim()) != string.Empty)
+                else if ((Convert.ToString(this.ActiveControl.Parent.Tag).Trim()) != string.Empty)
                     strFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strFileName != string.Empty)
                 {

@@ -356,11 +356,11 @@ namespace NorsaVo.ZentaNex.WI
 		private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
 		{
 			string strTagInf = "";
-			if ((ActiveControl.Tag != null)  || ActiveControl.Parent.Tag != null)
+			if (ActiveControl != null && ((ActiveControl.Tag != null)  || ActiveControl.Parent.Tag != null))
 			{
                 if (ActiveControl.Name != "")
                     strTagInf = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strTagInf = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 				if (strTagInf != "")
 				{

@@ -269,11 +269,11 @@ namespace NorsaVo.ZentaNex.WI
             string fileName = "";
             // The help file name comes from the active control's Tag, or else from its parent's
             // Tag (the panel Tags).
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     fileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     fileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (fileName != "")

@@ -15,7 +15,7 @@ namespace NorsaVo.ZentaNex.WI
             String strTag="";
             // Help uses the active control's tag or else its parent's tag; several topic file
             // names may be joined with '#', each becoming one row.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "" && Convert.ToString(ActiveControl.Tag).Trim() != "") strTag = Convert.ToString(ActiveControl.Tag).Trim(); 
                 else strTag = Convert.ToString(ActiveControl.Parent.Tag).Trim();

@@ -17,7 +17,7 @@ namespace NorsaVo.ZentaNex.WI
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpFileName = "";
-			if ((this.ActiveControl.Tag != null) || ((this.ActiveControl.Parent.Tag != null)))
+			if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || ((this.ActiveControl.Parent.Tag != null))))
 			{
 				if (Convert.ToString(this.ActiveControl.Tag).Trim() != "") 
 					strHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();

@@ -207,11 +207,11 @@ namespace NorsaVo.ZentaNex.WI
         private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
         {
             string strTag = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     strTag = System.Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strTag = System.Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
                 if (strTag != "")

@@ -242,11 +242,11 @@ namespace NorsaVo.ZentaNex.WI
         {
             string strFileName = "";
 
-            if ((this.ActiveControl.Tag != null) || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strFileName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strFileName = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 #region strFileName if Tage has Value
                 if (strFileName != "")

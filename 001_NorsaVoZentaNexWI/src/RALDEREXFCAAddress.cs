@@ -350,11 +350,11 @@ namespace NorsaVo.ZentaNex.WI
 		private void OLTHelp_ContextMenu(object sender, EventArgs e)
 		{
 			string strLabel = "";
-			if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+			if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
 			{
 				if (this.ActiveControl.Name != "")
 					strLabel = Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					strLabel = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 				if (strLabel != "")

@@ -250,11 +250,11 @@ namespace NorsaVo.ZentaNex.WI
             var ControlName = "";
             // The help topic comes from the active control's tag, or from its parent's tag when
             // the control has no name.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     ControlName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     ControlName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (ControlName != "")

@@ -313,7 +313,7 @@ namespace NorsaVo.ZentaNex.WI
 			string text = "";
 			// Help topics come from the active control's Tag, or from its parent's Tag when the
 			// control has no name. A Tag holding '#' lists several help files, one row each.
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "")
 				{
@@ -321,7 +321,7 @@ namespace NorsaVo.ZentaNex.WI
 				}
 				else
 				{
-					if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+					if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					{
 						text = Convert.ToString (this.ActiveControl.Parent.Tag).Trim();
 					}

@@ -583,11 +583,11 @@ namespace NorsaVo.ZentaNex.WI
       string strHelpKey = "";
 
       // A help tag may hold several keys joined by '#', and each key becomes one row.
-      if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+      if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
       {
         if (this.ActiveControl.Name != "")
           strHelpKey = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-        else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+        else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
           strHelpKey = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
         if (strHelpKey != "")

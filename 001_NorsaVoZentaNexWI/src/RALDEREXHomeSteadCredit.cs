@@ -158,11 +158,11 @@ namespace NorsaVo.ZentaNex.WI
         void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string helpLink = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     helpLink = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     helpLink = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (helpLink != "")
                 {

@@ -440,11 +440,11 @@ namespace NorsaVo.ZentaNex.WI
         void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string str = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     str = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     str = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (str != "")

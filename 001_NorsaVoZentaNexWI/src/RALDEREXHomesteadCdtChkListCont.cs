@@ -503,13 +503,13 @@ namespace NorsaVo.ZentaNex.WI
             String strFaqVal = "";
             // Help uses the focused control's Tag, which is set to an FAQ key in the designer. A
             // Tag holding '#' is split into several help file names.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
                     strFaqVal = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strFaqVal = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }

@@ -434,12 +434,12 @@ namespace NorsaVo.ZentaNex.WI
             // The help page comes from the focused control's Tag, or from its parent's Tag when
             // the control has no name. A '#' separates several page names, for example "A#B" opens
             // two entries.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpPgName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpPgName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpPgName != "")

@@ -460,11 +460,11 @@ namespace NorsaVo.ZentaNex.WI
         {
             string sFilename = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     sFilename = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     sFilename = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (sFilename != "")

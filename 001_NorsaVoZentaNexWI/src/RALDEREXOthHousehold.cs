@@ -333,13 +333,13 @@ namespace NorsaVo.ZentaNex.WI
             string strHelpTag = "";
             // The active control's own Tag is used when the control has a name. Otherwise its
             // parent's Tag is used.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
                     strHelpTag = Convert.ToString(this.ActiveControl.Tag).ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpTag = Convert.ToString(this.ActiveControl.Parent.Tag).ToString().Trim();
                 }

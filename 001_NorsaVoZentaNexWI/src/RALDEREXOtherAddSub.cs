@@ -249,11 +249,11 @@ namespace NorsaVo.ZentaNex.WI
 			String strFAQdocument = "";
 			//To Retrieve the Screen FAQ files based on the Control that is selected when clicked
 			
-			if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+			if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
 			{
 				if (this.ActiveControl.Name != "")
 					strFAQdocument = Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					strFAQdocument = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				
 				//If there exists any FAQ then it should as a whole along with Screen FAQ

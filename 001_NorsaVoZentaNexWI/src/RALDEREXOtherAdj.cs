@@ -293,12 +293,12 @@ namespace NorsaVo.ZentaNex.WI
             String strCName = "";
             // Help topics come from the Tag of the active control or of its parent. A
             // '#'-separated tag such as "a#b" becomes one row per topic.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 
                 if (this.ActiveControl.Name != "")
                     strCName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strCName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strCName != "")

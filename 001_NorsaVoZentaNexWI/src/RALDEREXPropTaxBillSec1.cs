@@ -459,11 +459,11 @@ namespace NorsaVo.ZentaNex.WI
         {
 
             string strtag = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     strtag = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strtag = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
                 if (strtag != "")

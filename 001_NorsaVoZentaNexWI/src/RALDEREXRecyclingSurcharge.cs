@@ -188,11 +188,11 @@ namespace NorsaVo.ZentaNex.WI
 
             // Help topics come from the Tag of the focused control or its parent; a Tag may hold
             // several topic ids joined by '#', e.g. "20001242#20001243" gives two rows.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strPath = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strPath = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strPath != "")

@@ -502,11 +502,11 @@ namespace NorsaVo.ZentaNex.WI
             // The help topic comes from the focused control's Tag, or from its parent's Tag when
             // the control has no name. A Tag holding several topics joined by '#' opens one help
             // file for each.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     tagValue = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     tagValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (tagValue != "")

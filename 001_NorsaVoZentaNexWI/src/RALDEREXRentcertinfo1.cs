@@ -208,12 +208,12 @@ namespace NorsaVo.ZentaNex.WI
         {
             string strHTMLreq = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHTMLreq = Convert.ToString(this.ActiveControl.Tag).Trim();
 
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHTMLreq = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHTMLreq != "")

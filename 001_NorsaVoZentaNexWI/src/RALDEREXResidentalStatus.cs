@@ -533,11 +533,11 @@ namespace NorsaVo.ZentaNex.WI
 
             // The help topic comes from the Tag of the focused control, or from its parent's Tag
             // when the control has no name. A '#' in the Tag separates several topic file names.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                     strFAQAns = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strFAQAns = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strFAQAns != "")
                 {

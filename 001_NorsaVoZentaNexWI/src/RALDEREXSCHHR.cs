@@ -334,11 +334,11 @@ namespace NorsaVo.ZentaNex.WI
           private void JALVOTIXHelp_ContextMenu(Object sender, System.EventArgs e)
           {
                string strHelpFileName = "";
-               if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+               if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
                {
                     if (ActiveControl.Name.ToString() != "")
                          strHelpFileName = Convert.ToString(ActiveControl.Tag).Trim();
-                    else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                          strHelpFileName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
                     if (strHelpFileName != "")

@@ -613,12 +613,12 @@ namespace NorsaVo.ZentaNex.WI
         {
             string strContHlpId = "";
             //Check has any special help
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strContHlpId = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                         strContHlpId = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 //If has show help
                 if (strContHlpId != "")

@@ -652,14 +652,14 @@ namespace NorsaVo.ZentaNex.WI
             String strRegIdName = "";
             // Help is looked up from the Tag of the focused control or its parent; a Tag may hold
             // several help keys separated by '#', and each becomes one row.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
 
                 // A named control uses its own Tag. The parent's Tag is used only for an unnamed
                 // child, such as the inner box of a composite text control.
                 if (ActiveControl.Name != "")
                     strRegIdName = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strRegIdName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
 

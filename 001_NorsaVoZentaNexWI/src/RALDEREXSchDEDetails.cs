@@ -293,11 +293,11 @@ namespace NorsaVo.ZentaNex.WI
 
             // The help key comes from the active control's Tag or, failing that, its parent's Tag.
             // The inner TextBox of a JALVOTIXTxtBox has no Tag of its own.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     helpKey = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     helpKey = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (helpKey != "")

@@ -314,11 +314,11 @@ namespace NorsaVo.ZentaNex.WI
             string strControlTag = "";
             // The help topic comes from the active control's Tag, or from its parent's Tag when
             // the active control has no name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strControlTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strControlTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strControlTag != "")
                 {

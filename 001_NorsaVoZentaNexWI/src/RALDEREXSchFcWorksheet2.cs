@@ -212,11 +212,11 @@ namespace NorsaVo.ZentaNex.WI
 
             // The tag of the active control is used when that control has a name. Otherwise the
             // parent's tag is used.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpFileVar = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFileVar = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpFileVar != "")

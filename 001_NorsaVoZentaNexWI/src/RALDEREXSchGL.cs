@@ -533,11 +533,11 @@ namespace NorsaVo.ZentaNex.WI {
         {
             string strControlTag = "";
 
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if ((ActiveControl.Name) != "")
                     strControlTag = System.Convert.ToString(ActiveControl.Tag).Trim();
-                else if ((ActiveControl.Parent.Tag.ToString().Trim()) != "")
+                else if ((Convert.ToString(ActiveControl.Parent.Tag).Trim()) != "")
                     strControlTag = System.Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
                 if (strControlTag != "")

@@ -205,11 +205,11 @@ namespace NorsaVo.ZentaNex.WI
 			string strFAQCode = "";
 			// Help codes come from the focused field's Tag, or its parent's Tag when the field has
 			// no name.
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "")
 					strFAQCode = Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					strFAQCode = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 				if (strFAQCode != "")

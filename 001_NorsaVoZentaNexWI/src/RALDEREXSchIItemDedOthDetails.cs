@@ -196,11 +196,11 @@ namespace NorsaVo.ZentaNex.WI
         {
             //This will invoke the code corresponding to Help button click
             string strHelpFiles = "";
-            if (ActiveControl.Tag != null  || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null  || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     strHelpFiles = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFiles = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 if (strHelpFiles != "")
                 {

@@ -437,10 +437,10 @@ namespace NorsaVo.ZentaNex.WI
             string strControlName = "";
             // Help topics come from the Tag of the focused control or of its parent. A Tag such as
             // "A#B" opens two help files.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "") strControlName = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "") strControlName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "") strControlName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 if (strControlName != "")
                 {
                     DataTable dtHelpInc = new DataTable();

@@ -191,11 +191,11 @@ namespace NorsaVo.ZentaNex.WI
                 string strTag = "";
 
                 // If the focus is at the JALVOTIXContextMenu, then 'ActiveControl.Tag' is null. So added the below if condition:
-                if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+                if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
                 {
                     if (this.ActiveControl.Name != "")
                         strTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                    else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                         strTag = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                     if (strTag != "")

@@ -327,12 +327,12 @@ namespace NorsaVo.ZentaNex.WI
             // The help topic comes from the focused control's Tag, or from its parent's Tag when
             // the control has no name. Several topics can be joined with '#', and each becomes one
             // row of the FileName table.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     gtags = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                         gtags = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (gtags != "")
                 {

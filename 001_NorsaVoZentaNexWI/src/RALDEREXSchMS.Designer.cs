@@ -331,7 +331,7 @@ namespace NorsaVo.ZentaNex.WI
             {
                 if (this.ActiveControl.Name != "")
                     strFAQFilenames = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strFAQFilenames = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strFAQFilenames != "")
                 {

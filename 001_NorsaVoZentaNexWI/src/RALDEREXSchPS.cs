@@ -295,11 +295,11 @@ namespace NorsaVo.ZentaNex.WI
             // Help follows the focused control's Tag, or its parent's Tag when the control has no
             // name. Several topics may be joined with '#', and each becomes a row in the topic
             // table.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strFAQName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strFAQName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strFAQName != "")
                 {

@@ -834,13 +834,13 @@ namespace NorsaVo.ZentaNex.WI
             string tagName = "";
             // ActiveControl must not be null. When the control's Tag is null, the parent's Tag
             // must be set.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named control uses its own Tag. A null Tag then converts to an empty string,
                 // and no help opens.
                 if (this.ActiveControl.Name != "")
                     tagName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     tagName = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 // An empty tag opens no dialog.

@@ -269,11 +269,11 @@ namespace NorsaVo.ZentaNex.WI
 
             // Uses the focused control's Tag when it has a name, and falls back to the parent's
             // Tag otherwise.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpTag != "")

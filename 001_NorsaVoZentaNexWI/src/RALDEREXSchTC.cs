@@ -287,11 +287,11 @@ namespace NorsaVo.ZentaNex.WI
         {
             string myHelpFileName = "";
 
-            if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
+            if (ActiveControl != null && ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null)))
             {
                 if (ActiveControl.Name != "")
                     myHelpFileName = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     myHelpFileName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
                 if (myHelpFileName != "")

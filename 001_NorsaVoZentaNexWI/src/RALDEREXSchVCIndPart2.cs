@@ -401,11 +401,11 @@ namespace NorsaVo.ZentaNex.WI
             string strControlTag = "";
             // The help topic comes from the active control's Tag, or from its parent's Tag when
             // the control has no name. A Tag containing '#' is split into one help file per part.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strControlTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strControlTag = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strControlTag != "")

@@ -353,11 +353,11 @@ namespace NorsaVo.ZentaNex.WI
             string strFldvale = "";
             // Help reads the active control's Tag, or its parent's. A Tag with '#' lists several
             // help files, for example "A#B" gives two rows.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strFldvale = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strFldvale = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strFldvale != "")
                 {

@@ -310,7 +310,7 @@ namespace NorsaVo.ZentaNex.WI
 		private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
 		{
 			string strHlpFile = "";
-			if (this.ActiveControl.Tag != null || (this.ActiveControl.Parent.Tag != null))
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || (this.ActiveControl.Parent.Tag != null)))
 			{
 				if (this.ActiveControl.Name != "")
 					strHlpFile = System.Convert.ToString(this.ActiveControl.Tag).Trim();

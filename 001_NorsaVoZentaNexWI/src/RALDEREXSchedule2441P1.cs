@@ -373,11 +373,11 @@ namespace NorsaVo.ZentaNex.WI
             string strHelpName = "";
             // The help file names come from the Tag of the active control, or from its parent's
             // Tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpName = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpName != "")

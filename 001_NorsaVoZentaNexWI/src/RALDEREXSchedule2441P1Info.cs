@@ -344,10 +344,10 @@ namespace NorsaVo.ZentaNex.WI
             // A Tag may hold several help file names separated by '#'. For example, "F1#F2" adds
             // two rows, F1 and F2. The control's own Tag is used when it has a name; otherwise the
             // parent's Tag is used.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "") strFAQName = System.Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "") strFAQName = System.Convert.ToString(ActiveControl.Parent.Tag).Trim();
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "") strFAQName = System.Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
                 if (strFAQName != "")
                 {

@@ -237,11 +237,11 @@ namespace NorsaVo.ZentaNex.WI
             // A help topic is taken from the Tag of the focused control, or its parent when the
             // control has no name; a Tag with several topics separates them with '#', one help row
             // each.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     lblBackColor = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     lblBackColor = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (lblBackColor != "")

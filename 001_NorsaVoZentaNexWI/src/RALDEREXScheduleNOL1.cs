@@ -234,11 +234,11 @@ namespace NorsaVo.ZentaNex.WI
         {
             string HelpFiles = "";
             //Checks whether the control is the User control or any inner controls
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     HelpFiles = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     HelpFiles = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 if (HelpFiles != "")
                 {

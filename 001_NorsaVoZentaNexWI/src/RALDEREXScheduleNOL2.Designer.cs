@@ -149,7 +149,7 @@ namespace NorsaVo.ZentaNex.WI
 				if(this.ActiveControl.Name!="")
 					strTag =  Convert.ToString(this.ActiveControl.Tag).Trim() ;
 				else
-					if(this.ActiveControl.Parent.Tag.ToString().Trim()!="")
+					if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim()!="")
 					strTag =  Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				
 				if (strTag!="")

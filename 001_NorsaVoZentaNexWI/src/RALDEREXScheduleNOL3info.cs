@@ -843,11 +843,11 @@ namespace NorsaVo.ZentaNex.WI
         {
             string strFAQKeyName = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strFAQKeyName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strFAQKeyName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strFAQKeyName != "")

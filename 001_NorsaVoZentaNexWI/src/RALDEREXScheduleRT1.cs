@@ -665,11 +665,11 @@ namespace NorsaVo.ZentaNex.WI
         private void OLTHelp_ContextMenu(object sender, EventArgs e)
         {
             string strToolTipName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strToolTipName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strToolTipName = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strToolTipName != "")
                 {

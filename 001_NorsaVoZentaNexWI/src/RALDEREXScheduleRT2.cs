@@ -408,13 +408,13 @@ namespace NorsaVo.ZentaNex.WI
 			String tagValue = "";
 			// The non-short-circuit | evaluates both Tag checks, so ActiveControl and its Parent
 			// must both be non-null.
-			if ((this.ActiveControl.Tag != null) | (this.ActiveControl.Parent.Tag != null))
+			if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) | (this.ActiveControl.Parent.Tag != null)))
 			{
 				// A named active control supplies its own Tag. The parent's Tag is used only for
 				// an unnamed control.
 				if (this.ActiveControl.Name != "")
 					tagValue = Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if ((this.ActiveControl.Parent.Tag.ToString().Trim() != ""))
+				else if ((Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != ""))
 					tagValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 				if (!(tagValue == ""))

@@ -198,11 +198,11 @@ namespace NorsaVo.ZentaNex.WI
 
             // The active control's own Tag is used when it has a name; its parent's Tag is the
             // fallback when the name is empty.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     strHelpTag = System.Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strHelpTag = System.Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpTag != "")

@@ -246,13 +246,13 @@ namespace NorsaVo.ZentaNex.WI
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpText = "";
-            if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
+            if (ActiveControl != null && ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null)))
             {
                 // A named active control uses its own tag. An unnamed one falls back to its
                 // parent's tag.
                 if (ActiveControl.Name != "")
                     strHelpText = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strHelpText = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpText != "")

@@ -454,11 +454,11 @@ namespace NorsaVo.ZentaNex.WI
             // The help topics come from the active control's Tag, or its parent's Tag when the
             // control has no name. A Tag with '#' lists several topics, one row per part, for
             // example "A#B" gives rows A and B.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     strVal = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strVal = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
                 if (strVal != "")

@@ -399,10 +399,10 @@ namespace NorsaVo.ZentaNex.WI
             strFAQLink = "";
             // Uses the active control's Tag when the control has a name, otherwise the parent's
             // Tag. Several help keys in one Tag are separated by '#'.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "") strFAQLinks = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "") strFAQLinks = Convert.ToString(ActiveControl.Parent.Tag).Trim();
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "") strFAQLinks = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 else strFAQLinks = strFAQLink;
                 if (strFAQLinks != "")
                 {

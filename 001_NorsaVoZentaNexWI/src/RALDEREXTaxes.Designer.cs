@@ -229,11 +229,11 @@ namespace NorsaVo.ZentaNex.WI
 		{
 			string strTag = "";
 
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "")
 					strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				
 				if (strTag != "")

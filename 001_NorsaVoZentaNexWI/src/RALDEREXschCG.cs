@@ -229,10 +229,10 @@ namespace NorsaVo.ZentaNex.WI
             string strResourceFileNames = "";
             // The control's own Tag wins whenever the control has a name. The parent's Tag is used
             // only for an unnamed control.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "") strResourceFileNames = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "") strResourceFileNames = Convert.ToString(ActiveControl.Parent.Tag).Trim();
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "") strResourceFileNames = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
                 if (strResourceFileNames != "")
                 {

@@ -563,11 +563,11 @@ namespace NorsaVo.ZentaNex.WI
 
             // Help text comes from the active control's Tag or, failing that, its parent's Tag. A
             // Tag that contains '#' holds several help entries, one per segment.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strToolTip = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strToolTip = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strToolTip != "")

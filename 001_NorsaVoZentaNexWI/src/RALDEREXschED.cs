@@ -285,14 +285,14 @@ namespace NorsaVo.ZentaNex.WI
 			
 			// A control's Tag holds help topic names. When the active control has none, the
 			// parent's Tag is used.
-			if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+			if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
 			{
 				
 				if (ActiveControl.Name != "")
 				{
 					strFAQFiles = Convert.ToString(ActiveControl.Tag).Trim();
 				}
-				else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
 				{
 					strFAQFiles = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 				}

@@ -474,11 +474,11 @@ namespace NorsaVo.ZentaNex.WI
         {
             string strHelpFiles = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpFiles = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFiles = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpFiles != "")

@@ -279,14 +279,14 @@ namespace NorsaVo.ZentaNex.WI
         {
             string strJALVOTIXTagValue = "";
             //check for null tags. if null skip showing help
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 //Get the Tag Value from active Control or its parent
                 //The child control look at if its tag value has help code otherwise Get it from its Parent
     
                 if (this.ActiveControl.Name != "")
                     strJALVOTIXTagValue = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strJALVOTIXTagValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
     
                 //Just to make sure that there is a string in there and no empty string

@@ -278,11 +278,11 @@ namespace NorsaVo.ZentaNex.WI
             string sActVCtrlTag = "";
             // Help topics come from the Tag of the focused control, or of its parent when the
             // control has no name. A tag can list several topics separated by '#'.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     sActVCtrlTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     sActVCtrlTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (sActVCtrlTag != "")
                 {

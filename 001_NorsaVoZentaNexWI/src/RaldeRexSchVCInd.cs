@@ -522,11 +522,11 @@ namespace NorsaVo.ZentaNex.WI
 
             // Help text comes from the active control's Tag, or from its parent's Tag. Several
             // help keys are joined with '#', and "A#B" becomes two rows, "A" and "B".
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)//Tries to read from the control if it contains any tag value.
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))//Tries to read from the control if it contains any tag value.
             {
                 if (this.ActiveControl.Name != "")
                     strHelpCtrls = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpCtrls = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpCtrls != "")
