@@ -199,6 +199,7 @@ namespace NorsaVo.ZentaNex.WI
                 }
                 catch (Exception ext)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ext.Message.ToString());
                 }
             }

@@ -180,9 +180,10 @@ namespace NorsaVo.ZentaNex.WI
                 }
                 catch (System.Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
-                // Runs even when the save above threw and was only logged.
+                // Runs even when the save above threw and was logged.
                 CalculateRefundMeter();
             }
         }

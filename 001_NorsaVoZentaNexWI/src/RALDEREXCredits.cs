@@ -382,6 +382,7 @@ namespace NorsaVo.ZentaNex.WI
                 }
                catch (Exception objException)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, objException.Message.ToString());
                 }
                 // The refund meter is moved only after a successful save, and only when validation

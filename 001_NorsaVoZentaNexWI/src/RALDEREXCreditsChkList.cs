@@ -270,7 +270,7 @@ namespace NorsaVo.ZentaNex.WI
 
         /// <summary>
         /// The session history entry is written before the update, so Back can return to this page
-        /// even if the update throws. A failure is only logged, and blnErrFlag stays false.
+        /// even if the update throws. A failure is logged and sets blnErrFlag.
         /// </summary>
         private void VerifyAndSaveCustomerInfo()
         {
@@ -338,6 +338,7 @@ namespace NorsaVo.ZentaNex.WI
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }

@@ -211,6 +211,7 @@ namespace NorsaVo.ZentaNex.WI
 				}
 				catch (Exception e)
 				{
+					blnErrFlag = true;
 					NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, e.Message.ToString());
 				}
 				CalculateRefundMeter();

@@ -252,9 +252,10 @@ namespace NorsaVo.ZentaNex.WI
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
-                // This runs even when the save above threw, because exceptions are only logged.
+                // This runs even when the save above threw, because the catch does not return.
                 CalculateRefundMeter();
             }
         }

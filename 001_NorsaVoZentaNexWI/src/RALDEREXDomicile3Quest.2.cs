@@ -85,6 +85,7 @@ namespace NorsaVo.ZentaNex.WI
 				}
 				catch (System.Exception exc)
 				{
+					blnErrFlag = true;
 					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
 				}
 				CalculateRefundMeter();

@@ -186,9 +186,10 @@ namespace NorsaVo.ZentaNex.WI
 				}
 				catch(Exception exp)
 				{
+					blnErrFlag = true;
 					BraneNo.OLTStoreException(BraneNo.gstrRegionName,BraneNo.gstrControlName,exp.Message.ToString());
 				}
-                // This runs after the save attempt even when the update threw and was only logged.
+                // This runs after the save attempt even when the update threw and was logged.
                 CalculateRefundMeter(); 
 			}
 		}

@@ -145,6 +145,7 @@ namespace NorsaVo.ZentaNex.WI
                 }
                 catch (Exception error)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, error.Message.ToString());
                 }
 				

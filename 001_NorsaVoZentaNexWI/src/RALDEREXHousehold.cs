@@ -202,6 +202,7 @@ namespace NorsaVo.ZentaNex.WI
                 }
                 catch (Exception exp)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exp.Message.ToString());
                 }
                 CalculateRefundMeter();

@@ -243,6 +243,7 @@ namespace NorsaVo.ZentaNex.WI
 
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
                 try
@@ -257,6 +258,7 @@ namespace NorsaVo.ZentaNex.WI
 
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
                 #endregion

@@ -225,6 +225,7 @@ namespace NorsaVo.ZentaNex.WI
 				}
 				catch (Exception Err)
 				{
+					blnErrFlag = true;
 					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName,BraneNo.gstrControlName,Err.Message.ToString());
 				}
 				CalculateRefundMeter();

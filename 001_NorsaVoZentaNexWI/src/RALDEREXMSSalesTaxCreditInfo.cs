@@ -178,6 +178,7 @@ namespace NorsaVo.ZentaNex.WI
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
                 }
                 CalculateRefundMeter();

@@ -259,9 +259,10 @@ namespace NorsaVo.ZentaNex.WI
 
                 catch (Exception exc)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
                 }
-                // This runs even if the save raised an error, because the catch above only logs
+                // This runs even if the save raised an error, because the catch above does not return
                 // it.
                 CalculateRefundMeter();
             }   

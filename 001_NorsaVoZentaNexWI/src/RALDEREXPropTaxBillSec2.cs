@@ -190,6 +190,7 @@ namespace NorsaVo.ZentaNex.WI
                 }
                 catch (Exception excp)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, excp.Message.ToString());
                 }
                 CalculateRefundMeter();

@@ -262,9 +262,10 @@ namespace NorsaVo.ZentaNex.WI
                 }
                 catch (Exception exp)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exp.Message.ToString());
                 }//catch
-                // Runs even when the save threw, since the catch only logs. It depends on the
+                // Runs even when the save threw, since the catch does not return. It depends on the
                 // screen sitting three parents below the control holding lblRefundMeterEvent.
                 CalculateRefundMeter();
 

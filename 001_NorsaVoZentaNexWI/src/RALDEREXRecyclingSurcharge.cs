@@ -156,9 +156,10 @@ namespace NorsaVo.ZentaNex.WI
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
                 }
-                // Runs even if the save threw, since the exception is only logged.
+                // Runs even if the save threw, since the catch does not return.
                 CalculateRefundMeter();
             }
         }

@@ -142,6 +142,7 @@ namespace NorsaVo.ZentaNex.WI
                 }
                 catch (Exception ep)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ep.Message.ToString());
                 }
                 CalculateRefundMeter();

@@ -153,6 +153,7 @@ namespace NorsaVo.ZentaNex.WI
                          }
                          catch (System.Exception ex)
                          {
+                              blnErrFlag = true;
                               BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                          }
                     }

@@ -390,6 +390,7 @@ namespace NorsaVo.ZentaNex.WI
                 }
                 catch (Exception exc)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
                     
                 }

@@ -471,6 +471,7 @@ namespace NorsaVo.ZentaNex.WI
                 }
                 catch (Exception e)
                 {
+                    blnErrFlag = true;
                     // A failed update is logged and not shown, and the refund meter still moves.
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e.Message.ToString());
                 }

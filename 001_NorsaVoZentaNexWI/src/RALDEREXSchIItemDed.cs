@@ -150,6 +150,7 @@ namespace NorsaVo.ZentaNex.WI
 				}
 				catch (Exception ex)
 				{
+					blnErrFlag = true;
 					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
 				}
 				// Runs after the save whether or not the query threw.

@@ -194,6 +194,7 @@ namespace NorsaVo.ZentaNex.WI
                 }
                 catch (Exception Err)
                 {
+                    blnErrFlag = true;
                     BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Err.Message.ToString());
                 }
                 // This runs even when the update threw, because the exception is logged rather

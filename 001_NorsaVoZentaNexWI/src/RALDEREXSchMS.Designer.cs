@@ -214,6 +214,7 @@ namespace NorsaVo.ZentaNex.WI
                 }
                 catch (Exception e)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e.Message.ToString());
                 }
                 //refund meter

@@ -186,6 +186,7 @@ namespace NorsaVo.ZentaNex.WI
                 }
                 catch (Exception e)
                 {
+                    blnErrFlag = true;
                     BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e.Message.ToString());
                 }
                 // For session history ---

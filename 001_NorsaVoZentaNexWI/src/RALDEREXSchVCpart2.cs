@@ -207,6 +207,7 @@ namespace NorsaVo.ZentaNex.WI
 				}
 				catch (Exception e)
 				{
+					blnErrFlag = true;
 					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e.Message.ToString());
 				}
 				CalculateRefundMeter();

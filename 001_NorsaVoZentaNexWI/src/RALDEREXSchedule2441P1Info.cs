@@ -307,6 +307,7 @@ namespace NorsaVo.ZentaNex.WI
                 }
                 catch (Exception e1)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e1.Message.ToString());
                 }
             }

@@ -171,9 +171,10 @@ namespace NorsaVo.ZentaNex.WI
                 }
                 catch (Exception exc)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
                 }
-                // History is recorded even when an update query threw, because the catch only logs
+                // History is recorded even when an update query threw, because the catch does not return
                 // and falls through.
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "WI");
                 calculateRefundMeter();

@@ -203,6 +203,7 @@ namespace NorsaVo.ZentaNex.WI
                 }
                 catch (Exception sqlEx)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, sqlEx.Message.ToString());
                 }
 

@@ -175,6 +175,7 @@ namespace NorsaVo.ZentaNex.WI
                 }
                 catch (Exception exc)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
                 }
                 CalculateRefundMeter();

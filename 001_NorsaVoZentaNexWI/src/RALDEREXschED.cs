@@ -156,10 +156,11 @@ namespace NorsaVo.ZentaNex.WI
 				}
 				catch (Exception ex)
 				{
+					blnErrFlag = true;
 					//If the Save is failure,then Store it into the log file
 					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
 				}
-				// Runs after the update even when the update threw, since the catch only logs the
+				// Runs after the update even when the update threw, since the catch does not return after logging the
 				// error.
 				CalculateRefundMeter(); //Displaying the Refund Meter
 			}
