@@ -274,6 +274,9 @@ namespace NorsaVo.ZentaNex.WI
         {
             if (lvwWIschEntityDet.SelectedItems.Count == 1)
             {
+                VerifyAndSaveCustomerInfo();
+                if (blnErrFlag)
+                    return;
 
                 RALDEREXEntityDet objWIEntEditdet = new RALDEREXEntityDet("Edit", Convert.ToDecimal(lvwWIschEntityDet.SelectedItems[0].Text), "SchTC", "wi_sch_tc", "Wisconsin State Schedule TC");
 

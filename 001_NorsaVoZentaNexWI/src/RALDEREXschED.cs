@@ -268,9 +268,9 @@ namespace NorsaVo.ZentaNex.WI
 		{
 			if (lvwWIschEntityDet.SelectedItems.Count == 1)
 			{
-				
-				// Unlike the Edit button, a double-click opens the entity screen without saving
-				// this screen first.
+				VerifyAndSaveCustomerInfo();
+				if (blnErrFlag)
+					return;
 				RALDEREXEntityDet lvwWIschEDControl = new RALDEREXEntityDet("Edit", Convert.ToDecimal(lvwWIschEntityDet.SelectedItems[0].Text), "SchED", "wi_economic_dev_crdt", "Wisconsin State Schedule ED");
 				lvwWIschEDControl.Location = new Point(0, 1);
 				this.Parent.Controls.Add(lvwWIschEDControl);
