@@ -651,7 +651,7 @@ namespace NorsaVo.ZentaNex.WI
             this.txtWiCityProp.JALVOTIXBackColor = System.Drawing.Color.White;
             this.txtWiCityProp.JALVOTIXErrorFlag = 0;
             this.txtWiCityProp.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
-            this.txtWiCityProp.JALVOTIXMaxlength = 9;
+            this.txtWiCityProp.JALVOTIXMaxlength = 50;
             this.txtWiCityProp.JALVOTIXReadOnly = false;
             this.txtWiCityProp.JALVOTIXShowAsLabel = false;
             this.txtWiCityProp.JALVOTIXText = "";
