@@ -1444,9 +1444,9 @@ namespace NorsaVo.TalviRel
                             if (columnArr1[cnt].IndexOf('=') == -1)
                             {
                                 conditionsArray1[cnt - 1] = conditionsArray1[cnt - 1] + "," + columnArr1[cnt];
-                                if (conditionsArray1[cnt - 1].EndsWith("'"))
+                                if (conditionsArray1[cnt - 1].StartsWith("'") && conditionsArray1[cnt - 1].EndsWith("'"))
                                 {
-                                    conditionsArray1[cnt - 1] = conditionsArray1[cnt - 1].Substring(0, conditionsArray1[cnt - 1].Length - 2);
+                                    conditionsArray1[cnt - 1] = conditionsArray1[cnt - 1].Substring(1, conditionsArray1[cnt - 1].Length - 2).Replace("''", "'");
                                 }
                             }
                             else
