@@ -149,11 +149,9 @@ namespace MelvaRel
                                 objWebServiceASMX.Dispose();
                             }
                             strWebServiceResult = JALVOTIXEncryptDecrypt.DecryptData(strWebServiceResult);
-                            // The reply counts as success only when "SUCCESS" appears after the
-                            // first character, because IndexOf must be greater than zero. A
-                            // decrypted reply of "CONNECTION SUCCESS" passes, but a reply that is
-                            // exactly "SUCCESS" returns 0 and is treated as a failed connection.
-                            if (strWebServiceResult.ToUpper().IndexOf("SUCCESS") > 0)
+                            // The reply counts as success when "SUCCESS" appears anywhere in it,
+                            // for example "CONNECTION SUCCESS" or exactly "SUCCESS".
+                            if (strWebServiceResult.ToUpper().IndexOf("SUCCESS") >= 0)
                                 blnContinue = true;
                             if (blnContinue)
                             {
