@@ -62,7 +62,7 @@ namespace MelvaRel
                         JALVOTIXDskLiveUpdateHdrFunc.strApplicationDemoSuffix = "Demo";
 
                 Microsoft.Win32.RegistryKey oKey3 = Microsoft.Win32.Registry.LocalMachine;
-                oKey3 = oKey3.OpenSubKey("SOFTWARE", true);
+                oKey3 = oKey3.OpenSubKey("SOFTWARE", false);
                 try
                 {
                     // The company key is read directly only on a 32-bit OS. When the company key
@@ -82,7 +82,7 @@ namespace MelvaRel
                         //64 BIT
                         if (oKey3.OpenSubKey("Wow6432Node") != null)
                         {
-                            oKey3 = oKey3.OpenSubKey("Wow6432Node", true);
+                            oKey3 = oKey3.OpenSubKey("Wow6432Node", false);
                             if (oKey3.OpenSubKey(JALVOTIXDskLiveUpdateHdrFunc.strApplnCompanyName) != null)
                             {
                                 if (oKey3.OpenSubKey(JALVOTIXDskLiveUpdateHdrFunc.strApplnCompanyName + @"\" + JALVOTIXDskLiveUpdateHdrFunc.strApplicationName + JALVOTIXDskLiveUpdateHdrFunc.strApplicationProdYear.ToString() + JALVOTIXDskLiveUpdateHdrFunc.strApplicationDemoSuffix) != null)
@@ -122,7 +122,7 @@ namespace MelvaRel
                 // Same lookup as above, but for the updater application. It fills the updater
                 // start path and exits if the updater exe is missing.
                 Microsoft.Win32.RegistryKey oKey = Microsoft.Win32.Registry.LocalMachine;
-                oKey = oKey.OpenSubKey("SOFTWARE", true);
+                oKey = oKey.OpenSubKey("SOFTWARE", false);
                 try
                 {
                     if (oKey.OpenSubKey(JALVOTIXDskLiveUpdateHdrFunc.strApplnCompanyName) != null && JALVOTIXDskLiveUpdateHdrFunc.gblnIsOSVersion64Bit == false)
@@ -137,7 +137,7 @@ namespace MelvaRel
                         //64 BIT
                         if (oKey.OpenSubKey("Wow6432Node") != null)
                         {
-                            oKey = oKey.OpenSubKey("Wow6432Node", true);
+                            oKey = oKey.OpenSubKey("Wow6432Node", false);
                             if (oKey.OpenSubKey(JALVOTIXDskLiveUpdateHdrFunc.strApplnCompanyName) != null)
                             {
                                 if (oKey.OpenSubKey(JALVOTIXDskLiveUpdateHdrFunc.strApplnCompanyName + @"\" + JALVOTIXDskLiveUpdateHdrFunc.strUpdateApplicationName + JALVOTIXDskLiveUpdateHdrFunc.strApplicationProdYear.ToString() + JALVOTIXDskLiveUpdateHdrFunc.strApplicationDemoSuffix) != null)
