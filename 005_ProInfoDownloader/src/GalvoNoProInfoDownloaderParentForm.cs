@@ -147,7 +147,7 @@ namespace ProInfoDownloader
 		void AssignThemeColor()
 		{
 			RegistryKey rkApp = Registry.LocalMachine;
-			rkApp = rkApp.OpenSubKey("SOFTWARE", true);
+			rkApp = rkApp.OpenSubKey("SOFTWARE", false);
 			if (rkApp.OpenSubKey(strApplnCompanyName) != null)
 			{
 				if (rkApp.OpenSubKey(strApplnCompanyName + "\\" + strApplicationName + strApplicationProdYear.ToString() + strApplicationDemoSuffix) != null)
@@ -159,7 +159,7 @@ namespace ProInfoDownloader
 			}
 			else
 			{
-				rkApp = rkApp.OpenSubKey("Wow6432Node", true);
+				rkApp = rkApp.OpenSubKey("Wow6432Node", false);
 				if (rkApp.OpenSubKey(strApplnCompanyName + "\\" + strApplicationName + strApplicationProdYear.ToString() + strApplicationDemoSuffix) != null)
 				{
 					PribeNia.strColorRefPath = rkApp.OpenSubKey(strApplnCompanyName + "\\" + strApplicationName + strApplicationProdYear.ToString() + strApplicationDemoSuffix).GetValue("OLTInstallPath").ToString();
@@ -532,7 +532,7 @@ namespace ProInfoDownloader
 		private void GetApplicationInfo()
 		{
 			RegistryKey rkApp = Registry.LocalMachine;
-			rkApp = rkApp.OpenSubKey("SOFTWARE", true);
+			rkApp = rkApp.OpenSubKey("SOFTWARE", false);
 			try
 			{
 				if (rkApp.OpenSubKey(GalvoNoProInfoDownloaderHdrFunc.strApplnCompanyName) != null && !(GalvoNoProInfoDownloaderHdrFunc.gblnIsOSVersion64Bit))
@@ -544,7 +544,7 @@ namespace ProInfoDownloader
 				}
 				else if (rkApp.OpenSubKey("Wow6432Node") != null)
 				{
-					rkApp = rkApp.OpenSubKey("Wow6432Node", true);
+					rkApp = rkApp.OpenSubKey("Wow6432Node", false);
 					if (rkApp.OpenSubKey(GalvoNoProInfoDownloaderHdrFunc.strApplnCompanyName) != null)
 						if (rkApp.OpenSubKey(GalvoNoProInfoDownloaderHdrFunc.strApplnCompanyName + "\\" + GalvoNoProInfoDownloaderHdrFunc.strApplicationName + GalvoNoProInfoDownloaderHdrFunc.strApplicationProdYear.ToString() + GalvoNoProInfoDownloaderHdrFunc.strApplicationDemoSuffix) != null)
 						{
@@ -951,6 +951,8 @@ namespace ProInfoDownloader
 			catch (Exception exc)
 			{
 				GalvoNoProInfoDownloaderHdrFunc.fnStoreException("Step 6 : " + exc.StackTrace.ToString(), "ERROR");
+				mintAutoUpdateStatus = 90;
+				blnIsProcessStarted = false;
 			}
 		}
 
@@ -1002,6 +1004,8 @@ namespace ProInfoDownloader
 			catch (Exception exc)
 			{
 				GalvoNoProInfoDownloaderHdrFunc.fnStoreException("Step 4 : " + exc.StackTrace.ToString(), "ERROR");
+				mintAutoUpdateStatus = 60;
+				blnIsProcessStarted = false;
 			}
 		}
 
@@ -1328,7 +1332,7 @@ namespace ProInfoDownloader
 		{
 			string strProDskAppPath = "";
 			RegistryKey rkApp = Registry.LocalMachine;
-			rkApp = rkApp.OpenSubKey("SOFTWARE", true);
+			rkApp = rkApp.OpenSubKey("SOFTWARE", false);
 			try
 			{
 				if (rkApp.OpenSubKey(GalvoNoProInfoDownloaderHdrFunc.strApplnCompanyName) != null && !(GalvoNoProInfoDownloaderHdrFunc.gblnIsOSVersion64Bit))
@@ -1340,7 +1344,7 @@ namespace ProInfoDownloader
 				}
 				else if (rkApp.OpenSubKey("Wow6432Node") != null)
 				{
-					rkApp = rkApp.OpenSubKey("Wow6432Node", true);
+					rkApp = rkApp.OpenSubKey("Wow6432Node", false);
 					if (rkApp.OpenSubKey(GalvoNoProInfoDownloaderHdrFunc.strApplnCompanyName) != null)
 						if (rkApp.OpenSubKey(GalvoNoProInfoDownloaderHdrFunc.strApplnCompanyName + "\\" + GalvoNoProInfoDownloaderHdrFunc.strApplicationName + GalvoNoProInfoDownloaderHdrFunc.strApplicationProdYear.ToString() + GalvoNoProInfoDownloaderHdrFunc.strApplicationDemoSuffix) != null)
 						{
