@@ -190,7 +190,7 @@ namespace ProInfoDownloader
                         }
                     }
                     mstrResponseMessage2 = JALVOTIXEncryptDecrypt.DecryptData(mstrResponseMessage2);
-                    if (mstrResponseMessage2.ToUpper().IndexOf("SUCCESS") > 0)
+                    if (mstrResponseMessage2.ToUpper().IndexOf("SUCCESS") >= 0)
                     {
                         blnCmnSerConn = true;
                     }
@@ -291,6 +291,7 @@ namespace ProInfoDownloader
                                                     strDBQ = "select OLTPRO_mef_process_ackID from OLTPRO_mef_process_ack";
                                                     strDBQ += " where OLTPRO_masterID='" + JALVOTIXDskProInfoDownloaderHdrFunc.gstrPROMasterID + "'";
                                                     strDBQ += " & process_table_name='" + strCustomer.TableName.ToString() + "'";
+                                                    strDBQ += " & CustomerXMLRef='" + CustomerXMLRef.Trim() + "'";
                                                     strDBQ += " & process_return_type='" + mstrFormType + "'";
                                                     string strOldFileName = XMLConnect.gstrFileName;
                                                     XMLConnect.gstrFileName = "OLTPRO30001mefinfo";
@@ -316,7 +317,7 @@ namespace ProInfoDownloader
                                                         XMLConnect.gstrFileName = "OLTPRO30001mefinfo";
                                                         strDBQ = "update OLTPRO_mef_process_ack set ind_trans_detail='" + CusData + "'";
                                                         strDBQ += ",updated_dttm='" + DateTime.Now.ToString("MM-dd-yyyy hh:mm:ss.fff") + "'";
-                                                        strDBQ += " where process_return_type='" + mstrFormType + "'";
+                                                        strDBQ += " where CustomerXMLRef='" + CustomerXMLRef.Trim() + "' & process_return_type='" + mstrFormType + "'";
                                                         XMLConnect.XMLQuery(strDBQ);
                                                         XMLConnect.gstrFileName = strOldFileName;
                                                     }
