@@ -177,7 +177,7 @@ namespace ProInfoDownloader
                         objOLTWIWebService2.Dispose();
                     }
                     strReturn = JALVOTIXEncryptDecrypt.DecryptData(strReturn);
-                    if (strReturn.ToUpper().IndexOf("SUCCESS") > 0)
+                    if (strReturn.ToUpper().IndexOf("SUCCESS") >= 0)
                     {
                         blnInetStatus = true;
                     }
@@ -251,7 +251,7 @@ namespace ProInfoDownloader
                                                 if (JALVOTIXDskProInfoDownloaderHdrFunc.gstrSoftwareModeInd == "SQL")
                                                 {
                                                     strSQL = "select OLTPRO_mef_process_ackID from OLTPRO_mef_process_ack where OLTPRO_masterID='" + JALVOTIXDskProInfoDownloaderHdrFunc.gstrPROMasterID + "' and process_table_name='" + dtGetMefStatus.TableName.ToString() + "'";
-                                                    strSQL = strSQL + " and CustomerXMLRef='" + strCustFileName.Trim() + "' and process_return_type='F1040'";
+                                                    strSQL = strSQL + " and CustomerXMLRef='" + strCustFileName.Trim().Replace("'", "''") + "' and process_return_type='F1040'";
                                                     dtDetInsrtFedrl = objDBConnect.OLTDBQuery(strSQL);
                                                 }
                                                 else
@@ -280,7 +280,7 @@ namespace ProInfoDownloader
                                                 {
                                                     if (JALVOTIXDskProInfoDownloaderHdrFunc.gstrSoftwareModeInd == "SQL")
                                                     {
-                                                        string strScriptComp = "insert into OLTPRO_mef_process_ack (OLTPRO_masterID,process_complete_ind,CustomerXMLRef,ind_trans_detail,process_table_name,updated_dttm,process_return_type) values ('" + JALVOTIXDskProInfoDownloaderHdrFunc.gstrPROMasterID + "','0','" + strCustFileName.Trim() + "','" + strCusData + "','" + dtGetMefStatus.TableName.ToString() + "','" + DateTime.Now.ToString("MM-dd-yyyy hh:mm:ss.fff") + "','F1040')";
+                                                        string strScriptComp = "insert into OLTPRO_mef_process_ack (OLTPRO_masterID,process_complete_ind,CustomerXMLRef,ind_trans_detail,process_table_name,updated_dttm,process_return_type) values ('" + JALVOTIXDskProInfoDownloaderHdrFunc.gstrPROMasterID + "','0','" + strCustFileName.Trim().Replace("'", "''") + "','" + strCusData.Replace("'", "''") + "','" + dtGetMefStatus.TableName.ToString() + "','" + DateTime.Now.ToString("MM-dd-yyyy hh:mm:ss.fff") + "','F1040')";
                                                         objDBConnect.OLTDBQuery(strScriptComp);
                                                     }
                                                     else
