@@ -43,6 +43,27 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void BankUpdateOfAMissingRowAddsTheRowAndKeepsACommaInAValue()
+        {
+            OpenNewReturn();
+            Directory.CreateDirectory(Path.Combine(BraneNo.gstrApplicationServerPath, "data", "bank"));
+            XMLConnect.XMLBankQuery("update bank_costbreakup set bank_type='R,T' , efin='1' where item_tag='X'");
+            DataTable dtBank = XMLConnect.XMLBankQuery("select bank_type,efin from bank_costbreakup where item_tag='X'");
+            Assert.Equal(1, dtBank.Rows.Count);
+            Assert.Equal("R,T", dtBank.Rows[0]["bank_type"]);
+            Assert.Equal("1", dtBank.Rows[0]["efin"]);
+        }
+
+        [Fact]
+        public void StarSelectOfNoRowIsEmptyAndUpdateKeepsACommaInAValue()
+        {
+            OpenNewReturn();
+            Assert.Equal(0, XMLConnect.XMLQuery("select * from wi_sch_de where wi_sch_de_name='Z'").Rows.Count);
+            XMLConnect.XMLQuery("update wi_form1 set wi_last_name='Smith,Jr',wi_filing_status='single'");
+            Assert.Equal("Smith,Jr", XMLConnect.XMLQuery("select wi_last_name from wi_form1").Rows[0]["wi_last_name"]);
+        }
+
+        [Fact]
         public void ReferenceTablesComeFromTheInstallNotTheReturn()
         {
             OpenNewReturn();

@@ -344,5 +344,131 @@ namespace NorsaVo.Tests
             Assert.Equal(new object[] { "3", "Farm land" }, XMLConnect.XMLQuery("select wi_sch_trsadj_type,wi_sch_trsadj_desc from wi_sch_trsadj").Rows[0].ItemArray);
             Assert.IsType<RALDEREXCaponeyearmore>(Assert.Single(mpnlPage.Controls));
         }
+
+        // A claimant SSN that starts with 0 is stored with its nine digits and shows again on the page.
+        [Fact]
+        public void DecedentRefundClaimantSsnKeepsItsLeadingZero()
+        {
+            XMLConnect.XMLQuery("insert into wi_decedent where wi_decedent_ind='1' & wi_proceeding_ind='0' & wi_claiment_fname='MARY' & wi_claiment_lname='SMITH' & wi_claiment_address='1 MAIN ST' & wi_claiment_city='MADISON' & wi_claiment_state='WI' & wi_claiment_zipcode='53703' & wi_claiment_relation='SPOUSE' & wi_claim_mon='04' & wi_claim_day='15' & wi_claim_year='2016'");
+            mpnlPage.Controls.Add(new RALDEREXDecendentRef());
+            Find<JALVOTIXTxtBox>(mpnlPage, "txtWiClaimentSsn").JALVOTIXText = "012-34-5678";
+
+            Find<UltraButton>(mpnlPage, "cmdJALVOTIXSaveandContinue").PerformClick();
+
+            Assert.Equal("012345678", XMLConnect.XMLQuery("select wi_claiment_ssn from wi_decedent").Rows[0][0]);
+            Assert.IsType<RALDEREXScheduleRT>(Assert.Single(mpnlPage.Controls));
+            Assert.Equal("012-34-5678", Find<JALVOTIXTxtBox>(new RALDEREXDecendentRef(), "txtWiClaimentSsn").JALVOTIXText);
+        }
+
+        // A Yes saved earlier is changed to No: the No is what the return keeps.
+        [Fact]
+        public void NursingHomeAnswerChangedToNoIsSaved()
+        {
+            XMLConnect.XMLQuery("insert into wi_sch_H where wi_live_nurs_home_ind='1' & wi_nurs_home_name='SUNSET HOME'");
+            RALDEREXLiveNurseHomeInd objScreen = new RALDEREXLiveNurseHomeInd();
+            mpnlPage.Controls.Add(objScreen);
+            Find<UltraOptionSet>(objScreen, "rdoWiLiveNursHomeInd").Value = "0";
+
+            Find<UltraButton>(objScreen, "cmdJALVOTIXSaveandContinue").PerformClick();
+
+            Assert.Equal("0", XMLConnect.XMLQuery("select wi_live_nurs_home_ind from wi_sch_H").Rows[0][0]);
+            Assert.Equal("0", Find<UltraOptionSet>(new RALDEREXLiveNurseHomeInd(), "rdoWiLiveNursHomeInd").Value.ToString());
+        }
+
+        // A corporation claim (income type 1) that is not organized in WI does not qualify, whatever
+        // the individual residency answer saved before the income type changed.
+        [Fact]
+        public void FarmlandCorporationNotOrganizedInWisconsinDoesNotQualify()
+        {
+            XMLConnect.XMLQuery("insert into wi_sch_FC where wi_income_type_ind='1' & wi_legal_resi_ind='1' & wi_org_law_ind='0' & wi_notify_noncomp_ind='0' & wi_pr_yr_prop_tax_ind='1' & wi_no_acres_claim='40' & wi_farm_min_gr_profit_ind='1' & wi_reg_credit='750' & wi_farm_land_credit='750'");
+            RALDEREXFarmlandPreCdtDetails objScreen = new RALDEREXFarmlandPreCdtDetails();
+            mpnlPage.Controls.Add(objScreen);
+            Timer tmrWarning = new Timer { Interval = 200 };
+            tmrWarning.Tick += (s, e) => { foreach (Form frmWarning in Application.OpenForms.OfType<talsaNorNew>().ToArray()) frmWarning.Close(); };
+            tmrWarning.Start();
+
+            Find<UltraButton>(objScreen, "cmdJALVOTIXSaveandContinue").PerformClick();
+
+            tmrWarning.Dispose();
+            Assert.Equal(new object[] { "0", "0" }, XMLConnect.XMLQuery("select wi_reg_credit,wi_farm_land_credit from wi_sch_FC").Rows[0].ItemArray);
+            Assert.IsNotType<RALDEREXHousehold>(Assert.Single(mpnlPage.Controls));
+        }
+
+        // Help from the context menu of a screen where no box has the focus yet.
+        [Fact]
+        public void HelpWithNoFocusedBoxDoesNotFail()
+        {
+            RALDEREXMediAssisXIX objScreen = new RALDEREXMediAssisXIX();
+            mpnlPage.Controls.Add(objScreen);
+            Assert.Null(objScreen.ActiveControl);
+
+            objScreen.ContextMenuStrip.Items["helpToolStripMenuItem"].PerformClick();
+        }
+
+        // After the April 18 cutoff a filer with no saved routing number still has to choose the account type.
+        [Fact]
+        public void RefundDepositAfterTheCutoffAsksForTheAccountType()
+        {
+            RALDEREXRefundDeposit objScreen = new RALDEREXRefundDeposit();
+            mpnlPage.Controls.Add(objScreen);
+            Find<UltraOptionSet>(objScreen, "rdoBankInfoInd").Value = "1";
+            Find<JALVOTIXTxtBox>(objScreen, "txtWIRoutingNbr").JALVOTIXText = Find<JALVOTIXTxtBox>(objScreen, "txtWiRetypeRoutingNbr").JALVOTIXText = "021000021";
+            Find<JALVOTIXTxtBox>(objScreen, "txtWIAccountNbr").JALVOTIXText = Find<JALVOTIXTxtBox>(objScreen, "txtWiRetypeAccountNbr").JALVOTIXText = "12345678";
+
+            UltraOptionSet rdoAccountType = Find<UltraOptionSet>(objScreen, "rdoAccountType");
+
+            Find<UltraButton>(objScreen, "cmdJALVOTIXSaveandContinue").PerformClick();
+
+            Assert.Equal("", XMLConnect.XMLQuery("select wi_routing_nbr from wi_form1").Rows[0][0].ToString());
+            Assert.Same(objScreen, Assert.Single(mpnlPage.Controls));
+            Assert.Equal(BraneNo.JALVOTIXErrColor, rdoAccountType.Appearance.BackColor);
+        }
+
+        // Double-clicking an entity saves the page first, as its Edit button does.
+        [Fact]
+        public void SchHRDoubleClickOnAnEntitySavesThePage()
+        {
+            XMLConnect.XMLQuery("insert into wi_sch_hr where wi_sch_hr_ind='1'");
+            XMLConnect.XMLQuery("insert into wi_sch_entity_det where wi_entity_table_name='wi_his_rehab_crdt' & wi_sch_entityname='ACME'");
+            RALDEREXSCHHR objScreen = new RALDEREXSCHHR();
+            mpnlPage.Controls.Add(objScreen);
+            Find<JALVOTIXTxtBox>(objScreen, "txtWiPart1adjustbasis").JALVOTIXText = "5000";
+            ListView lvwEntities = Find<ListView>(objScreen, "lvwWIschEntityDet");
+            lvwEntities.Items[0].Selected = true;
+
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(lvwEntities, new object[] { EventArgs.Empty });
+
+            Assert.Equal("5000", XMLConnect.XMLQuery("select wi_adj_basis from wi_sch_hr").Rows[0][0]);
+            Assert.IsType<RALDEREXEntityDet>(Assert.Single(mpnlPage.Controls));
+        }
+
+        // Schedule MA-A lists the lines saved under its own name (wi_agriculturing_crdt), not those of Schedule MA-M.
+        [Fact]
+        public void ScheduleMAAListsItsOwnBusinessIncomeLines()
+        {
+            XMLConnect.XMLQuery("insert into wi_sch_buss_income where wi_sch_buss_name='wi_agriculturing_crdt' & wi_gross_tax='500' & wi_recomputed_tax='400' & wi_crdt_attri_buss='100'");
+            XMLConnect.XMLQuery("insert into wi_sch_buss_income where wi_sch_buss_name='wi_manufacturing_crdt' & wi_gross_tax='900' & wi_recomputed_tax='800' & wi_crdt_attri_buss='100'");
+            mpnlPage.Controls.Add(new RALDEREXSchMAA());
+
+            ListViewItem lviLine = Assert.Single(Find<ListView>(mpnlPage, "lvwWIBussIncDet").Items.Cast<ListViewItem>());
+            Assert.Equal("$ 500", lviLine.SubItems[2].Text);
+        }
+
+        // An identification number marked in error when its box was left is checked again on save, and not stored.
+        [Fact]
+        public void Schedule2441ProviderIdMarkedOnLeavingIsNotSaved()
+        {
+            XMLConnect.XMLQuery("insert into wi_2441_p1 where wi_2441_p1_ssn_ind='5' & wi_2441_p1_prov_code='A' & wi_2441_p1_prov_ssn=''");
+            RALDEREXSchedule2441P1Info objScreen = new RALDEREXSchedule2441P1Info("EDIT", 1001);
+            mpnlPage.Controls.Add(objScreen);
+            JALVOTIXTxtBox txtProvId = Find<JALVOTIXTxtBox>(objScreen, "txtWi2441ProvSsn");
+            txtProvId.JALVOTIXText = "12345";
+            typeof(Control).GetMethod("OnLostFocus", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(txtProvId.txtData, new object[] { EventArgs.Empty });
+
+            Find<UltraButton>(objScreen, "cmdJALVOTIXSaveandContinue").PerformClick();
+
+            Assert.Equal("", XMLConnect.XMLQuery("select wi_2441_p1_prov_ssn from wi_2441_p1").Rows[0][0]);
+            Assert.Same(objScreen, Assert.Single(mpnlPage.Controls));
+        }
     }
 }
