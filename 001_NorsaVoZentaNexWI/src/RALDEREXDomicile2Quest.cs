@@ -46,8 +46,7 @@ namespace NorsaVo.ZentaNex.WI
             // this control's name.
             BraneNo.gstrControlName = Name;
             var jalvoTixFedContextMenu = new JALVOTIXFedContextMenu();
-            var generateIndivContextMenu = jalvoTixFedContextMenu.GenerateIndivContextMenu();
-            ContextMenuStrip = generateIndivContextMenu;
+            ContextMenuStrip = jalvoTixFedContextMenu.GenerateIndivContextMenu();
             // This screen offers no delete, so that context-menu entry is disabled rather than
             // wired to a handler.
             ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
@@ -80,9 +79,6 @@ namespace NorsaVo.ZentaNex.WI
                     wi_drivlic_ind = BraneNo.FormatInt(dataTable.Rows[0]["wi_drivlic_ind"].ToString());
                     wi_vehicle_ind = BraneNo.FormatInt(dataTable.Rows[0]["wi_vehicle_ind"].ToString());
                     wi_incret_ind = BraneNo.FormatInt(dataTable.Rows[0]["wi_incret_ind"].ToString());
-                    // Shared scratch counter for the list-filling loops. It only mirrors each loop
-                    // variable and carries no value between blocks.
-                    int num;
                     // This is the first block. It keeps its designer position and only moves
                     // mintYpos below itself when shown, so the later blocks start under it.
                     if (wi_movintent_ind == 1)
@@ -92,31 +88,28 @@ namespace NorsaVo.ZentaNex.WI
                         cboWiMovintentYear.Items.Add("");
                         // Years run from TaxYear + 1 down to 1900, newest first. For a tax year T
                         // the list holds T + 1 − 1899 years plus the blank.
-                        var i = num = BraneNo.TaxYear + 1;
+                        var i = BraneNo.TaxYear + 1;
                         while (i >= 1900)
                         {
                             // "0#" pads to at least two digits, so days and months read "07".
                             // Four-digit years are unchanged. Stored values must use the same form
                             // to select an item.
                             cboWiMovintentYear.Items.Add(i.ToString("0#"));
-                            num = i - 1;
-                            i = num;
+                            i = i - 1;
                         }
                         cboWiMovintentDay.Items.Add("");
-                        var j = num = 1;
+                        var j = 1;
                         while (j <= 31)
                         {
                             cboWiMovintentDay.Items.Add(j.ToString("0#"));
-                            num = j + 1;
-                            j = num;
+                            j = j + 1;
                         }
                         cboWiMovintentMon.Items.Add("");
-                        var k = num = 1;
+                        var k = 1;
                         while (k <= 12)
                         {
                             cboWiMovintentMon.Items.Add(k.ToString("0#"));
-                            num = k + 1;
-                            k = num;
+                            k = k + 1;
                         }
                         // Values are assigned only after the items exist, so the stored strings
                         // can match an entry.
@@ -167,28 +160,25 @@ namespace NorsaVo.ZentaNex.WI
                         txtWiMovbackCircum.Location = new System.Drawing.Point(txtWiMovbackCircum.Location.X, mintYpos + 6);
                         mintYpos = lblWiMovbackCircum.Location.Y + lblWiMovbackCircum.Height + 8;
                         cboWiMovbackYear.Items.Add("");
-                        var k = num = BraneNo.TaxYear + 1;
+                        var k = BraneNo.TaxYear + 1;
                         while (k >= 1900)
                         {
                             cboWiMovbackYear.Items.Add(k.ToString("0#"));
-                            num = k - 1;
-                            k = num;
+                            k = k - 1;
                         }
                         cboWiMovbackDay.Items.Add("");
-                        var j = num = 1;
+                        var j = 1;
                         while (j <= 31)
                         {
                             cboWiMovbackDay.Items.Add(j.ToString("0#"));
-                            num = j + 1;
-                            j = num;
+                            j = j + 1;
                         }
                         cboWiMovbackMonth.Items.Add("");
-                        var i = num = 1;
+                        var i = 1;
                         while (i <= 12)
                         {
                             cboWiMovbackMonth.Items.Add(i.ToString("0#"));
-                            num = i + 1;
-                            i = num;
+                            i = i + 1;
                         }
                         cboWiMovbackMonth.Value = dataTable.Rows[0]["wi_movback_month"].ToString();
                         cboWiMovbackDay.Value = dataTable.Rows[0]["wi_movback_day"].ToString();
@@ -242,28 +232,25 @@ namespace NorsaVo.ZentaNex.WI
                         mintYpos = lblWidateAnothresist.Location.Y + lblWidateAnothresist.Height + 8;
                         cboWiAnothresistYear.Items.Add("");
                         int k;
-                        num = k = BraneNo.TaxYear + 1;
+                        k = BraneNo.TaxYear + 1;
                         while (k >= 1900)
                         {
                             cboWiAnothresistYear.Items.Add(k.ToString("0#"));
-                            num = k - 1;
-                            k = num;
+                            k = k - 1;
                         }
                         cboWAnothresistDay.Items.Add("");
-                        var j = num = 1;
+                        var j = 1;
                         while (j <= 31)
                         {
                             cboWAnothresistDay.Items.Add(j.ToString("0#"));
-                            num = j + 1;
-                            j = num;
+                            j = j + 1;
                         }
                         cboWiAnothresistMonth.Items.Add("");
-                        var i = num = 1;
+                        var i = 1;
                         while (i <= 12)
                         {
                             cboWiAnothresistMonth.Items.Add(i.ToString("0#"));
-                            num = i + 1;
-                            i = num;
+                            i = i + 1;
                         }
                         // The state list is queried only when this block is shown, so a "no"
                         // answer costs no extra lookup.
@@ -273,12 +260,11 @@ namespace NorsaVo.ZentaNex.WI
                         // Blank first entry, then each stored abbreviation in upper case, so a
                         // stored value must be upper case to be selected.
                         cboWiLegisState.Items.Add("");
-                        var k2 = num = 0;
+                        var k2 = 0;
                         while (k2 < dataTable2.Rows.Count)
                         {
                             cboWiLegisState.Items.Add(dataTable2.Rows[k2]["state_abbr"].ToString().ToUpper());
-                            num = k2 + 1;
-                            k2 = num;
+                            k2 = k2 + 1;
                         }
                         cboWiAnothresistMonth.Value = dataTable.Rows[0]["wi_anothresist_month"].ToString();
                         cboWAnothresistDay.Value = dataTable.Rows[0]["wi_anothresist_day"].ToString();
@@ -329,30 +315,27 @@ namespace NorsaVo.ZentaNex.WI
                             mintYpos + 9);
                         mintYpos = lblWiDateSpchildmov.Location.Y + lblWiDateSpchildmov.Height + 8;
                         cboWiSpchildmovYear.Items.Add("");
-                        var k3 = num = BraneNo.TaxYear + 1;
+                        var k3 = BraneNo.TaxYear + 1;
                         while (k3 >= 1900)
                         {
                             // Years here are added as formatted strings, like every other year
                             // list on this screen.
                             cboWiSpchildmovYear.Items.Add(k3.ToString("0#"));
-                            num = k3 - 1;
-                            k3 = num;
+                            k3 = k3 - 1;
                         }
                         cboWiSpchildmovDay.Items.Add("");
-                        var j3 = num = 1;
+                        var j3 = 1;
                         while (j3 <= 31)
                         {
                             cboWiSpchildmovDay.Items.Add(j3.ToString("0#"));
-                            num = j3 + 1;
-                            j3 = num;
+                            j3 = j3 + 1;
                         }
                         cboWiSpchildmovMonth.Items.Add("");
-                        var i3 = num = 1;
+                        var i3 = 1;
                         while (i3 <= 12)
                         {
                             cboWiSpchildmovMonth.Items.Add(i3.ToString("0#"));
-                            num = i3 + 1;
-                            i3 = num;
+                            i3 = i3 + 1;
                         }
                         cboWiSpchildmovMonth.Value = dataTable.Rows[0]["wi_spchildmov_month"].ToString();
                         cboWiSpchildmovDay.Value = dataTable.Rows[0]["wi_spchildmov_day"].ToString();
@@ -388,28 +371,25 @@ namespace NorsaVo.ZentaNex.WI
                         txtWiRegisvoteExp.JALVOTIXText = "";
 
                         cboWiRegisvoteYear.Items.Add("");
-                        var k4 = num = BraneNo.TaxYear + 1;
+                        var k4 = BraneNo.TaxYear + 1;
                         while (k4 >= 1900)
                         {
                             cboWiRegisvoteYear.Items.Add(k4.ToString("0#"));
-                            num = k4 - 1;
-                            k4 = num;
+                            k4 = k4 - 1;
                         }
                         cboWiRegisvoteDay.Items.Add("");
-                        var j4 = num = 1;
+                        var j4 = 1;
                         while (j4 <= 31)
                         {
                             cboWiRegisvoteDay.Items.Add(j4.ToString("0#"));
-                            num = j4 + 1;
-                            j4 = num;
+                            j4 = j4 + 1;
                         }
                         cboWiRegisvoteMon.Items.Add("");
-                        var i4 = num = 1;
+                        var i4 = 1;
                         while (i4 <= 12)
                         {
                             cboWiRegisvoteMon.Items.Add(i4.ToString("0#"));
-                            num = i4 + 1;
-                            i4 = num;
+                            i4 = i4 + 1;
                         }
                         // Here the values are set before the row is positioned. Layout reads only
                         // locations and heights, so this order does not affect placement.
@@ -466,28 +446,25 @@ namespace NorsaVo.ZentaNex.WI
                         txtWiPurhomeExp.Visible = false;
                         txtWiPurhomeExp.JALVOTIXText = "";
                         cboWiPurhomeYear.Items.Add("");
-                        var k5 = num = BraneNo.TaxYear + 1;
+                        var k5 = BraneNo.TaxYear + 1;
                         while (k5 >= 1900)
                         {
                             cboWiPurhomeYear.Items.Add(k5.ToString("0#"));
-                            num = k5 - 1;
-                            k5 = num;
+                            k5 = k5 - 1;
                         }
                         cboWiPurhomeDay.Items.Add("");
-                        var j5 = num = 1;
+                        var j5 = 1;
                         while (j5 <= 31)
                         {
                             cboWiPurhomeDay.Items.Add(j5.ToString("0#"));
-                            num = j5 + 1;
-                            j5 = num;
+                            j5 = j5 + 1;
                         }
                         cboWiPurhomeMon.Items.Add("");
-                        var i5 = num = 1;
+                        var i5 = 1;
                         while (i5 <= 12)
                         {
                             cboWiPurhomeMon.Items.Add(i5.ToString("0#"));
-                            num = i5 + 1;
-                            i5 = num;
+                            i5 = i5 + 1;
                         }
                         cboWiPurhomeMon.Value = dataTable.Rows[0]["wi_purhome_mon"].ToString();
                         cboWiPurhomeDay.Value = dataTable.Rows[0]["wi_purhome_day"].ToString();
@@ -533,28 +510,25 @@ namespace NorsaVo.ZentaNex.WI
                         txtWiDrivlicExp.Visible = false;
                         txtWiDrivlicExp.JALVOTIXText = "";
                         cboWiDrivlicYear.Items.Add("");
-                        var k6 = num = BraneNo.TaxYear + 1;
+                        var k6 = BraneNo.TaxYear + 1;
                         while (k6 >= 1900)
                         {
                             cboWiDrivlicYear.Items.Add(k6.ToString("0#"));
-                            num = k6 - 1;
-                            k6 = num;
+                            k6 = k6 - 1;
                         }
                         cboWiDrivlicDay.Items.Add("");
-                        var j6 = num = 1;
+                        var j6 = 1;
                         while (j6 <= 31)
                         {
                             cboWiDrivlicDay.Items.Add(j6.ToString("0#"));
-                            num = j6 + 1;
-                            j6 = num;
+                            j6 = j6 + 1;
                         }
                         cboWiDrivlicMon.Items.Add("");
-                        var i6 = num = 1;
+                        var i6 = 1;
                         while (i6 <= 12)
                         {
                             cboWiDrivlicMon.Items.Add(i6.ToString("0#"));
-                            num = i6 + 1;
-                            i6 = num;
+                            i6 = i6 + 1;
                         }
                         cboWiDrivlicMon.Value = dataTable.Rows[0]["wi_drivlic_mon"].ToString();
                         cboWiDrivlicDay.Value = dataTable.Rows[0]["wi_drivlic_day"].ToString();
@@ -600,28 +574,25 @@ namespace NorsaVo.ZentaNex.WI
                         txtWiVehicleExp.Visible = false;
                         txtWiVehicleExp.JALVOTIXText = "";
                         cboWiVehicleYear.Items.Add("");
-                        var k7 = num = BraneNo.TaxYear + 1;
+                        var k7 = BraneNo.TaxYear + 1;
                         while (k7 >= 1900)
                         {
                             cboWiVehicleYear.Items.Add(k7.ToString("0#"));
-                            num = k7 - 1;
-                            k7 = num;
+                            k7 = k7 - 1;
                         }
                         cboWiVehicleDay.Items.Add("");
-                        var j7 = num = 1;
+                        var j7 = 1;
                         while (j7 <= 31)
                         {
                             cboWiVehicleDay.Items.Add(j7.ToString("0#"));
-                            num = j7 + 1;
-                            j7 = num;
+                            j7 = j7 + 1;
                         }
                         cboWiVehicleMon.Items.Add("");
-                        var i7 = num = 1;
+                        var i7 = 1;
                         while (i7 <= 12)
                         {
                             cboWiVehicleMon.Items.Add(i7.ToString("0#"));
-                            num = i7 + 1;
-                            i7 = num;
+                            i7 = i7 + 1;
                         }
                         cboWiVehicleMon.Value = dataTable.Rows[0]["wi_vehicle_mon"].ToString();
                         cboWiVehicleDay.Value = dataTable.Rows[0]["wi_vehicle_day"].ToString();
@@ -668,22 +639,20 @@ namespace NorsaVo.ZentaNex.WI
                         txtWiIncretExp.Visible = false;
                         txtWiIncretExp.JALVOTIXText = "";
                         cboWiIncretYear.Items.Add("");
-                        var k8 = num = BraneNo.TaxYear + 1;
+                        var k8 = BraneNo.TaxYear + 1;
                         while (k8 >= 1900)
                         {
                             cboWiIncretYear.Items.Add(k8.ToString("0#"));
-                            num = k8 - 1;
-                            k8 = num;
+                            k8 = k8 - 1;
                         }
                         // The second year list repeats the same TaxYear + 1 down to 1900 range as
                         // the first.
                         cboWiIncretYear2.Items.Add("");
-                        var k9 = num = BraneNo.TaxYear + 1;
+                        var k9 = BraneNo.TaxYear + 1;
                         while (k9 >= 1900)
                         {
                             cboWiIncretYear2.Items.Add(k9.ToString("0#"));
-                            num = k9 - 1;
-                            k9 = num;
+                            k9 = k9 - 1;
                         }
                         cboWiIncretYear.Value = dataTable.Rows[0]["wi_incret_year"].ToString();
                         cboWiIncretYear2.Value = dataTable.Rows[0]["wi_incret_year2"].ToString();

@@ -79,7 +79,7 @@ namespace NorsaVo.ZentaNex.WI
                             cboWiOsStateName.Value = dtOsInfo.Rows[0]["wi_os_state_name"];
                         txtWiOsWiOthStTaxInc.JALVOTIXText = dtOsInfo.Rows[0]["wi_os_wi_oth_st_tax_inc"].ToString();
                         txtWiOsOthNetTax.JALVOTIXText = dtOsInfo.Rows[0]["wi_os_oth_net_tax"].ToString();
-                        txtOSFranchisetax.JALVOTIXText = dtOsInfo.Rows[0]["wi_os_franchtax"].ToString().ToString();
+                        txtOSFranchisetax.JALVOTIXText = dtOsInfo.Rows[0]["wi_os_franchtax"].ToString();
                     }
                 }
                 catch (Exception ex)

@@ -211,7 +211,7 @@ namespace NorsaVo.ZentaNex.WI
             verifyAndSaveCustomerInfo();
             if (!blnErrFlag)
             {
-                RALDEREXSchRTInfo frmWISchRTInfoAdd = new RALDEREXSchRTInfo("Add", (decimal)0,1);
+                RALDEREXSchRTInfo frmWISchRTInfoAdd = new RALDEREXSchRTInfo("Add", 0,1);
                 frmWISchRTInfoAdd.Location = new Point(0, 1);
                 BraneNo.mblnStateTabChange = false;
                 this.Parent.Controls.Add(frmWISchRTInfoAdd);
