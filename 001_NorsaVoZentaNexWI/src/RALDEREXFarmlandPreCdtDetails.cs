@@ -58,7 +58,7 @@ namespace NorsaVo.ZentaNex.WI
 			this.Height = 452;
 			// Defaults to "0" when schedule FC has no row or the income type is blank, so a new
 			// return starts with the individual question.
-			string text = "0";
+			string strIncomeTypeInd = "0";
 			this.rdoWiOrgLawInd.Value = "0";
 			this.rdoWiLegalResiInd.Value = "0";
 			this.rdoWiNotifyNoncompInd.Value = "0";
@@ -73,14 +73,14 @@ namespace NorsaVo.ZentaNex.WI
 				{
 					if (dataTable.Rows[0]["wi_income_type_ind"].ToString() != "")
 					{
-						text = dataTable.Rows[0]["wi_income_type_ind"].ToString();
+						strIncomeTypeInd = dataTable.Rows[0]["wi_income_type_ind"].ToString();
 					}
 				}
 				// wi_income_type_ind chooses which residency question is shown: "0" or "2" shows
 				// the individual question, "1" shows the corporation question, and any other value
 				// hides both. The hidden question is forced to "0" so it can never satisfy the
 				// qualification test on save.
-				if (text == "0" || text == "2")
+				if (strIncomeTypeInd == "0" || strIncomeTypeInd == "2")
 				{
 					this.lblWiLegalResiInd.Visible = true;
 					this.lblWiLegalResiInd.Location = new System.Drawing.Point(10, 40);
@@ -93,7 +93,7 @@ namespace NorsaVo.ZentaNex.WI
 					this.rdoWiOrgLawInd.Value = "0";
 					this.rdoWiOrgLawInd.Visible = false;
 				}
-				else if (text == "1" || text == "2")
+				else if (strIncomeTypeInd == "1" || strIncomeTypeInd == "2")
 				{
 					this.lblWiLegalResiInd.Visible = false;
 					this.rdoWiLegalResiInd.Visible = false;
@@ -123,11 +123,11 @@ namespace NorsaVo.ZentaNex.WI
 					{
 						this.rdoWiNotifyNoncompInd.Value = dataTable.Rows[0]["wi_notify_noncomp_ind"].ToString();
 					}
-					if (text == "1" && dataTable.Rows[0]["wi_org_law_ind"].ToString() != "")
+					if (strIncomeTypeInd == "1" && dataTable.Rows[0]["wi_org_law_ind"].ToString() != "")
 					{
 						this.rdoWiOrgLawInd.Value = dataTable.Rows[0]["wi_org_law_ind"].ToString();
 					}
-					if ((text == "0" || text == "2") && dataTable.Rows[0]["wi_legal_resi_ind"].ToString() != "")
+					if ((strIncomeTypeInd == "0" || strIncomeTypeInd == "2") && dataTable.Rows[0]["wi_legal_resi_ind"].ToString() != "")
 					{
 						this.rdoWiLegalResiInd.Value = dataTable.Rows[0]["wi_legal_resi_ind"].ToString();
 					}
@@ -224,15 +224,15 @@ namespace NorsaVo.ZentaNex.WI
 					{
 						// When no one else used the farmland, any other-user address saved earlier
 						// is blanked so it does not stay in the return.
-						string text = "update wi_sch_FC set";
-						text += " wi_oth_user_name               =''";
-						text += " ,wi_oth_user_addr1             =''";
-						text += " ,wi_oth_user_addr2             =''";
-						text += " ,wi_oth_user_aptno             =''";
-						text += " ,wi_oth_user_city              =''";
-						text += " ,wi_oth_user_state             =''";
-						text += " ,wi_oth_user_zip               =''";
-						XMLConnect.XMLQuery(text);
+						string strSql = "update wi_sch_FC set";
+						strSql += " wi_oth_user_name               =''";
+						strSql += " ,wi_oth_user_addr1             =''";
+						strSql += " ,wi_oth_user_addr2             =''";
+						strSql += " ,wi_oth_user_aptno             =''";
+						strSql += " ,wi_oth_user_city              =''";
+						strSql += " ,wi_oth_user_state             =''";
+						strSql += " ,wi_oth_user_zip               =''";
+						XMLConnect.XMLQuery(strSql);
 						RALDEREXHousehold raldeRexHousehold = new RALDEREXHousehold();
 						raldeRexHousehold.Location = new System.Drawing.Point(0, 1);
 						BraneNo.mblnStateTabChange = false;
@@ -242,19 +242,19 @@ namespace NorsaVo.ZentaNex.WI
 				}
 				else
 				{
-					string text = "update wi_sch_FC set";
-					text = text + " wi_farm_income_dep   ='" + 0 + "'";
-					text = text + ",wi_sch_FC_line_9k    ='" + 0 + "'";
-					text = text + ",wi_tot_household_inc ='" + 0 + "'";
-					text = text + ",wi_sch_FC_lin_11b    ='" + 0 + "'";
-					text = text + ",wi_app_elrevan_tab1      ='" + 0 + "'";
-					text = text + ",wi_sch_FC_lin_13     ='" + 0 + "'";
-					text = text + ",wi_app_elrevan_tab2      ='" + 0 + "'";
-					text = text + ",wi_reg_credit        ='" + 0 + "'";
-					text = text + ",wi_special_min_credit='" + 0 + "'";
-					text = text + ",wi_credit_pr_yr_law  ='" + 0 + "'";
-					text = text + ",wi_farm_land_credit  ='" + 0 + "'";
-					XMLConnect.XMLQuery(text);
+					string strSql = "update wi_sch_FC set";
+					strSql = strSql + " wi_farm_income_dep   ='" + 0 + "'";
+					strSql = strSql + ",wi_sch_FC_line_9k    ='" + 0 + "'";
+					strSql = strSql + ",wi_tot_household_inc ='" + 0 + "'";
+					strSql = strSql + ",wi_sch_FC_lin_11b    ='" + 0 + "'";
+					strSql = strSql + ",wi_app_elrevan_tab1      ='" + 0 + "'";
+					strSql = strSql + ",wi_sch_FC_lin_13     ='" + 0 + "'";
+					strSql = strSql + ",wi_app_elrevan_tab2      ='" + 0 + "'";
+					strSql = strSql + ",wi_reg_credit        ='" + 0 + "'";
+					strSql = strSql + ",wi_special_min_credit='" + 0 + "'";
+					strSql = strSql + ",wi_credit_pr_yr_law  ='" + 0 + "'";
+					strSql = strSql + ",wi_farm_land_credit  ='" + 0 + "'";
+					XMLConnect.XMLQuery(strSql);
 					new talsaNorNew("Schedule FC", "You do not qualify for Farmland Preservation Credit", 1).ShowDialog();
 					// 113 is passed through to pick the credit page that follows this one.
 					UserControl userControl = (UserControl)RALDEREXCreditsFlowNav.getNextCreditPage(113);
@@ -278,18 +278,18 @@ namespace NorsaVo.ZentaNex.WI
 			{
 				try
 				{
-					string text = "update wi_sch_FC set";
-					text = text + " wi_legal_resi_ind              ='" + this.rdoWiLegalResiInd.Value.ToString() + "'";
-					text = text + " ,wi_org_law_ind                ='" + this.rdoWiOrgLawInd.Value.ToString() + "'";
-					text = text + " ,wi_notify_noncomp_ind         ='" + this.rdoWiNotifyNoncompInd.Value.ToString() + "'";
-					text = text + " ,wi_pr_yr_prop_tax_ind         ='" + this.rdoWiPrYrPropTaxInd.Value.ToString() + "'";
+					string strSql = "update wi_sch_FC set";
+					strSql = strSql + " wi_legal_resi_ind              ='" + this.rdoWiLegalResiInd.Value.ToString() + "'";
+					strSql = strSql + " ,wi_org_law_ind                ='" + this.rdoWiOrgLawInd.Value.ToString() + "'";
+					strSql = strSql + " ,wi_notify_noncomp_ind         ='" + this.rdoWiNotifyNoncompInd.Value.ToString() + "'";
+					strSql = strSql + " ,wi_pr_yr_prop_tax_ind         ='" + this.rdoWiPrYrPropTaxInd.Value.ToString() + "'";
 					// Quotes are doubled so that free text entered in the acres box cannot end the
 					// SQL string literal. Null is stored as an empty string.
-					text = text + " ,wi_no_acres_claim             ='" + (this.txtWINoAcresClaim.JALVOTIXText ?? "").Replace("'", "''") + "'";
-					text = text + " ,wi_farm_min_gr_profit_ind     ='" + this.rdoWIFarmMinGrProfitInd.Value.ToString() + "'";
-					text = text + " ,wi_conservation_ind           ='" + this.rdoWIConservationInd.Value.ToString() + "'";
-					text = text + " ,wi_farm_someone_use_ind       ='" + this.rdoWIFarmSomeoneUseInd.Value.ToString() + "'";
-					XMLConnect.XMLQuery(text);
+					strSql = strSql + " ,wi_no_acres_claim             ='" + (this.txtWINoAcresClaim.JALVOTIXText ?? "").Replace("'", "''") + "'";
+					strSql = strSql + " ,wi_farm_min_gr_profit_ind     ='" + this.rdoWIFarmMinGrProfitInd.Value.ToString() + "'";
+					strSql = strSql + " ,wi_conservation_ind           ='" + this.rdoWIConservationInd.Value.ToString() + "'";
+					strSql = strSql + " ,wi_farm_someone_use_ind       ='" + this.rdoWIFarmSomeoneUseInd.Value.ToString() + "'";
+					XMLConnect.XMLQuery(strSql);
 					XMLConnect.manageSessionHistory("INSERT", base.Name, "WI");
 				}
 				catch (Exception ex)
@@ -311,29 +311,29 @@ namespace NorsaVo.ZentaNex.WI
 
 		private void JALVOTIXHelp_ContextMenu (object sender, EventArgs e)
 		{
-			string text = "";
+			string strHelpTag = "";
 			// Help topics come from the active control's Tag, or from its parent's Tag when the
 			// control has no name. A Tag holding '#' lists several help files, one row each.
 			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "")
 				{
-					text = Convert.ToString (this.ActiveControl.Tag).Trim();
+					strHelpTag = Convert.ToString (this.ActiveControl.Tag).Trim();
 				}
 				else
 				{
 					if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					{
-						text = Convert.ToString (this.ActiveControl.Parent.Tag).Trim();
+						strHelpTag = Convert.ToString (this.ActiveControl.Parent.Tag).Trim();
 					}
 				}
-				if (text != "")
+				if (strHelpTag != "")
 				{
 					DataTable dataTable = new DataTable();
 					dataTable.Columns.Add ("FileName");
-					if (text.IndexOf('#') != -1)
+					if (strHelpTag.IndexOf('#') != -1)
 					{
-						string[] array = text.Split(new char[]
+						string[] array = strHelpTag.Split(new char[]
 						{
 							'#'
 						});
@@ -350,7 +350,7 @@ namespace NorsaVo.ZentaNex.WI
 					{
 						dataTable.Rows.Add (new object[]
 					{
-						text
+						strHelpTag
 					});
 					}
 					frmHelpShow frmHelpShow = new frmHelpShow("WI", this.getAllFAQInfo(), "20111160");

@@ -651,37 +651,37 @@ namespace NorsaVo.ZentaNex.WI
     /// </summary>
     public static string FormatWidescription(string content)
     {
-      string str = "";
+      string strResult = "";
 
       content = content.Replace(",", "[:COMMA:]");
       content = content.Replace("&", "[:AMP:]");
       content = content.Replace("`", " ");
       content = content.Replace("'", " ");
-      int i1;
-      int i2 = content.Length;
-      for (int i3 = 0; i3 < i2; i3++)
+      int intCharCode;
+      int intLength = content.Length;
+      for (int intPos = 0; intPos < intLength; intPos++)
       {
-        i1 = Convert.ToInt16(content[i3]);
+        intCharCode = Convert.ToInt16(content[intPos]);
         // 91 is '[' and 93 is ']', which are let through so the [:COMMA:] and [:AMP:] markers
         // added above survive the filter. 58 is ':' for the same reason.
-        if ((i1 >= 65 && i1 <= 91) || i1 == 35 || (i1 >= 97 && i1 <= 122) || (i1 >= 48 && i1 <= 58) || (i1 >= 40 && i1 <= 47) || (i1 == 32 || content[i3] == '$' || i1 == 10 || i1 == 13) || i1 == 93)
+        if ((intCharCode >= 65 && intCharCode <= 91) || intCharCode == 35 || (intCharCode >= 97 && intCharCode <= 122) || (intCharCode >= 48 && intCharCode <= 58) || (intCharCode >= 40 && intCharCode <= 47) || (intCharCode == 32 || content[intPos] == '$' || intCharCode == 10 || intCharCode == 13) || intCharCode == 93)
         {
           // A CR/LF pair becomes two spaces, so the length of the text is kept.
-          if (i1 == 10 || i1 == 13)
+          if (intCharCode == 10 || intCharCode == 13)
           {
-            str += ' ';
+            strResult += ' ';
             continue;
           }
 
-          str += content[i3];
+          strResult += content[intPos];
         }
       }
 
       // This runs after the filter, so the # in the marker is not stripped. Only the upper-case
       // WHERE is replaced; a lower-case "where" passes through unchanged.
-      str = str.Replace("WHERE", "[:#WRE#:]");
+      strResult = strResult.Replace("WHERE", "[:#WRE#:]");
 
-      return str;
+      return strResult;
     }
     private void CalculateRefundMeter()
     {

@@ -313,8 +313,8 @@ namespace NorsaVo.ZentaNex.WI
             if (lvwWIBussIncDet.SelectedItems.Count == 1)
             {
                 VerifyAndSaveCustomerInfo();
-                talsaNorNew objIndiana = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", (int)talsaNor.WarnButtons.YesNo);
-                objIndiana.ShowDialog();
+                talsaNorNew objDeleteConfirm = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", (int)talsaNor.WarnButtons.YesNo);
+                objDeleteConfirm.ShowDialog();
 
                 if (BraneNo.gblnWarningConfirmInd)
                 {
