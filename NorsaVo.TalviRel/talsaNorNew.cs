@@ -31,29 +31,29 @@ namespace NorsaVo.TalviRel
 			this.Text = lblWarningHead.Text;
 
 			lblWarningMessage.Text = strWarningMsg;
-			int ss = 0;
+			int intLineCount = 0;
 			int fontsize = 10;
 			int cnt = 0;
 			string tsstrWarningMsg = strWarningMsg;
 			// Counts message lines in 47-character steps. A 100-character message gives 53, then
-			// 6, then empty, so ss = 3. An empty message gives ss = 0, so cnt is -10 and the
+			// 6, then empty, so intLineCount = 3. An empty message gives intLineCount = 0, so cnt is -10 and the
 			// buttons and form move up by 10.
 			while (!(tsstrWarningMsg == ""))
 			{
-				ss++;
+				intLineCount++;
 				if (tsstrWarningMsg.Length > 48)
 					tsstrWarningMsg = tsstrWarningMsg.Substring(47);
 				else
 					tsstrWarningMsg = "";
 			}
-			if (ss > 3)
+			if (intLineCount > 3)
 				fontsize = 12;
-            // cnt is the extra height for the buttons and the form. With ss = 4 and fontsize 12,
+            // cnt is the extra height for the buttons and the form. With intLineCount = 4 and fontsize 12,
             // cnt = 36 and h = 14.
-            cnt = (ss - 1) * fontsize;
-            int h = (ss - 3) * (fontsize + 2);
+            cnt = (intLineCount - 1) * fontsize;
+            int h = (intLineCount - 3) * (fontsize + 2);
             // h is zero or negative for three lines or fewer, so the label only ever grows here.
-            if (ss > 3) lblWarningMessage.Height += h;
+            if (intLineCount > 3) lblWarningMessage.Height += h;
 
 
             // Starts as a refusal, so closing without a button click reads as No.

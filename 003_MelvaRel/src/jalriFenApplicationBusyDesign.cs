@@ -68,9 +68,9 @@ namespace MelvaRel
                 // e.X and e.Y are relative to the panel, so the form shifts by the cursor's offset
                 // from the grab point. Grabbed at (10,5) and moved to (14,5), the form moves 4
                 // pixels right.
-                int num = this.Top + (e.Y - this.yLast);
-                int num2 = this.Left + (e.X - this.xLast);
-                base.Location = new Point(num2, num);
+                int y = this.Top + (e.Y - this.yLast);
+                int x = this.Left + (e.X - this.xLast);
+                base.Location = new Point(x, y);
             }
         }
 

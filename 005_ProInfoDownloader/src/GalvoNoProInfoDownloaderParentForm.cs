@@ -775,16 +775,16 @@ namespace ProInfoDownloader
 			//Step 4
 			else if (mintAutoUpdateStatus == 55)
 			{
-				fnLiveUpdateStepFour();
+				fnProInfoDownloaderStepFour();
 			}
 			//Step 5
 			else if (mintAutoUpdateStatus == 65)
 			{
-				fnLiveUpdateStepFive();
+				fnProInfoDownloaderStepFive();
 			}
 			else if (mintAutoUpdateStatus == 75)
 			{
-				fnLiveUpdateStepSix();
+				fnProInfoDownloaderStepSix();
 			}
 		}
 
@@ -858,7 +858,7 @@ namespace ProInfoDownloader
 				GalvoNoProInfoDownloaderHdrFunc.fnStoreException("Step 3 : " + exc.StackTrace.ToString(), "ERROR");
 			}
 		}
-		private void fnLiveUpdateStepFive()
+		private void fnProInfoDownloaderStepFive()
 		{
 			try
 			{
@@ -901,7 +901,7 @@ namespace ProInfoDownloader
 				intIndivProccessCount = intIndivProccessCount + 1;
 			}
 		}
-		private void fnLiveUpdateStepSix()
+		private void fnProInfoDownloaderStepSix()
 		{
 			try
 			{
@@ -956,7 +956,7 @@ namespace ProInfoDownloader
 			}
 		}
 
-		private void fnLiveUpdateStepFour()
+		private void fnProInfoDownloaderStepFour()
 		{
 			try
 			{
