@@ -101,8 +101,7 @@ namespace NorsaVo.ZentaNex.WI
 
         public void ApplyTheme()
         {
-            /*FGA-4448~ 
-            Application of themes in all the forms where we have applied colors in pribenia.cs file.*/
+            /*Application of themes in all the forms where we have applied colors in pribenia.cs file.*/
             if (PribeNia.CurrentThemeColor != "DEFAULT")
             {
                 lblDomicile2Quest.ForeColor = PribeNia.FromArgb_88_18_80;

@@ -72,7 +72,7 @@ namespace NorsaVo.ZentaNex.WI
 			txtWiInvesIntCol1.JALVOTIXText =string.Empty;
 			txtWiInvesIntCol2.JALVOTIXText =string.Empty;
 
-			//Task # 22263 Opening WI returns - Item D Part II not populated if there are no other income adjustments in Item D Part I
+			// Opening WI returns - Item D Part II not populated if there are no other income adjustments in Item D Part I
 			//Read the initial values from 'WI_SCH_I_ITEM_DED' table
 			try
 			{
@@ -115,9 +115,7 @@ namespace NorsaVo.ZentaNex.WI
 			{
 				RALDEREXSchIItemDedOth clsWIDedOth = new RALDEREXSchIItemDedOth();
 				clsWIDedOth.Location = new System.Drawing.Point(0,1);
-				//Task # 22349(start)  Crossing calculation is not working from Part II of Schedule 1
 				BraneNo.mblnStateTabChange = false;
-				//Task # 22349(end)  
 				this.Parent.Controls.Add(clsWIDedOth);
 				// The next screen is added before this one is disposed by name. Disposing runs the
 				// Dispose logic below.
@@ -195,7 +193,7 @@ namespace NorsaVo.ZentaNex.WI
 				// The control is disposed only when calculation is not blocked. Otherwise Dispose
 				// itself drives the back step.
 				this.Parent.Controls[this.Name].Dispose();
-				BraneNo.gblnIsBackClicked = false;  // Task#21724
+				BraneNo.gblnIsBackClicked = false;
 			}
 			// Task 8155 END
 		}
@@ -307,18 +305,14 @@ namespace NorsaVo.ZentaNex.WI
 			{
 				// The link flag is cleared during the save and set back to true afterwards, so the
 				// warning check below still sees the link navigation.
-				BraneNo.gblnIsNaviLinkClicked = false;  // Task#21261 - Populator:Validation message should appear when navigating to next tab based on current data
+				BraneNo.gblnIsNaviLinkClicked = false;  // Validation message should appear when navigating to next tab based on current data
 				VerifyAndSaveCustomerInfo();
 				BraneNo.gblnIsNaviLinkClicked = true;
 			}
-			// task#29344 Start
 			if (BraneNo.gblnVerifySTCalOnTabChange)
 			{
-				//Task# 21483:Crossings: Issue: Totals not being calculated with negative values
 				OLTSTFunctions.STWIVerfiyDet();
-				//Task# 21483 End
 			}
-			// task#29344 End
 			if (BraneNo.gblnIsReturnClosing || (blnErrFlag == true && BraneNo.gblnIsNaviLinkClicked == true))
 			{
 				if (BraneNo.gblnIsNaviLinkClicked == true)

@@ -81,7 +81,7 @@ namespace NorsaVo.ZentaNex.WI
 
             //Show Back button on each page html by checking the parentmenu text
             // Clicking on each page cancel the multiselction flag
-            if (BraneNo.canShowBackButton(this.Name.Substring(5, 2))) // Bug 9533 : Cannot access index '5' , since few page name will be empty , few will not have 6 characters
+            if (BraneNo.canShowBackButton(this.Name.Substring(5, 2))) // Cannot access index '5' , since few page name will be empty , few will not have 6 characters
             {
                 Infragistics.Win.Misc.UltraButton cmdBack = BraneNo.buildJALVOTIXBackButton();
                 cmdBack.Click += new System.EventHandler(this.cmdJALVOTIXBack_Click);
@@ -96,12 +96,12 @@ namespace NorsaVo.ZentaNex.WI
             cmdWISchEntityAdd.Click += new EventHandler(this.cmdWISchEntityAdd_Click);
             cmdWISchEntityEdit.Click += new EventHandler(this.cmdWISchEntityEdit_Click); 
             cmdWISchEntityDelete.Click += new EventHandler(this.cmdWISchEntityDelete_Click);  
-            cmdHelp.Click += new EventHandler(cmdHelp_Click); //Bug 9527: Help button
+            cmdHelp.Click += new EventHandler(cmdHelp_Click); // Help button
         }
 
         private void cmdJALVOTIXBack_Click(object sender, System.EventArgs e)
         {
-            BraneNo.gblnIsBackClicked = true; // Ticket # 3761 :: Changes will disable/enable vertical scroll bar if Verify Schedule has TE.      		
+            BraneNo.gblnIsBackClicked = true; // Changes will disable/enable vertical scroll bar if Verify Schedule has TE.      		
 			//Get previous state when return to page from verify schedule, from session history.
             string[] arrSessionHistory = XMLConnect.manageSessionHistory("RETRIEVE", this.Name, "WI");
             if (arrSessionHistory.Length > 0 && !BraneNo.gblnIsStateTabChangedOnBack)// Bug : 6920 : On back from Verify Sch , when Multi pages present had re-load the page. User control will be returned
@@ -111,11 +111,11 @@ namespace NorsaVo.ZentaNex.WI
              this.Parent.Controls.Add(reLoadPage);
 			}
 			
-			// Ticke: 3761 : Returning Error (WI State Tab Change issue if data already exists on verify schedule if any entity on credits session is entered /changed )
+			// Returning Error (WI State Tab Change issue if data already exists on verify schedule if any entity on credits session is entered /changed )
             if (!BraneNo.gblnVerifySTCalBlockEvent) // stop disposable if, back from ST Verify Sch
             {
                 this.Parent.Controls[this.Name].Dispose();
-                BraneNo.gblnIsBackClicked = false;// Ticke: 3761 :To disable shceck inthe Dispose method
+                BraneNo.gblnIsBackClicked = false;// To disable shceck inthe Dispose method
             }
         }
 
@@ -127,7 +127,7 @@ namespace NorsaVo.ZentaNex.WI
             if (!(blnErrFlag))
             {
                 UserControl ucCC = (UserControl)RALDEREXCreditsFlowNav.getNextCreditPage(173);
-                ucCC.Location = new System.Drawing.Point(0, 1); //Ticket # 3731 Tax change
+                ucCC.Location = new System.Drawing.Point(0, 1); // Tax change
                 ucCC.Size = new System.Drawing.Size(601, 452);
                 this.Parent.Controls.Add(ucCC);
                 this.Parent.Controls[this.Name].Dispose();
@@ -135,7 +135,6 @@ namespace NorsaVo.ZentaNex.WI
             
         }
 
-        //Ticket # 3731
         private void VerifyAndSaveCustomerInfo()
         {
             ValidateInputs("ALL");
@@ -190,7 +189,7 @@ namespace NorsaVo.ZentaNex.WI
             if (!(blnErrFlag))
             {
                 RALDEREXEntityDet olvl = new RALDEREXEntityDet("Add", 0, "SchMI", "wi_schmi", "Wisconsin State Schedule MI");
-                olvl.Location = new System.Drawing.Point(0,1);// Ticket #3261/#3261 //Bug6547 fix- Begin-- 49 to 0
+                olvl.Location = new System.Drawing.Point(0,1);
                 BraneNo.mblnStateTabChange = false;
                 this.Parent.Controls.Add(olvl);
                 this.Parent.Controls[this.Name].Dispose();
@@ -205,7 +204,7 @@ namespace NorsaVo.ZentaNex.WI
                     if (!(blnErrFlag))
                     {
                         RALDEREXEntityDet olvl = new RALDEREXEntityDet("Edit", Convert.ToDecimal(lvwWIschEntityDet.SelectedItems[0].Text), "SchMI", "wi_schmi", "Wisconsin State Schedule MI");
-                        olvl.Location = new System.Drawing.Point(0, 1);// Ticket #3261/#3261 //Bug6547 fix- Begin-- 49 to 1
+                        olvl.Location = new System.Drawing.Point(0, 1);
                         BraneNo.mblnStateTabChange = false;
                         this.Parent.Controls.Add(olvl);
                         this.Parent.Controls[this.Name].Dispose();
@@ -219,16 +218,16 @@ namespace NorsaVo.ZentaNex.WI
             {
                 VerifyAndSaveCustomerInfo();
 
-                //Ticket # 3731: place the desired text in the Caption and Warning Message
+                // place the desired text in the Caption and Warning Message
                 talsaNorNew talsaNorOBJ = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
                 talsaNorOBJ.ShowDialog();
 
-                //Ticket # 3731: if OK, 
+                // if OK, 
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     XMLConnect.XMLQuery("delete from wi_sch_entity_det where wi_sch_entity_detID='" + lvwWIschEntityDet.SelectedItems[0].Text + "'");
                     
-                    CalculateRefundMeter(); // Ticket : 3731 : FIP Changes
+                    CalculateRefundMeter(); // FIP Changes
                     ReloadWISchEntitySummary();
                 }
             }
@@ -268,7 +267,7 @@ namespace NorsaVo.ZentaNex.WI
                 if (!(blnErrFlag))
                 {
                 RALDEREXEntityDet olvl = new RALDEREXEntityDet("Edit", Convert.ToDecimal(lvwWIschEntityDet.SelectedItems[0].Text), "SchMI", "wi_schmi", "Wisconsin State Schedule MI");
-                olvl.Location = new System.Drawing.Point(0, 1);// Ticket #3261/#3261 //Bug6547 fix- Begin-- 49 to 1
+                olvl.Location = new System.Drawing.Point(0, 1);
                 this.Parent.Controls.Add(olvl);
                 this.Parent.Controls[this.Name].Dispose();
                 ReloadWISchEntitySummary();
@@ -294,10 +293,10 @@ namespace NorsaVo.ZentaNex.WI
                 if (strJALVOTIXTagValue != "" )
                 {
     
-                    DataTable dtJALVOTIXIntroVideo = new DataTable(); //Bug 9527:Display FAQ from database
+                    DataTable dtJALVOTIXIntroVideo = new DataTable(); // Display FAQ from database
                     dtJALVOTIXIntroVideo.Columns.Add("FileName");
     
-                    //Ticket # 3731 Find if strJALVOTIXTagValue contain more than one FAQ code
+                    // Find if strJALVOTIXTagValue contain more than one FAQ code
                     frmHelpShow ofrmNOLTHelpFAQShow;
                     if (strJALVOTIXTagValue.IndexOf('#') != -1)
                     {
@@ -329,7 +328,7 @@ namespace NorsaVo.ZentaNex.WI
             cmdJALVOTIXSaveandContinue.Focus();
             cmdJALVOTIXSaveandContinue_Click(cmdJALVOTIXSaveandContinue, e);
         }
-        //Bug 9071-- Begin -- Upgrade to .Net 4.0- Apply Tag to Context menu
+        // Begin -- Apply Tag to Context menu
         private void JALVOTIXAddButton_ContextMenu(object sender, System.EventArgs e)
         {
             if (cmdWISchEntityAdd.Enabled)
@@ -414,10 +413,10 @@ namespace NorsaVo.ZentaNex.WI
 
         }
         
-        //Bug 9071- End -- Upgrade to .Net 4.0- Apply Tag to Context menu
+        // End -- Apply Tag to Context menu
         private void JALVOTIXBackButton_ContextMenu(object sender, System.EventArgs e)
         {
-            if (BraneNo.canShowBackButton(this.Name.Substring(5, 2)))// Bug 9533 : Cannot access index '5' , since few page name will be empty , few will not have 6 characters
+            if (BraneNo.canShowBackButton(this.Name.Substring(5, 2)))// Cannot access index '5' , since few page name will be empty , few will not have 6 characters
             {
             Infragistics.Win.Misc.UltraButton cmdBack = (Infragistics.Win.Misc.UltraButton)this.Controls["cmdJALVOTIXBack"];
             cmdBack.Focus();            
@@ -442,10 +441,10 @@ namespace NorsaVo.ZentaNex.WI
             return dtJALVOTIXGetAllFAQInfo;
         }
 
-        /*Ticket #5697: Method to check there is any common EVENT occured in FIP.*/
+        /*Method to check there is any common EVENT occured in FIP.*/
         private void CalculateRefundMeter()
         {
-            this.Parent.Parent.Parent.Controls["lblRefundMeterEvent"].Location = new Point(400, 23); // Ticket:5697 
+            this.Parent.Parent.Parent.Controls["lblRefundMeterEvent"].Location = new Point(400, 23);
         }
 
         public void ApplyTheme()
@@ -464,20 +463,20 @@ namespace NorsaVo.ZentaNex.WI
 			
        }
 
-       // Added : To get Refund Meter equal to SS (ticket : 3731)
+       // Added : To get Refund Meter equal to SS
       protected override void Dispose(bool disposing)
         {
             BraneNo.gblnVerifySTCalBlockEvent = false;
 
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing) // change val10_15_12
             {
-                BraneNo.gblnIsNaviLinkClicked = false; // Change : Ticket # 4839
+                BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true; // Change : Ticket # 4839
+                BraneNo.gblnIsNaviLinkClicked = true;
             }
 
 
-            //Ticket # 3731: Verify Data for ST Tab change
+            // Verify Data for ST Tab change
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
                 OLTSTFunctions.STWIVerfiyDet();
@@ -500,7 +499,7 @@ namespace NorsaVo.ZentaNex.WI
                     BraneNo.gblnCanBypassWarn = true;
             }
 
-            if (BraneNo.gblnIsBackClicked) // Ticke: 3761 : Returning Error (WI State Tab Change issue if data already exists on verify schedule if any entity on credits session is entered /changed )
+            if (BraneNo.gblnIsBackClicked) // Returning Error (WI State Tab Change issue if data already exists on verify schedule if any entity on credits session is entered /changed )
                 blnErrFlag = false; // to bypass warning message as cen't bypass BraneNo.gblnCanBypassWarn for Tab change checking
 
             if (blnErrFlag)
@@ -509,7 +508,7 @@ namespace NorsaVo.ZentaNex.WI
                 BraneNo.gblnUserInputErrFlag = false; // User Input Error Flag
 
 
-            if (BraneNo.gblnVerifySTCalBlockEvent) // Ticket # 3731
+            if (BraneNo.gblnVerifySTCalBlockEvent)
             {                
                 XMLConnect.manageSessionHistory("INSERT", "RALDEREXTaxSummary", "WI");
                 cmdJALVOTIXBack_Click(new object(), new System.EventArgs());
@@ -527,10 +526,10 @@ namespace NorsaVo.ZentaNex.WI
                 base.Dispose(disposing);
             }
 
-            // Ticke: 3761 : Returning Error (WI State Tab Change issue if data already exists on verify schedule if any entity on credits session is entered /changed )
+            // Returning Error (WI State Tab Change issue if data already exists on verify schedule if any entity on credits session is entered /changed )
             if (BraneNo.gblnVerifySTCalBlockEvent)// If stop ST screen dispose
             {
-                BraneNo.gblnIsBackClicked = false;// Ticke: 3761 :To disable shceck inthe Dispose method
+                BraneNo.gblnIsBackClicked = false;// To disable shceck inthe Dispose method
             }
 
             
