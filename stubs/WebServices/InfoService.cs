@@ -1,4 +1,4 @@
-// Stands in for the vendor's common web service that the info downloader (005_ProInfoDownloader) calls:
+// Stands in for the vendor's common web service that the info downloader (ProInfoDownloader) calls:
 // bank-fund rows and MeF acknowledgements per office (OLTPRO_masterID + uniqueMasterDBRefString),
 // answered from <data>/InfoDownloader/bank_costbreakup.xml and mef_transmitter.xml. Each answer holds
 // only the records newer than the last-modified marks the request carries.

@@ -1,4 +1,4 @@
-// Stands in for the vendor's live-update service (003_MelvaRel): the endpoint page and the two version
+// Stands in for the vendor's live-update service (MelvaRel): the endpoint page and the two version
 // operations, answered from <data>/LiveUpdate/versions.xml (the updates and patches on offer, one
 // <offer> each) and the files in <data>/LiveUpdate/files.
 using System;
