@@ -286,25 +286,25 @@ namespace NorsaVo.ZentaNex.WI
                         {
                             wi_relnone_ind = 0;
                         }
-                        sqladd = sqladd + " wi_personalrep_fname            ='" + EscapeSqlText(txtWiPersonalrepFname.JALVOTIXText) + "'";
+                        sqladd = sqladd + " wi_personalrep_fname            ='" + EscapeSql(txtWiPersonalrepFname.JALVOTIXText) + "'";
                         if (cboWiPersonalrepSuffix.Value != null)
                             sqladd = sqladd + ",wi_personalrep_suffix            ='" + cboWiPersonalrepSuffix.Value.ToString() + "'";
                         if (cboPersonalrepState.Value != null)
                             sqladd = sqladd + " ,wi_personalrep_state            ='" + cboPersonalrepState.Value.ToString() + "'";
-                        sqladd = sqladd + " ,wi_personalrep_lname            ='" + EscapeSqlText(txtWiPersonalrepLname.JALVOTIXText) + "'";
-                        sqladd = sqladd + " ,wi_personalrep_address          ='" + EscapeSqlText(txtWiPersonalrepAddress.JALVOTIXText) + "'";
-                        sqladd = sqladd + " ,wi_personalrep_city             ='" + EscapeSqlText(txtPersonalrepCity.JALVOTIXText) + "'";
-                        sqladd = sqladd + " ,wi_personalrep_zipcode          ='" + EscapeSqlText(txtWiPersonalrepZipcode.JALVOTIXText) + "'";
-                        sqladd = sqladd + " ,wi_claiment_fname               ='" + EscapeSqlText(txtWiClaimentFname.JALVOTIXText) + "'";
-                        sqladd = sqladd + " ,wi_claiment_lname               ='" + EscapeSqlText(txtWiClaimentLname.JALVOTIXText) + "'";
+                        sqladd = sqladd + " ,wi_personalrep_lname            ='" + EscapeSql(txtWiPersonalrepLname.JALVOTIXText) + "'";
+                        sqladd = sqladd + " ,wi_personalrep_address          ='" + EscapeSql(txtWiPersonalrepAddress.JALVOTIXText) + "'";
+                        sqladd = sqladd + " ,wi_personalrep_city             ='" + EscapeSql(txtPersonalrepCity.JALVOTIXText) + "'";
+                        sqladd = sqladd + " ,wi_personalrep_zipcode          ='" + EscapeSql(txtWiPersonalrepZipcode.JALVOTIXText) + "'";
+                        sqladd = sqladd + " ,wi_claiment_fname               ='" + EscapeSql(txtWiClaimentFname.JALVOTIXText) + "'";
+                        sqladd = sqladd + " ,wi_claiment_lname               ='" + EscapeSql(txtWiClaimentLname.JALVOTIXText) + "'";
                         if (txtWiClaimentSsn.JALVOTIXText.Length == 11)
                             sqladd = sqladd + " ,wi_claiment_ssn                 ='" + primaryssn.ToString("000000000") + "'";
                         else
                             sqladd = sqladd + " ,wi_claiment_ssn                 =''";
-                        sqladd = sqladd + " ,wi_claiment_address             ='" + EscapeSqlText(txtWiClaimentAddress.JALVOTIXText) + "'";
-                        sqladd = sqladd + " ,wi_claiment_city                ='" + EscapeSqlText(txtWiClaimentCity.JALVOTIXText) + "'";
-                        sqladd = sqladd + " ,wi_claiment_zipcode             ='" + EscapeSqlText(txtWiClaimentZipcode.JALVOTIXText) + "'";
-                        sqladd = sqladd + " ,wi_claiment_relation            ='" + EscapeSqlText(txtWiClaimentRelation.JALVOTIXText) + "'";
+                        sqladd = sqladd + " ,wi_claiment_address             ='" + EscapeSql(txtWiClaimentAddress.JALVOTIXText) + "'";
+                        sqladd = sqladd + " ,wi_claiment_city                ='" + EscapeSql(txtWiClaimentCity.JALVOTIXText) + "'";
+                        sqladd = sqladd + " ,wi_claiment_zipcode             ='" + EscapeSql(txtWiClaimentZipcode.JALVOTIXText) + "'";
+                        sqladd = sqladd + " ,wi_claiment_relation            ='" + EscapeSql(txtWiClaimentRelation.JALVOTIXText) + "'";
                         if (cboWiClaimentSuffix.Value != null)
                             sqladd = sqladd + " ,wi_claiment_suffix              ='" + cboWiClaimentSuffix.Value.ToString() + "'";
                         if (cboWiClaimentState.Value != null)
@@ -338,7 +338,7 @@ namespace NorsaVo.ZentaNex.WI
             }
         }
 
-        private static string EscapeSqlText(string strValue)
+        private static string EscapeSql(string strValue)
         {
             return strValue == null ? strValue : strValue.Replace("'", "''");
         }

@@ -235,27 +235,27 @@ namespace NorsaVo.ZentaNex.WI
                     queryclause = "";
                     queryclause = "update wi_prop_tax_bill set";
                     queryclause = queryclause + " wi_year_prop_tax_bill      ='" + cboWiYearPropTaxBill.Value + "'";
-                    queryclause = queryclause + ",wi_owner_name              ='" + EscapeQuote(txtWiOwnerName.JALVOTIXText) + "'";
+                    queryclause = queryclause + ",wi_owner_name              ='" + EscapeSql(txtWiOwnerName.JALVOTIXText) + "'";
                     queryclause = queryclause + ",wi_owner_type              ='" + rdoWiOwnerType.Value + "'";
-                    queryclause = queryclause + ",wi_ownership_perc          ='" + EscapeQuote(txtWiOwnershipPerc.JALVOTIXText) + "'";
-                    queryclause = queryclause + ",wi_net_prop_tax_paid       ='" + EscapeQuote(txtWiNetPropTaxPaid.JALVOTIXText) + "'";
-                    queryclause = queryclause + ",wi_other_owner_type        ='" + EscapeQuote(txtWiOtherOwnerType.JALVOTIXText) + "'";
-                    queryclause = queryclause + ",wi_address_prop            ='" + EscapeQuote(txtWiAddressProp.JALVOTIXText) + "'";
-                    queryclause = queryclause + ",wi_city_prop               ='" + EscapeQuote(txtWiCityProp.JALVOTIXText) + "'";
+                    queryclause = queryclause + ",wi_ownership_perc          ='" + EscapeSql(txtWiOwnershipPerc.JALVOTIXText) + "'";
+                    queryclause = queryclause + ",wi_net_prop_tax_paid       ='" + EscapeSql(txtWiNetPropTaxPaid.JALVOTIXText) + "'";
+                    queryclause = queryclause + ",wi_other_owner_type        ='" + EscapeSql(txtWiOtherOwnerType.JALVOTIXText) + "'";
+                    queryclause = queryclause + ",wi_address_prop            ='" + EscapeSql(txtWiAddressProp.JALVOTIXText) + "'";
+                    queryclause = queryclause + ",wi_city_prop               ='" + EscapeSql(txtWiCityProp.JALVOTIXText) + "'";
                     queryclause = queryclause + ",wi_state_prop              ='" + cboWiStateProp.Value + "'";
-                    queryclause = queryclause + ",wi_zip_prop                ='" + EscapeQuote(txtWiZipProp.JALVOTIXText) + "'";
+                    queryclause = queryclause + ",wi_zip_prop                ='" + EscapeSql(txtWiZipProp.JALVOTIXText) + "'";
 
-                    queryclause = queryclause + ",wi_assess_val_land         ='" + EscapeQuote(txtWiAssessValLand.JALVOTIXText) + "'";
-                    queryclause = queryclause + ",wi_assess_val_imp          ='" + EscapeQuote(txtWiAssessValImp.JALVOTIXText) + "'";
-                    queryclause = queryclause + ",wi_num_acres               ='" + EscapeQuote(txtWiNumAcres.JALVOTIXText) + "'";
-                    queryclause = queryclause + ",wi_prop_taxes              ='" + EscapeQuote(txtWiPropTaxes.JALVOTIXText) + "'";
-                    queryclause = queryclause + ",wi_lottery_gaming_credit   ='" + EscapeQuote(txtWiLotteryGamingCredit.JALVOTIXText) + "'";
+                    queryclause = queryclause + ",wi_assess_val_land         ='" + EscapeSql(txtWiAssessValLand.JALVOTIXText) + "'";
+                    queryclause = queryclause + ",wi_assess_val_imp          ='" + EscapeSql(txtWiAssessValImp.JALVOTIXText) + "'";
+                    queryclause = queryclause + ",wi_num_acres               ='" + EscapeSql(txtWiNumAcres.JALVOTIXText) + "'";
+                    queryclause = queryclause + ",wi_prop_taxes              ='" + EscapeSql(txtWiPropTaxes.JALVOTIXText) + "'";
+                    queryclause = queryclause + ",wi_lottery_gaming_credit   ='" + EscapeSql(txtWiLotteryGamingCredit.JALVOTIXText) + "'";
 
                     if (chkWiOtherOwnerOccInd.Checked)
                         queryclause = queryclause + ",wi_other_owner_occ_ind   ='1'";
                     else
                         queryclause = queryclause + ",wi_other_owner_occ_ind   ='0'";
-                    queryclause = queryclause + ",wi_net_prop_taxes='" + EscapeQuote(txtWiNetPropTaxes.JALVOTIXText) + "'";
+                    queryclause = queryclause + ",wi_net_prop_taxes='" + EscapeSql(txtWiNetPropTaxes.JALVOTIXText) + "'";
                     XMLConnect.XMLQuery(queryclause);
                     XMLConnect.manageSessionHistory("INSERT", this.Name, "WI");
                 }
@@ -268,7 +268,7 @@ namespace NorsaVo.ZentaNex.WI
             }
         }
 
-        private static String EscapeQuote(String value)
+        private static String EscapeSql(String value)
         {
             return value == null ? "" : value.Replace("'", "''");
         }

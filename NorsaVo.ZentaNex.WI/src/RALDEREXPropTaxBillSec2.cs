@@ -163,26 +163,26 @@ namespace NorsaVo.ZentaNex.WI
                 {
                     queryclause = ""; //Used as a global variable to store all the update
                     queryclause = "update wi_prop_tax_bill set";
-                    queryclause += " wi_bill2_num_acres	      ='" + SqlText(txtWiBill2NumAcres.JALVOTIXText) + "'";
-                    queryclause += ",wi_bill2_assess_val_land ='" + SqlText(txtWiBill2AssessValLand.JALVOTIXText) + "'";
-                    queryclause += ",wi_bill2_assess_val_imp  ='" + SqlText(txtWiBill2AssessValImp.JALVOTIXText) + "'";
-                    queryclause += ",wi_bill2_net_taxes       ='" + SqlText(txtWiBill2NetTaxes.JALVOTIXText) + "'";
-                    queryclause += ",wi_bill3_num_acres       ='" + SqlText(txtWiBill3NumAcres.JALVOTIXText) + "'";
-                    queryclause += ",wi_bill3_assess_val_land ='" + SqlText(txtWiBill3AssessValLand.JALVOTIXText) + "'";
-                    queryclause += ",wi_bill3_assess_val_imp  ='" + SqlText(txtWiBill3AssessValImp.JALVOTIXText) + "'";
-                    queryclause += ",wi_bill3_net_taxes       ='" + SqlText(txtWiBill3NetTaxes.JALVOTIXText) + "'";
-                    queryclause += ",wi_bill4_num_acres       ='" + SqlText(txtWiBill4NumAcres.JALVOTIXText) + "'";
-                    queryclause += ",wi_bill4_assess_val_land ='" + SqlText(txtWiBill4AssessValLand.JALVOTIXText) + "'";
-                    queryclause += ",wi_bill4_assess_val_imp  ='" + SqlText(txtWiBill4AssessValImp.JALVOTIXText) + "'";
-                    queryclause += ",wi_bill4_net_taxes       ='" + SqlText(txtWiBill4NetTaxes.JALVOTIXText) + "'";
-                    queryclause += ",wi_bill5_num_acres       ='" + SqlText(txtWiBill5NumAcres.JALVOTIXText) + "'";
-                    queryclause += ",wi_bill5_assess_val_land ='" + SqlText(txtWiBill5AssessValLand.JALVOTIXText) + "'";
-                    queryclause += ",wi_bill5_assess_val_imp  ='" + SqlText(txtWiBill5AssessValImp.JALVOTIXText) + "'";
-                    queryclause += ",wi_bill5_net_taxes       ='" + SqlText(txtWiBill5NetTaxes.JALVOTIXText) + "'";
-                    queryclause += ",wi_bill6_num_acres       ='" + SqlText(txtWiBill6NumAcres.JALVOTIXText) + "'";
-                    queryclause += ",wi_bill6_assess_val_land ='" + SqlText(txtWiBill6AssessValLand.JALVOTIXText) + "'";
-                    queryclause += ",wi_bill6_assess_val_imp  ='" + SqlText(txtWiBill6AssessValImp.JALVOTIXText) + "'";
-                    queryclause += ",wi_bill6_net_taxes       ='" + SqlText(txtWiBill6NetTaxes.JALVOTIXText) + "'";
+                    queryclause += " wi_bill2_num_acres	      ='" + EscapeSql(txtWiBill2NumAcres.JALVOTIXText) + "'";
+                    queryclause += ",wi_bill2_assess_val_land ='" + EscapeSql(txtWiBill2AssessValLand.JALVOTIXText) + "'";
+                    queryclause += ",wi_bill2_assess_val_imp  ='" + EscapeSql(txtWiBill2AssessValImp.JALVOTIXText) + "'";
+                    queryclause += ",wi_bill2_net_taxes       ='" + EscapeSql(txtWiBill2NetTaxes.JALVOTIXText) + "'";
+                    queryclause += ",wi_bill3_num_acres       ='" + EscapeSql(txtWiBill3NumAcres.JALVOTIXText) + "'";
+                    queryclause += ",wi_bill3_assess_val_land ='" + EscapeSql(txtWiBill3AssessValLand.JALVOTIXText) + "'";
+                    queryclause += ",wi_bill3_assess_val_imp  ='" + EscapeSql(txtWiBill3AssessValImp.JALVOTIXText) + "'";
+                    queryclause += ",wi_bill3_net_taxes       ='" + EscapeSql(txtWiBill3NetTaxes.JALVOTIXText) + "'";
+                    queryclause += ",wi_bill4_num_acres       ='" + EscapeSql(txtWiBill4NumAcres.JALVOTIXText) + "'";
+                    queryclause += ",wi_bill4_assess_val_land ='" + EscapeSql(txtWiBill4AssessValLand.JALVOTIXText) + "'";
+                    queryclause += ",wi_bill4_assess_val_imp  ='" + EscapeSql(txtWiBill4AssessValImp.JALVOTIXText) + "'";
+                    queryclause += ",wi_bill4_net_taxes       ='" + EscapeSql(txtWiBill4NetTaxes.JALVOTIXText) + "'";
+                    queryclause += ",wi_bill5_num_acres       ='" + EscapeSql(txtWiBill5NumAcres.JALVOTIXText) + "'";
+                    queryclause += ",wi_bill5_assess_val_land ='" + EscapeSql(txtWiBill5AssessValLand.JALVOTIXText) + "'";
+                    queryclause += ",wi_bill5_assess_val_imp  ='" + EscapeSql(txtWiBill5AssessValImp.JALVOTIXText) + "'";
+                    queryclause += ",wi_bill5_net_taxes       ='" + EscapeSql(txtWiBill5NetTaxes.JALVOTIXText) + "'";
+                    queryclause += ",wi_bill6_num_acres       ='" + EscapeSql(txtWiBill6NumAcres.JALVOTIXText) + "'";
+                    queryclause += ",wi_bill6_assess_val_land ='" + EscapeSql(txtWiBill6AssessValLand.JALVOTIXText) + "'";
+                    queryclause += ",wi_bill6_assess_val_imp  ='" + EscapeSql(txtWiBill6AssessValImp.JALVOTIXText) + "'";
+                    queryclause += ",wi_bill6_net_taxes       ='" + EscapeSql(txtWiBill6NetTaxes.JALVOTIXText) + "'";
                     XMLConnect.XMLQuery(queryclause);//Run all the update Query simutaneously
 
                     // Insert Current controlName into Session Order
@@ -383,7 +383,7 @@ namespace NorsaVo.ZentaNex.WI
             return faqAllTable;
         }
 
-        private static string SqlText(string value)
+        private static string EscapeSql(string value)
         {
             return value == null ? "" : value.Replace("'", "''");
         }

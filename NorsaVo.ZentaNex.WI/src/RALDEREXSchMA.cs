@@ -241,21 +241,21 @@ namespace NorsaVo.ZentaNex.WI
                     else
                         strQueryClause += " wi_manu_ind='0'";
 
-                    strQueryClause = strQueryClause + ",wi_ma_revaccno='" + EscapeQuote(txtWiMAMRevAccNo.JALVOTIXText) + "'";
-                    strQueryClause = strQueryClause + ",wi_ma_revparno='" + EscapeQuote(txtWiMAMRevParNo.JALVOTIXText) + "'";
+                    strQueryClause = strQueryClause + ",wi_ma_revaccno='" + EscapeSql(txtWiMAMRevAccNo.JALVOTIXText) + "'";
+                    strQueryClause = strQueryClause + ",wi_ma_revparno='" + EscapeSql(txtWiMAMRevParNo.JALVOTIXText) + "'";
                     strQueryClause = strQueryClause + ",wi_ma_mach_ind='" + rdoWiMAMmachInd.Value.ToString() + "'";
                     strQueryClause = strQueryClause + ",wi_ma_frstappr_ind='" + rdoWiMAMFrstApprInd.Value.ToString() + "'";
-                    strQueryClause = strQueryClause + ",wi_ma_prodgrossreceip='" + EscapeQuote(txtwimaprodgrossreceip.JALVOTIXText) + "'";
-                    strQueryClause = strQueryClause + ",wi_ma_costofgoods='" + EscapeQuote(txtwimacostofgoods.JALVOTIXText) + "'";
-                    strQueryClause = strQueryClause + ",wi_ma_directCosts='" + EscapeQuote(txtwimadirectCosts.JALVOTIXText) + "'";
-                    strQueryClause = strQueryClause + ",wi_ma_indirectCosts='" + EscapeQuote(txtwimaindirectCosts.JALVOTIXText) + "'";
-                    strQueryClause = strQueryClause + ",wi_ma_grossReceipts='" + EscapeQuote(txtwimagrossReceipts.JALVOTIXText) + "'";
-                    strQueryClause = strQueryClause + ",wi_ma_wiavgvalueprop='" + EscapeQuote(txtwimawiavgvalueprop.JALVOTIXText) + "'";
-                    strQueryClause = strQueryClause + ",wi_ma_avgvalueprop='" + EscapeQuote(txtwimaavgvalueprop.JALVOTIXText) + "'";
-                    strQueryClause = strQueryClause + ",wi_ma_entity_name='" + EscapeQuote(txtwimaentityname.JALVOTIXText) + "'";
-                    strQueryClause = strQueryClause + ",wi_ma_fein='" + EscapeQuote(txtwimafein.JALVOTIXText) + "'";
-                    strQueryClause = strQueryClause + ",wi_ma_withheld_amnt='" + EscapeQuote(txtwimawithheldamnt.JALVOTIXText) + "'";
-                    strQueryClause = strQueryClause + ",wi_ma_carryover_amnt='" + EscapeQuote(txtwimacarryoveramnt.JALVOTIXText) + "'";
+                    strQueryClause = strQueryClause + ",wi_ma_prodgrossreceip='" + EscapeSql(txtwimaprodgrossreceip.JALVOTIXText) + "'";
+                    strQueryClause = strQueryClause + ",wi_ma_costofgoods='" + EscapeSql(txtwimacostofgoods.JALVOTIXText) + "'";
+                    strQueryClause = strQueryClause + ",wi_ma_directCosts='" + EscapeSql(txtwimadirectCosts.JALVOTIXText) + "'";
+                    strQueryClause = strQueryClause + ",wi_ma_indirectCosts='" + EscapeSql(txtwimaindirectCosts.JALVOTIXText) + "'";
+                    strQueryClause = strQueryClause + ",wi_ma_grossReceipts='" + EscapeSql(txtwimagrossReceipts.JALVOTIXText) + "'";
+                    strQueryClause = strQueryClause + ",wi_ma_wiavgvalueprop='" + EscapeSql(txtwimawiavgvalueprop.JALVOTIXText) + "'";
+                    strQueryClause = strQueryClause + ",wi_ma_avgvalueprop='" + EscapeSql(txtwimaavgvalueprop.JALVOTIXText) + "'";
+                    strQueryClause = strQueryClause + ",wi_ma_entity_name='" + EscapeSql(txtwimaentityname.JALVOTIXText) + "'";
+                    strQueryClause = strQueryClause + ",wi_ma_fein='" + EscapeSql(txtwimafein.JALVOTIXText) + "'";
+                    strQueryClause = strQueryClause + ",wi_ma_withheld_amnt='" + EscapeSql(txtwimawithheldamnt.JALVOTIXText) + "'";
+                    strQueryClause = strQueryClause + ",wi_ma_carryover_amnt='" + EscapeSql(txtwimacarryoveramnt.JALVOTIXText) + "'";
                     strQueryClause = strQueryClause + ",wi_ma_ind='" + rdoWISchMAMInd.Value.ToString() + "'";
                     XMLConnect.XMLQuery(strQueryClause);
                 }
@@ -473,7 +473,7 @@ namespace NorsaVo.ZentaNex.WI
 
             return dtFAQName;
         }
-        private static string EscapeQuote(string value)
+        private static string EscapeSql(string value)
         {
             return value == null ? value : value.Replace("'", "''");
         }
