@@ -1077,7 +1077,7 @@ namespace NorsaVo
                                             try
 											{
 												sqlcmd.CommandText="sp_detach_db N'" + SqlLiteral(strDBName) + "'";
-												sqlcmd.ExecuteReader();
+												sqlcmd.ExecuteNonQuery();
 											}
 											catch(System.Exception)
 											{
@@ -1148,7 +1148,7 @@ namespace NorsaVo
                                 try
                                 {
 									sqlcmd.CommandText="sp_detach_db N'" + SqlLiteral(strDBName) + "'";
-									sqlcmd.ExecuteReader();
+									sqlcmd.ExecuteNonQuery();
 								}
 								catch(System.Exception ex)
 								{
