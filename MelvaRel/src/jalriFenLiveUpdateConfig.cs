@@ -161,7 +161,15 @@ namespace MelvaRel
             psLauncher.StartInfo.Verb = "runas";
             psLauncher.StartInfo.WindowStyle = ProcessWindowStyle.Normal;
             psLauncher.StartInfo.CreateNoWindow = true;
-            psLauncher.Start();
+            try
+            {
+                psLauncher.Start();
+            }
+            catch (Exception exp)
+            {
+                // Nothing launches, so the notice is closed and the dialog stays in use.
+                otalsaNorNew1.Close();
+            }
         }
 
         private void cmdTaskSave_Click(object sender, EventArgs e)
