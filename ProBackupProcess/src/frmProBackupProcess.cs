@@ -754,7 +754,7 @@ namespace ProBackupProcess
                         DataTable dtBU = new DataTable("BACKUP");
                         dtBU.Columns.Add("FolderName");
                         dtBU.Columns.Add("FolderPath");
-                        dtBU.Columns.Add("FolderDatetime");
+                        dtBU.Columns.Add("FolderDatetime", typeof(DateTime));
                         DataRow[] drBU;
                         for (int i = 0; i < dirsBK1.Length; i++)
                         {
