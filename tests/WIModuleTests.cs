@@ -81,6 +81,24 @@ namespace NorsaVo.Tests
             Assert.Equal("1", Find<UltraOptionSet>(new RALDEREXResidentalStatus(), "rdoWimariedjoinind").Value.ToString());
         }
 
+        // A single filer's file still holds a nonresident spouse answer from an earlier joint return.
+        [Fact]
+        public void ResidencyOfASingleFilerWithAnOldSpouseAnswerOpensWithTheTaxpayerStillResident()
+        {
+            XMLConnect.XMLQuery("update ind_filing_status set filing_status='single'");
+            XMLConnect.XMLQuery("update ind_label_state set st_override_resident_status='0' where state='WI'");
+            XMLConnect.XMLQuery("update wi_form1 set wi_part_resi_ind='1'");
+            // Declines the override question if it shows.
+            Timer tmrConfirm = new Timer { Interval = 200 };
+            tmrConfirm.Tick += (s, e) => { foreach (Form frmConfirm in Application.OpenForms.OfType<talsaNorNew>().ToArray()) frmConfirm.Close(); };
+            tmrConfirm.Start();
+
+            RALDEREXResidentalStatus objScreen = new RALDEREXResidentalStatus();
+
+            tmrConfirm.Dispose();
+            Assert.Equal("0", Find<UltraOptionSet>(objScreen, "rdoWiNonresind").Value.ToString());
+        }
+
         [Fact]
         public void LeavingTheMilesBoxValidatesItWithoutEndingTheProgram()
         {

@@ -175,9 +175,10 @@ namespace NorsaVo.ZentaNex.WI
             {
                 pnlWIresstsp.Visible = false;
                 // The spouse option set is hidden for a non-joint return, so it is forced to
-                // resident. Otherwise a stale spouse value could drive the military panel and the
-                // saved part-year flag.
+                // resident. Otherwise a stale spouse value could drive the military panel, the
+                // saved part-year flag and the baseline, which then follows the taxpayer alone.
                 rdoWIPartNonResiInd.Value = "0";
+                intStateFilingIndPrevious = rdoWiNonresind.CheckedIndex;
 
                 // The federal status is re-read because FillingStatus may already have been
                 // changed away from "widow" above, and the filing status panel still has to be
