@@ -488,5 +488,16 @@ namespace NorsaVo.Tests
             Assert.Equal("", XMLConnect.XMLQuery("select wi_2441_p1_prov_ssn from wi_2441_p1").Rows[0][0]);
             Assert.Same(objScreen, Assert.Single(mpnlPage.Controls));
         }
+
+        // A return with a homestead credit shows the box of the attachments to mail.
+        [Fact]
+        public void FormsViewOfAHomesteadCreditReturnShowsTheRequiredAttachments()
+        {
+            XMLConnect.XMLQuery("update wi_form1 set wi_homestead_credit='500'");
+            RALDEREX8453PVView objView = new RALDEREX8453PVView();
+            mpnlPage.Controls.Add(objView);
+
+            Assert.True(Find<GroupBox>(objView, "gbxReqAttachements").Visible);
+        }
     }
 }

@@ -148,9 +148,23 @@ namespace NorsaVo.ZentaNex.WI
 			clsP.RetrieveData();
             clsP.RetWIScheduleCR();
             clsP.RetWICrdFrms();
-
-
-
+            // The homestead credit and the Schedule CR credits are filled from the return's own rows.
+            DataTable dtCrd = TalviRel.XMLConnect.XMLQuery("select wi_homestead_credit from wi_form1");
+            if (dtCrd.Rows.Count > 0)
+                wi_homestead_cred = dtCrd.Rows[0]["wi_homestead_credit"].ToString();
+            dtCrd = TalviRel.XMLConnect.XMLQuery("select wi_schmi_cdt,wi_schdc_cdt,wi_schtc_cdt,wi_schcr_sched_cdt,wi_schvc1_cdt,wi_schvc2_cdt,wi_schcr_schcm_cdt,wi_schma_cdt,wi_schag_cdt from wi_sch_cr");
+            if (dtCrd.Rows.Count > 0)
+            {
+                wi_schmi_cdt = dtCrd.Rows[0]["wi_schmi_cdt"].ToString();
+                wi_schdc_cdt = dtCrd.Rows[0]["wi_schdc_cdt"].ToString();
+                wi_schtc_cdt = dtCrd.Rows[0]["wi_schtc_cdt"].ToString();
+                wi_schcr_sched_cdt = dtCrd.Rows[0]["wi_schcr_sched_cdt"].ToString();
+                wi_schvc1_cdt = dtCrd.Rows[0]["wi_schvc1_cdt"].ToString();
+                wi_schvc2_cdt = dtCrd.Rows[0]["wi_schvc2_cdt"].ToString();
+                wi_schcr_schcm_cdt = dtCrd.Rows[0]["wi_schcr_schcm_cdt"].ToString();
+                wi_schma_cdt = BraneNo.FormatAmount(dtCrd.Rows[0]["wi_schma_cdt"].ToString());
+                wi_schag_cdt = BraneNo.FormatAmount(dtCrd.Rows[0]["wi_schag_cdt"].ToString());
+            }
 
             // The required attachments box is considered only when at least one of these amounts
             // parses above zero or the amended indicator is exactly 1. With every value at "" or 0
