@@ -53,7 +53,17 @@ namespace ProRestore
             p.StartInfo.Verb = "runas";
             p.StartInfo.Arguments = "";
             p.StartInfo.CreateNoWindow = true;
-            p.Start();
+            try
+            {
+                p.Start();
+            }
+            catch (Exception ee)
+            {
+                // Nothing launches (the elevation was declined), so the window stays with the reason.
+                rtbStatusSummary.SelectedText += Environment.NewLine;
+                rtbStatusSummary.SelectedText += ee.Message;
+                return;
+            }
             Environment.Exit(1);
         }
 
