@@ -499,5 +499,18 @@ namespace NorsaVo.Tests
 
             Assert.True(Find<GroupBox>(objView, "gbxReqAttachements").Visible);
         }
+
+        // An address typed with two apostrophes in a row (a name in quotes) is stored as typed.
+        [Fact]
+        public void ScheduleEDAddressWithTwoApostrophesInARowIsSavedAsTyped()
+        {
+            XMLConnect.XMLQuery("insert into wi_scheduleED where wi_person_fname='SEAN' & wi_person_lname='BRIEN' & wi_person_city='MADISON' & wi_person_state='WI' & wi_person_zip='53703' & wi_recipient_fname='MARY' & wi_recipient_lname='SMITH' & wi_recipient_addrs='1 MAIN ST' & wi_recipient_city='MADISON' & wi_recipient_state='WI' & wi_recipient_zip='53703' & wi_sch_ed_rec_ident='123456789'");
+            mpnlPage.Controls.Add(new RALDEREXschEDtaxcredit());
+            Find<JALVOTIXTxtBox>(mpnlPage, "txtWiPersonAddrs").JALVOTIXText = "12 ''OLD MILL'' RD";
+
+            Find<UltraButton>(mpnlPage, "cmdJALVOTIXSaveandContinue").PerformClick();
+
+            Assert.Equal("12 ''OLD MILL'' RD", XMLConnect.XMLQuery("select wi_person_addrs from wi_scheduleED").Rows[0][0]);
+        }
     }
 }

@@ -170,21 +170,21 @@ namespace NorsaVo.ZentaNex.WI
                 try
                 {
                     strQueryClause = "update wi_scheduleED set";
-                    strQueryClause = strQueryClause + " wi_person_fname='" + txtWiPersonFname.JALVOTIXText + "'";
-                    strQueryClause = strQueryClause + ",wi_person_lname='" + txtWiPersonLname.JALVOTIXText + "'";
-                    strQueryClause = strQueryClause + ",wi_person_addrs='" + txtWiPersonAddrs.JALVOTIXText + "'";
-                    strQueryClause = strQueryClause + ",wi_person_city='" + txtWiPersonCity.JALVOTIXText + "'";
+                    strQueryClause = strQueryClause + " wi_person_fname='" + EscapeSql(txtWiPersonFname.JALVOTIXText) + "'";
+                    strQueryClause = strQueryClause + ",wi_person_lname='" + EscapeSql(txtWiPersonLname.JALVOTIXText) + "'";
+                    strQueryClause = strQueryClause + ",wi_person_addrs='" + EscapeSql(txtWiPersonAddrs.JALVOTIXText) + "'";
+                    strQueryClause = strQueryClause + ",wi_person_city='" + EscapeSql(txtWiPersonCity.JALVOTIXText) + "'";
                     strQueryClause = strQueryClause + ",wi_person_state='" + cboWiPersonState.Value + "'";
-                    strQueryClause = strQueryClause + ",wi_person_zip='" + txtWiPersonZip.JALVOTIXText + "'";
+                    strQueryClause = strQueryClause + ",wi_person_zip='" + EscapeSql(txtWiPersonZip.JALVOTIXText) + "'";
                     
-                    strQueryClause = strQueryClause + ",wi_recipient_fname='" + txtWiRecipientFname.JALVOTIXText + "'";
-                    strQueryClause = strQueryClause + ",wi_recipient_lname='" + txtWiRecipientLname.JALVOTIXText + "'";
-                    strQueryClause = strQueryClause + ",wi_recipient_addrs='" + txtWiRecipientAddrs.JALVOTIXText + "'";
-                    strQueryClause = strQueryClause + ",wi_sch_ed_rec_ident='" + txtWIidentifynum.JALVOTIXText + "'";
-                    strQueryClause = strQueryClause + ",wi_recipient_city='" + txtWiRepcity.JALVOTIXText + "'";
+                    strQueryClause = strQueryClause + ",wi_recipient_fname='" + EscapeSql(txtWiRecipientFname.JALVOTIXText) + "'";
+                    strQueryClause = strQueryClause + ",wi_recipient_lname='" + EscapeSql(txtWiRecipientLname.JALVOTIXText) + "'";
+                    strQueryClause = strQueryClause + ",wi_recipient_addrs='" + EscapeSql(txtWiRecipientAddrs.JALVOTIXText) + "'";
+                    strQueryClause = strQueryClause + ",wi_sch_ed_rec_ident='" + EscapeSql(txtWIidentifynum.JALVOTIXText) + "'";
+                    strQueryClause = strQueryClause + ",wi_recipient_city='" + EscapeSql(txtWiRepcity.JALVOTIXText) + "'";
                     strQueryClause = strQueryClause + ",wi_recipient_state='" + cboWiRecipientState.Value + "'";
-                    strQueryClause = strQueryClause + ",wi_recipient_zip='" + txtWiRecipientZip.JALVOTIXText + "'";
-                    strQueryClause = strQueryClause + ",wi_transfer_elrevan='" + txtWiTransferElrevan.JALVOTIXText + "'";
+                    strQueryClause = strQueryClause + ",wi_recipient_zip='" + EscapeSql(txtWiRecipientZip.JALVOTIXText) + "'";
+                    strQueryClause = strQueryClause + ",wi_transfer_elrevan='" + EscapeSql(txtWiTransferElrevan.JALVOTIXText) + "'";
                    
 
                     NorsaVo.TalviRel.XMLConnect.XMLQuery(strQueryClause);
@@ -197,6 +197,11 @@ namespace NorsaVo.ZentaNex.WI
 
                 CalculateRefundMeter();
             }
+        }
+
+        private static string EscapeSql(string value)
+        {
+            return value == null ? "" : value.Replace("'", "''");
         }
 
         private void ValidateInputs(string strCheckName)
