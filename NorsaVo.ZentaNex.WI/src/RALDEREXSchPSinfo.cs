@@ -254,18 +254,18 @@ namespace NorsaVo.ZentaNex.WI
                     string strUpdateQuery = "";
 
                     strUpdateQuery = "update wi_sch_ps set";
-                    strUpdateQuery = strUpdateQuery + " wi_schps_schoolname='" + txtwi_schps_schoolname.JALVOTIXText + "'";
-                    strUpdateQuery = strUpdateQuery + ",wi_schps_schooladdr='" + txtwi_schps_schooladdr.JALVOTIXText + "'";
-                    strUpdateQuery = strUpdateQuery + ",wi_schps_schoolcity='" + txtwi_schps_schoolcity.JALVOTIXText + "'";
+                    strUpdateQuery = strUpdateQuery + " wi_schps_schoolname='" + EscapeSql(txtwi_schps_schoolname.JALVOTIXText) + "'";
+                    strUpdateQuery = strUpdateQuery + ",wi_schps_schooladdr='" + EscapeSql(txtwi_schps_schooladdr.JALVOTIXText) + "'";
+                    strUpdateQuery = strUpdateQuery + ",wi_schps_schoolcity='" + EscapeSql(txtwi_schps_schoolcity.JALVOTIXText) + "'";
                     strUpdateQuery = strUpdateQuery + ",wi_schps_schoolstate='" + cbowi_schps_schoolstate.Value + "'";
-                    strUpdateQuery = strUpdateQuery + ",wi_schps_schoolzip='" + txtwi_schps_schoolzip.JALVOTIXText + "'";
-                    strUpdateQuery = strUpdateQuery + ",wi_schps_schoolfein='" + txtwi_schps_schoolfein.JALVOTIXText + "'";
+                    strUpdateQuery = strUpdateQuery + ",wi_schps_schoolzip='" + EscapeSql(txtwi_schps_schoolzip.JALVOTIXText) + "'";
+                    strUpdateQuery = strUpdateQuery + ",wi_schps_schoolfein='" + EscapeSql(txtwi_schps_schoolfein.JALVOTIXText) + "'";
 
-                    strUpdateQuery = strUpdateQuery + ",wi_schps_fname='" + txtwi_schps_fname.JALVOTIXText + "'";
-                    strUpdateQuery = strUpdateQuery + ",wi_schps_lname='" + txtwi_schps_lname.JALVOTIXText + "'";
+                    strUpdateQuery = strUpdateQuery + ",wi_schps_fname='" + EscapeSql(txtwi_schps_fname.JALVOTIXText) + "'";
+                    strUpdateQuery = strUpdateQuery + ",wi_schps_lname='" + EscapeSql(txtwi_schps_lname.JALVOTIXText) + "'";
                     strUpdateQuery = strUpdateQuery + ",wi_schps_grade='" + cbowi_schps_grade.Value + "'";
-                    strUpdateQuery = strUpdateQuery + ",wi_schps_depssn='" + txtwi_schps_depssn.JALVOTIXText + "'";
-                    strUpdateQuery = strUpdateQuery + ",wi_schps_paidamt='" + txtwi_schps_paidamt.JALVOTIXText + "'";
+                    strUpdateQuery = strUpdateQuery + ",wi_schps_depssn='" + EscapeSql(txtwi_schps_depssn.JALVOTIXText) + "'";
+                    strUpdateQuery = strUpdateQuery + ",wi_schps_paidamt='" + EscapeSql(txtwi_schps_paidamt.JALVOTIXText) + "'";
                     strUpdateQuery = strUpdateQuery + " where wi_sch_psID='" + mdecOtherStTaxRecordID + "'";
                     XMLConnect.XMLQuery(strUpdateQuery);
 
@@ -278,6 +278,11 @@ namespace NorsaVo.ZentaNex.WI
                 CalculateRefundMeter();
             }
             
+        }
+
+        private static string EscapeSql(string value)
+        {
+            return value == null ? "" : value.Replace("'", "''");
         }
 
         private void ValidateInputs(string strCheckName)
@@ -413,8 +418,8 @@ namespace NorsaVo.ZentaNex.WI
                 }
             }
 
-            if (mstrOtherStTaxAction == "Add") strSqlQuery = "select wi_schps_depssn from wi_sch_ps where wi_schps_depssn ='" + txtwi_schps_depssn.JALVOTIXText + "'";
-            if (mstrOtherStTaxAction == "Edit") strSqlQuery = "select wi_schps_depssn from wi_sch_ps where wi_schps_depssn ='" + txtwi_schps_depssn.JALVOTIXText + "' & wi_sch_psID !='" + mdecOtherStTaxRecordID + "'";
+            if (mstrOtherStTaxAction == "Add") strSqlQuery = "select wi_schps_depssn from wi_sch_ps where wi_schps_depssn ='" + EscapeSql(txtwi_schps_depssn.JALVOTIXText) + "'";
+            if (mstrOtherStTaxAction == "Edit") strSqlQuery = "select wi_schps_depssn from wi_sch_ps where wi_schps_depssn ='" + EscapeSql(txtwi_schps_depssn.JALVOTIXText) + "' & wi_sch_psID !='" + mdecOtherStTaxRecordID + "'";
             DataTable ralmedex = XMLFormConnect.XMLQuery(strSqlQuery);
             if (ralmedex.Rows.Count > 0)
             {
