@@ -188,34 +188,34 @@ namespace NorsaVo.ZentaNex.WI
 
                     // Generating Update Clause
                     strQueryClause = "update wi_sch_dc set";
-                    strQueryClause = strQueryClause + " wi_prop_name_a='" + txtWiSchDckprpA.JALVOTIXText + "'";
-                    strQueryClause = strQueryClause + ",wi_prop_name_b='" + txtWiSchDckprpB.JALVOTIXText + "'";
-                    strQueryClause = strQueryClause + ",wi_prop_name_c='" + txtWiSchDckprpC.JALVOTIXText + "'";
-                    strQueryClause = strQueryClause + ",wi_month_a ='" + cboWiPart4propmonA.Value + "'";
-                    strQueryClause = strQueryClause + ",wi_day_a='" + cboWiPart4propdayA.Value + "'";
-                    strQueryClause = strQueryClause + ",wi_year_a='" + cboWiPart4propyearA.Value + "'";
-                    strQueryClause = strQueryClause + ",wi_month_b ='" + cboWiPart4propmonB.Value + "'";
-                    strQueryClause = strQueryClause + ",wi_day_b='" + cboWiPart4propdayB.Value + "'";
-                    strQueryClause = strQueryClause + ",wi_year_b='" + cboWiPart4propyearB.Value + "'";
-                    strQueryClause = strQueryClause + ",wi_month_c ='" + cboWiPart4propmonC.Value + "'";
-                    strQueryClause = strQueryClause + ",wi_day_c='" + cboWiPart4propdayC.Value + "'";
-                    strQueryClause = strQueryClause + ",wi_year_c='" + cboWiPart4propyearC.Value + "'";
-                    strQueryClause = strQueryClause + ",wi_recov_perd_a='" + txtWiSchdcRecPerA.JALVOTIXText + "'";
-                    strQueryClause = strQueryClause + ",wi_recov_perd_b='" + txtWiSchdcRecPerB.JALVOTIXText + "'";
-                    strQueryClause = strQueryClause + ",wi_recov_perd_c='" + txtWiSchdcRecPerC.JALVOTIXText + "'";
-                    strQueryClause = strQueryClause + ",wi_org_cred_a='" + txtWiSchDcOrigCredA.JALVOTIXText + "'";
-                    strQueryClause = strQueryClause + ",wi_org_cred_b='" + txtWiSchDcOrigCredB.JALVOTIXText + "'";
-                    strQueryClause = strQueryClause + ",wi_org_cred_c='" + txtWiSchDcOrigCredC.JALVOTIXText + "'";
-                    strQueryClause = strQueryClause + ",wi_prop_month_a ='" + cboWiInvmonA.Value + "'";
-                    strQueryClause = strQueryClause + ",wi_prop_day_a='" + cboWiInvdayA.Value + "'";
-                    strQueryClause = strQueryClause + ",wi_prop_year_a='" + cboWiInvyearA.Value + "'";
-                    strQueryClause = strQueryClause + ",wi_prop_month_b ='" + cboWiInvmonB.Value + "'";
-                    strQueryClause = strQueryClause + ",wi_prop_day_b='" + cboWiInvdayB.Value + "'";
-                    strQueryClause = strQueryClause + ",wi_prop_year_b='" + cboWiInvyearB.Value + "'";
-                    strQueryClause = strQueryClause + ",wi_prop_month_c ='" + cboWiInvmonC.Value + "'";
-                    strQueryClause = strQueryClause + ",wi_prop_day_c='" + cboWiInvdayC.Value + "'";
-                    strQueryClause = strQueryClause + ",wi_prop_year_c='" + cboWiInvyearC.Value + "'";
-                    strQueryClause = strQueryClause + ",wi_carry_original='" + txtWiPart4carry.JALVOTIXText + "'";
+                    strQueryClause = strQueryClause + " wi_prop_name_a='" + EscapeSql(txtWiSchDckprpA.JALVOTIXText) + "'";
+                    strQueryClause = strQueryClause + ",wi_prop_name_b='" + EscapeSql(txtWiSchDckprpB.JALVOTIXText) + "'";
+                    strQueryClause = strQueryClause + ",wi_prop_name_c='" + EscapeSql(txtWiSchDckprpC.JALVOTIXText) + "'";
+                    strQueryClause = strQueryClause + ",wi_month_a ='" + EscapeSql(Convert.ToString(cboWiPart4propmonA.Value)) + "'";
+                    strQueryClause = strQueryClause + ",wi_day_a='" + EscapeSql(Convert.ToString(cboWiPart4propdayA.Value)) + "'";
+                    strQueryClause = strQueryClause + ",wi_year_a='" + EscapeSql(Convert.ToString(cboWiPart4propyearA.Value)) + "'";
+                    strQueryClause = strQueryClause + ",wi_month_b ='" + EscapeSql(Convert.ToString(cboWiPart4propmonB.Value)) + "'";
+                    strQueryClause = strQueryClause + ",wi_day_b='" + EscapeSql(Convert.ToString(cboWiPart4propdayB.Value)) + "'";
+                    strQueryClause = strQueryClause + ",wi_year_b='" + EscapeSql(Convert.ToString(cboWiPart4propyearB.Value)) + "'";
+                    strQueryClause = strQueryClause + ",wi_month_c ='" + EscapeSql(Convert.ToString(cboWiPart4propmonC.Value)) + "'";
+                    strQueryClause = strQueryClause + ",wi_day_c='" + EscapeSql(Convert.ToString(cboWiPart4propdayC.Value)) + "'";
+                    strQueryClause = strQueryClause + ",wi_year_c='" + EscapeSql(Convert.ToString(cboWiPart4propyearC.Value)) + "'";
+                    strQueryClause = strQueryClause + ",wi_recov_perd_a='" + EscapeSql(txtWiSchdcRecPerA.JALVOTIXText) + "'";
+                    strQueryClause = strQueryClause + ",wi_recov_perd_b='" + EscapeSql(txtWiSchdcRecPerB.JALVOTIXText) + "'";
+                    strQueryClause = strQueryClause + ",wi_recov_perd_c='" + EscapeSql(txtWiSchdcRecPerC.JALVOTIXText) + "'";
+                    strQueryClause = strQueryClause + ",wi_org_cred_a='" + EscapeSql(txtWiSchDcOrigCredA.JALVOTIXText) + "'";
+                    strQueryClause = strQueryClause + ",wi_org_cred_b='" + EscapeSql(txtWiSchDcOrigCredB.JALVOTIXText) + "'";
+                    strQueryClause = strQueryClause + ",wi_org_cred_c='" + EscapeSql(txtWiSchDcOrigCredC.JALVOTIXText) + "'";
+                    strQueryClause = strQueryClause + ",wi_prop_month_a ='" + EscapeSql(Convert.ToString(cboWiInvmonA.Value)) + "'";
+                    strQueryClause = strQueryClause + ",wi_prop_day_a='" + EscapeSql(Convert.ToString(cboWiInvdayA.Value)) + "'";
+                    strQueryClause = strQueryClause + ",wi_prop_year_a='" + EscapeSql(Convert.ToString(cboWiInvyearA.Value)) + "'";
+                    strQueryClause = strQueryClause + ",wi_prop_month_b ='" + EscapeSql(Convert.ToString(cboWiInvmonB.Value)) + "'";
+                    strQueryClause = strQueryClause + ",wi_prop_day_b='" + EscapeSql(Convert.ToString(cboWiInvdayB.Value)) + "'";
+                    strQueryClause = strQueryClause + ",wi_prop_year_b='" + EscapeSql(Convert.ToString(cboWiInvyearB.Value)) + "'";
+                    strQueryClause = strQueryClause + ",wi_prop_month_c ='" + EscapeSql(Convert.ToString(cboWiInvmonC.Value)) + "'";
+                    strQueryClause = strQueryClause + ",wi_prop_day_c='" + EscapeSql(Convert.ToString(cboWiInvdayC.Value)) + "'";
+                    strQueryClause = strQueryClause + ",wi_prop_year_c='" + EscapeSql(Convert.ToString(cboWiInvyearC.Value)) + "'";
+                    strQueryClause = strQueryClause + ",wi_carry_original='" + EscapeSql(txtWiPart4carry.JALVOTIXText) + "'";
 
                     // Update the data
                     XMLConnect.XMLQuery(strQueryClause);
@@ -232,6 +232,12 @@ namespace NorsaVo.ZentaNex.WI
 
 
         }
+
+        private static string EscapeSql(string value)
+        {
+            return value == null ? "" : value.Replace("'", "''");
+        }
+
         private void ValidateInputs(String strCheckName)
         {
             blnErrFlag = false;
