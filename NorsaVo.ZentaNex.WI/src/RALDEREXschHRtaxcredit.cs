@@ -189,22 +189,22 @@ namespace NorsaVo.ZentaNex.WI
                 try
                 {
                     strQueryClause = "update wi_sch_hr set";
-                    strQueryClause = strQueryClause + " wi_person_fname='" + this.txtWiPersonFname.JALVOTIXText + "'";
-                    strQueryClause = strQueryClause + ",wi_person_lname='" + this.txtWiPersonLname.JALVOTIXText + "'";
-                    strQueryClause = strQueryClause + ",wi_person_bname='" + this.txtWiPersonBname.JALVOTIXText + "'";
-                    strQueryClause = strQueryClause + ",wi_person_addrs='" + this.txtWiPersonAddrs.JALVOTIXText + "'";
-                    strQueryClause = strQueryClause + ",wi_person_city='" + this.txtWiPersonCity.JALVOTIXText + "'";
+                    strQueryClause = strQueryClause + " wi_person_fname='" + EscapeSql(this.txtWiPersonFname.JALVOTIXText) + "'";
+                    strQueryClause = strQueryClause + ",wi_person_lname='" + EscapeSql(this.txtWiPersonLname.JALVOTIXText) + "'";
+                    strQueryClause = strQueryClause + ",wi_person_bname='" + EscapeSql(this.txtWiPersonBname.JALVOTIXText) + "'";
+                    strQueryClause = strQueryClause + ",wi_person_addrs='" + EscapeSql(this.txtWiPersonAddrs.JALVOTIXText) + "'";
+                    strQueryClause = strQueryClause + ",wi_person_city='" + EscapeSql(this.txtWiPersonCity.JALVOTIXText) + "'";
                     strQueryClause = strQueryClause + ",wi_person_state='" + this.cboWiPersonState.Value + "'";
-                    strQueryClause = strQueryClause + ",wi_person_zip='" + this.txtWiPersonZip.JALVOTIXText + "'";
-                    strQueryClause = strQueryClause + ",wi_recipient_fname='" + this.txtWiRecpFname.JALVOTIXText + "'";
-                    strQueryClause = strQueryClause + ",wi_recipient_lname='" + this.txtWiRecpLname.JALVOTIXText + "'";
-                    strQueryClause = strQueryClause + ",wi_recipient_bname='" + this.txtWiRecpBname.JALVOTIXText + "'";
-                    strQueryClause = strQueryClause + ",wi_sch_hr_rec_ident='" + this.txtWIidentifynum.JALVOTIXText + "'";
-                    strQueryClause = strQueryClause + ",wi_recipient_addrs='" + this.txtWiRecpAddrs.JALVOTIXText + "'";
-                    strQueryClause = strQueryClause + ",wi_recipient_city='" + this.txtWiRecpcity.JALVOTIXText + "'";
+                    strQueryClause = strQueryClause + ",wi_person_zip='" + EscapeSql(this.txtWiPersonZip.JALVOTIXText) + "'";
+                    strQueryClause = strQueryClause + ",wi_recipient_fname='" + EscapeSql(this.txtWiRecpFname.JALVOTIXText) + "'";
+                    strQueryClause = strQueryClause + ",wi_recipient_lname='" + EscapeSql(this.txtWiRecpLname.JALVOTIXText) + "'";
+                    strQueryClause = strQueryClause + ",wi_recipient_bname='" + EscapeSql(this.txtWiRecpBname.JALVOTIXText) + "'";
+                    strQueryClause = strQueryClause + ",wi_sch_hr_rec_ident='" + EscapeSql(this.txtWIidentifynum.JALVOTIXText) + "'";
+                    strQueryClause = strQueryClause + ",wi_recipient_addrs='" + EscapeSql(this.txtWiRecpAddrs.JALVOTIXText) + "'";
+                    strQueryClause = strQueryClause + ",wi_recipient_city='" + EscapeSql(this.txtWiRecpcity.JALVOTIXText) + "'";
                     strQueryClause = strQueryClause + ",wi_recipient_state='" + this.cboWiRecpState.Value + "'";
-                    strQueryClause = strQueryClause + ",wi_recipient_zip='" + this.txtWiRecpZip.JALVOTIXText + "'";
-                    strQueryClause = strQueryClause + ",wi_transfer_elrevan='" + this.txtWiTransfrElrevan.JALVOTIXText + "'";
+                    strQueryClause = strQueryClause + ",wi_recipient_zip='" + EscapeSql(this.txtWiRecpZip.JALVOTIXText) + "'";
+                    strQueryClause = strQueryClause + ",wi_transfer_elrevan='" + EscapeSql(this.txtWiTransfrElrevan.JALVOTIXText) + "'";
 
                     XMLConnect.XMLQuery(strQueryClause);
                 }
@@ -216,6 +216,12 @@ namespace NorsaVo.ZentaNex.WI
                 CalculateRefundMeter();
             }
         }
+
+        private static string EscapeSql(string value)
+        {
+            return value == null ? "" : value.Replace("'", "''");
+        }
+
         private void ValidateInputs(string strCheckName)
         {
             blnErrFlag = false;
