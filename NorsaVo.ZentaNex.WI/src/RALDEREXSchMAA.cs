@@ -196,17 +196,17 @@ namespace NorsaVo.ZentaNex.WI
                     strQueryClause += ",wi_ag_per_prop_ind='" + rdoWiMAAPerPropInd.Value.ToString() + "'";
                     strQueryClause += ",wi_ag_farm_oth_ind='" + rdoWiMAAFarmOthInd.Value.ToString() + "'";
                     strQueryClause += ",wi_ag_beg_ope_ind='" + rdoWiMAABegOpeInd.Value.ToString() + "'";
-                    strQueryClause += ",wi_ag_prodgrossreceip='" + txtwiagprodgrossreceip.JALVOTIXText + "'";
-                    strQueryClause += ",wi_ag_costofgoods='" + txtwiagcostofgoods.JALVOTIXText + "'";
-                    strQueryClause += ",wi_ag_directCosts='" + txtwiagdirectCosts.JALVOTIXText + "'";
-                    strQueryClause += ",wi_ag_indirectCosts='" + txtwiagindirectCosts.JALVOTIXText + "'";
-                    strQueryClause += ",wi_ag_grossReceipts='" + txtwiaggrossReceipts.JALVOTIXText + "'";
-                    strQueryClause += ",wi_ag_wiavgvalueprop='" + txtwiagwiavgvalueprop.JALVOTIXText + "'";
-                    strQueryClause += ",wi_ag_avgvalueprop='" + txtwiagavgvalueprop.JALVOTIXText + "'";
-                    strQueryClause += ",wi_ag_entity_name='" + txtwiagentityname.JALVOTIXText + "'";
-                    strQueryClause += ",wi_ag_fein='" + txtwiagfein.JALVOTIXText + "'";
-                    strQueryClause += ",wi_ag_withheld_amnt='" + txtwiagwithheldamnt.JALVOTIXText + "'";
-                    strQueryClause += ",wi_ag_carryover_amnt='" + txtwiagcarryoveramnt.JALVOTIXText + "'";
+                    strQueryClause += ",wi_ag_prodgrossreceip='" + EscapeSql(txtwiagprodgrossreceip.JALVOTIXText) + "'";
+                    strQueryClause += ",wi_ag_costofgoods='" + EscapeSql(txtwiagcostofgoods.JALVOTIXText) + "'";
+                    strQueryClause += ",wi_ag_directCosts='" + EscapeSql(txtwiagdirectCosts.JALVOTIXText) + "'";
+                    strQueryClause += ",wi_ag_indirectCosts='" + EscapeSql(txtwiagindirectCosts.JALVOTIXText) + "'";
+                    strQueryClause += ",wi_ag_grossReceipts='" + EscapeSql(txtwiaggrossReceipts.JALVOTIXText) + "'";
+                    strQueryClause += ",wi_ag_wiavgvalueprop='" + EscapeSql(txtwiagwiavgvalueprop.JALVOTIXText) + "'";
+                    strQueryClause += ",wi_ag_avgvalueprop='" + EscapeSql(txtwiagavgvalueprop.JALVOTIXText) + "'";
+                    strQueryClause += ",wi_ag_entity_name='" + EscapeSql(txtwiagentityname.JALVOTIXText) + "'";
+                    strQueryClause += ",wi_ag_fein='" + EscapeSql(txtwiagfein.JALVOTIXText) + "'";
+                    strQueryClause += ",wi_ag_withheld_amnt='" + EscapeSql(txtwiagwithheldamnt.JALVOTIXText) + "'";
+                    strQueryClause += ",wi_ag_carryover_amnt='" + EscapeSql(txtwiagcarryoveramnt.JALVOTIXText) + "'";
                     strQueryClause += ",wi_ag_ind='" + rdoWISchMAAInd.Value.ToString() + "'";
                     XMLConnect.XMLQuery(strQueryClause);
                 }
@@ -228,6 +228,12 @@ namespace NorsaVo.ZentaNex.WI
                 #endregion
             }
         }
+
+        private static string EscapeSql(string value)
+        {
+            return value == null ? "" : value.Replace("'", "''");
+        }
+
         // to add the New Addition
         private void cmdWIBussIncAdd_Click(object sender, EventArgs e)
         {
