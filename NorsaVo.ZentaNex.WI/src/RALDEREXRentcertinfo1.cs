@@ -133,9 +133,9 @@ namespace NorsaVo.ZentaNex.WI
 
                       string query;
                       query = "update wi_other_occ set";
-                      query += " wi_ot_occ_first_name='" + txtWiOtOccFirstName.JALVOTIXText + "'";
-                      query += ",wi_ot_occ_last_name='" + txtWiOtOccLastName.JALVOTIXText + "'";
-                      query += ",wi_ot_occ_mid_ini='" + txtWiOtOccMidIni.JALVOTIXText + "'";
+                      query += " wi_ot_occ_first_name='" + EscapeSql(txtWiOtOccFirstName.JALVOTIXText) + "'";
+                      query += ",wi_ot_occ_last_name='" + EscapeSql(txtWiOtOccLastName.JALVOTIXText) + "'";
+                      query += ",wi_ot_occ_mid_ini='" + EscapeSql(txtWiOtOccMidIni.JALVOTIXText) + "'";
                       query += ",wi_rent_cert_id='" + valWIRentCertID.ToString() + "'";
                       query += " where wi_other_occID='" + valWIOtherOccID.ToString() + "'";
                       XMLConnect.XMLQuery(query);
@@ -147,6 +147,11 @@ namespace NorsaVo.ZentaNex.WI
                 }
                 CalculateRefundMeter();
             }
+        }
+
+        private static string EscapeSql(string value)
+        {
+            return value == null ? "" : value.Replace("'", "''");
         }
 
         private void cmdJALVOTIXBack_Click(object sender, EventArgs e)
