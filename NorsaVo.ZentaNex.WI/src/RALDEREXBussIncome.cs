@@ -133,9 +133,9 @@ namespace NorsaVo.ZentaNex.WI {
                         mstrAction = "EDIT";
                     }
                     strUpdate = "update wi_sch_buss_income set ";
-                    strUpdate = strUpdate + "wi_crdt_attri_buss='" + txtWICrdtAttribuss.JALVOTIXText + "'";
-                    strUpdate = strUpdate + ",wi_gross_tax='"     + txtWIGrossTax.JALVOTIXText + "'";
-                    strUpdate = strUpdate + ",wi_recomputed_tax='" + txtWITaxLiability.JALVOTIXText + "'";
+                    strUpdate = strUpdate + "wi_crdt_attri_buss='" + EscapeSql(txtWICrdtAttribuss.JALVOTIXText) + "'";
+                    strUpdate = strUpdate + ",wi_gross_tax='"     + EscapeSql(txtWIGrossTax.JALVOTIXText) + "'";
+                    strUpdate = strUpdate + ",wi_recomputed_tax='" + EscapeSql(txtWITaxLiability.JALVOTIXText) + "'";
                     strUpdate = strUpdate + ",wi_sch_buss_name='" +tablename + "'";
                     strUpdate = strUpdate + " where wi_sch_buss_incomeID='" + mstrRecordID + "'";
                     NorsaVo.TalviRel.XMLConnect.XMLQuery(strUpdate);
@@ -149,6 +149,9 @@ namespace NorsaVo.ZentaNex.WI {
                 }
                 CalculateRefundMeter();                                                                 // Update Refund Meter
             }
+        }
+        private static string EscapeSql(string value) {
+            return value == null ? "" : value.Replace("'", "''");
         }
         private void ValidateInputs(string strCheckName) {
             blnErrFlag = false;
