@@ -62,7 +62,9 @@ namespace NorsaVo.Tests
         {
             string strInstall = NewInstall();
             // The dialog reads and writes OLTDSKSTP01.REF16 beside the running exe, so a small driver
-            // in the LiveUpdate folder opens it, adds a weekly task, picks "Notify me" and presses OK.
+            // in the LiveUpdate folder opens it, adds a weekly task, launches the task scheduler (there is
+            // none here, so Start throws as when the user declines the elevation prompt and the dialog
+            // stays in use), picks "Notify me" and presses OK.
             string strDriver = Path.Combine(strInstall, "LiveUpdate", "ConfigDriver.exe");
             // Temp and temp are one folder on Windows; with temp alone the task's batch file stays as
             // written, since running it fails (schtasks is a Windows host).
@@ -76,6 +78,7 @@ namespace NorsaVo.Tests
                     jalriFenLiveUpdateConfig f = new jalriFenLiveUpdateConfig(new NotifyIcon());
                     BindingFlags bf = BindingFlags.NonPublic | BindingFlags.Instance;
                     try { typeof(jalriFenLiveUpdateConfig).GetMethod(""createTask"", bf).Invoke(f, new object[] { ""2016OLTPROWEEKLY"", ""WEEKLY"" }); } catch (TargetInvocationException) { }
+                    typeof(jalriFenLiveUpdateConfig).GetMethod(""lblLaunchTaskSchd_Click"", bf).Invoke(f, new object[] { null, EventArgs.Empty });
                     ((RadioButton)typeof(jalriFenLiveUpdateConfig).GetField(""rdoNotify"", bf).GetValue(f)).Checked = true;
                     typeof(jalriFenLiveUpdateConfig).GetMethod(""cmdOk_Click"", bf).Invoke(f, new object[] { null, EventArgs.Empty }); } }");
             Assert.False(cr.Errors.HasErrors, string.Join("\n", cr.Errors.Cast<CompilerError>()));
@@ -84,30 +87,6 @@ namespace NorsaVo.Tests
             Assert.Contains("<AutoUpdateConfigType>2</AutoUpdateConfigType>", JALVOTIXEncryptDecrypt.DecryptData(File.ReadAllText(Path.Combine(strInstall, "LiveUpdate", "OLTDSKSTP01.REF16"))));
             Assert.Contains("UpdateStepOne - (2)", StartLiveUpdate(strInstall));
             Assert.Contains("OLTPROLiveUpdate2016.exe' 1\" /SC WEEKLY", File.ReadAllText(Path.Combine(strInstall, "temp", "tscmd-SuppAppshtk.bat")));
-        }
-
-        [Fact]
-        public void ConfigDialogStaysInUseWhenTheTaskSchedulerDoesNotStart()
-        {
-            string strInstall = NewInstall();
-            // There is no scheduler console here, so Start throws as it does when the user declines
-            // the elevation prompt; the driver then picks "Notify me" and presses OK.
-            string strDriver = Path.Combine(strInstall, "LiveUpdate", "LaunchDriver.exe");
-            CompilerParameters cp = new CompilerParameters(new[] { "System.dll", "System.Windows.Forms.dll", Path.Combine(strInstall, "LiveUpdate", "OLTPROLiveUpdate2016.exe") }, strDriver);
-            cp.GenerateExecutable = true;
-            CompilerResults cr = new CSharpCodeProvider().CompileAssemblyFromSource(cp, @"
-                using System; using System.Reflection; using System.Windows.Forms; using MelvaRel;
-                static class LaunchDriver { [STAThread] static void Main(string[] args) {
-                    JALVOTIXDskLiveUpdateHdrFunc.gstrProDskApplicationStartPath = args[0];
-                    jalriFenLiveUpdateConfig f = new jalriFenLiveUpdateConfig(new NotifyIcon());
-                    BindingFlags bf = BindingFlags.NonPublic | BindingFlags.Instance;
-                    typeof(jalriFenLiveUpdateConfig).GetMethod(""lblLaunchTaskSchd_Click"", bf).Invoke(f, new object[] { null, EventArgs.Empty });
-                    ((RadioButton)typeof(jalriFenLiveUpdateConfig).GetField(""rdoNotify"", bf).GetValue(f)).Checked = true;
-                    typeof(jalriFenLiveUpdateConfig).GetMethod(""cmdOk_Click"", bf).Invoke(f, new object[] { null, EventArgs.Empty }); } }");
-            Assert.False(cr.Errors.HasErrors, string.Join("\n", cr.Errors.Cast<CompilerError>()));
-            Run(strInstall, strDriver, "\"" + strInstall + "\"", 60000);
-
-            Assert.Contains("<AutoUpdateConfigType>2</AutoUpdateConfigType>", JALVOTIXEncryptDecrypt.DecryptData(File.ReadAllText(Path.Combine(strInstall, "LiveUpdate", "OLTDSKSTP01.REF16"))));
         }
     }
 }
