@@ -643,7 +643,7 @@ namespace NorsaVo.TalviRel
 
         /// <summary>
         /// Runs a query against an explicitly named file instead of the configured customer file.
-        /// Here SELECT and UPDATE read and write values without the "[:AMP:]" translation, and a
+        /// Here UPDATE writes values without the "[:AMP:]" translation (SELECT restores it), and a
         /// missing or unreadable file throws instead of falling back to an empty document. The
         /// write step still checks gstrFileName rather than FileName.
         /// </summary>
@@ -774,7 +774,7 @@ namespace NorsaVo.TalviRel
                                     {
                                         for (int j = 0; j < MatchNode.ChildNodes.Count; j++)
                                         {
-                                            row[MatchNode.ChildNodes[j].Name] = MatchNode.ChildNodes[j].InnerText;
+                                            row[MatchNode.ChildNodes[j].Name] = ReplaceSplCharToOriginal(MatchNode.ChildNodes[j].InnerText);
                                         }
                                     }
                                     else
@@ -787,7 +787,7 @@ namespace NorsaVo.TalviRel
                                         }
                                         else
                                         {
-                                            row[colNameArray[cnt4]] = TableNode.InnerText;
+                                            row[colNameArray[cnt4]] = ReplaceSplCharToOriginal(TableNode.InnerText);
                                         }
                                     }
                                 }

@@ -74,6 +74,10 @@ namespace NorsaVo.Tests
             Assert.Equal("MADISON", dtZip.Rows[0]["city"]);
             Assert.Equal("WI", dtZip.Rows[0]["state"]);
             Assert.StartsWith("Please enter a valid 5-digit ZIP", BraneNo.getErrorMessage("ZipErr"));
+            // A reference file read by name gives back the "&" that its writer stored as "[:AMP:]".
+            string strRefFile = Path.Combine(BraneNo.gstrApplicationServerPath, "OLTPROCB9015.REF16");
+            XMLConnect.XMLFileQuery("insert into Cobrand_Info where ProductName='Tax [:AMP:] Books'", strRefFile);
+            Assert.Equal("Tax & Books", XMLConnect.XMLFileQuery("select ProductName from Cobrand_Info", strRefFile).Rows[0]["ProductName"]);
         }
 
         [Fact]
