@@ -10,6 +10,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
+using System.Xml.Linq;
 using NorsaVo.TalviRel;
 using Xunit;
 
@@ -168,10 +169,22 @@ namespace NorsaVo.Tests
         public void InfoDownloaderPutsTheCustomersBankFundRowsAndMefStatusIntoItsFiles()
         {
             // The sample office (master 1001, SAMPLEOFFICE0001) and its customer OLTPRO1001C0001 in sample/data,
-            // whose federal return is queued there.
-            using (Server server = new Server(Path.Combine(strRoot, "sample", "WebServices")))
+            // whose federal return is queued there. The sample's 1120 acknowledgement of OLTPRO1001B0001 (no file
+            // here) is followed by one of OLTPRO1001B0002, whose file is there.
+            string strData = Path.Combine(Path.GetTempPath(), "WebSvcData-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(strData, "InfoDownloader"));
+            File.Copy(Path.Combine(strRoot, "sample", "WebServices", "InfoDownloader", "bank_costbreakup.xml"), Path.Combine(strData, "InfoDownloader", "bank_costbreakup.xml"));
+            XDocument objMef = XDocument.Load(Path.Combine(strRoot, "sample", "WebServices", "InfoDownloader", "mef_transmitter.xml"));
+            XElement objCorp = new XElement(objMef.Root.Elements().Single(e => (string)e.Element("return_type") == "Corp"));
+            objCorp.Element("mef_transmitter_id").Value = "9003";
+            objCorp.Element("modified_dttm").Value = "2017-03-02 10:00:00";
+            objCorp.Element("CustomerXMLRef").Value = "OLTPRO1001B0002";
+            objMef.Root.Add(objCorp);
+            objMef.Save(Path.Combine(strData, "InfoDownloader", "mef_transmitter.xml"));
+            using (Server server = new Server(strData))
             {
-                string strInstall = NewInstall(server.Port, new[] { "JALVOTIXClassLibraries/ProInfoDownloader2016.exe", "JALVOTIXClassLibraries/NorsaVo.TalviRel.dll", "JALVOTIXClassLibraries/Infragistics.dll" });
+                string strInstall = NewInstall(server.Port, new[] { "JALVOTIXClassLibraries/ProInfoDownloader2016.exe", "JALVOTIXClassLibraries/NorsaVo.TalviRel.dll", "JALVOTIXClassLibraries/Infragistics.dll" },
+                    "data/OLTPRO1001B0002.JALVOTIX16", "<CustomerData></CustomerData>");
                 string strLogDir = Path.Combine(strInstall, "data", "bank", "BKLOG");
                 using (Process p = Start(strInstall, Path.Combine(strInstall, "JALVOTIXClassLibraries", "ProInfoDownloader2016.exe"), ""))
                 {
@@ -189,6 +202,9 @@ namespace NorsaVo.Tests
                 string strBankRows = Decrypt(Path.Combine(strInstall, "data", "bank", "OLTPRO1001C0001.JALVOTIX16"));
                 Assert.Contains("<item_tag>TAXPREPFEE</item_tag><bank_type>RT</bank_type><actual_amount>150.00</actual_amount>", strBankRows);
                 Assert.Contains("<item_tag>BANKFEE</item_tag>", strBankRows);
+                // B0002's status applied marks only its own acknowledgement complete: B0001's stays pending.
+                Assert.Contains("<filed>ACCEPTED</filed>", Decrypt(Path.Combine(strInstall, "data", "OLTPRO1001B0002.JALVOTIX16")));
+                Assert.Contains("<process_complete_ind>0</process_complete_ind><CustomerXMLRef>OLTPRO1001B0001</CustomerXMLRef>", Decrypt(Path.Combine(strInstall, "data", "OLTPRO30001mefinfo.JALVOTIX16")));
             }
         }
     }

@@ -1150,7 +1150,7 @@ namespace ProInfoDownloader
                     string strOldFileName = XMLConnect.gstrFileName;
                     XMLConnect.gstrFileName = "OLTPRO30001mefinfo";
                     XMLConnect.XMLQuery("update OLTPRO_mef_process_ack set process_complete_ind='1'" +
-                        " where process_return_type='" + mstrFormType + "'"
+                        " where CustomerXMLRef='" + mstrCustomerXMLFileName + "' & process_return_type='" + mstrFormType + "'"
                         );
                     XMLConnect.gstrFileName = strOldFileName;
                 }
