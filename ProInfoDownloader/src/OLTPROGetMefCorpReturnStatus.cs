@@ -409,6 +409,7 @@ namespace ProInfoDownloader
                                                     strDBQ += "OLTPRO_mef_process_ack_ref=" + recvd_ack_value;
                                                     strDBQ += " where db_server='" + recvd_db_Server + "'";
                                                     strDBQ += " and process_return_type='Corp'";
+                                                    strDBQ += " and OLTPRO_masterID='" + JALVOTIXDskProInfoDownloaderHdrFunc.gstrPROMasterID + "'";
                                                     strDBQ += " and ((OLTPRO_mef_process_ack_ref is null) or (OLTPRO_mef_process_ack_ref<" + recvd_ack_value + "))";
                                                     objDBConnect.OLTDBQuery(strDBQ);
 
@@ -416,6 +417,7 @@ namespace ProInfoDownloader
                                                     strDBQ += "MEFRes_last_modified_dt='" + fnSqlSafe(strMdfDat) + "'";
                                                     strDBQ += " where db_server='" + recvd_db_Server + "'";
                                                     strDBQ += " and process_return_type='Corp'";
+                                                    strDBQ += " and OLTPRO_masterID='" + JALVOTIXDskProInfoDownloaderHdrFunc.gstrPROMasterID + "'";
                                                     strDBQ += " and ((MEFRes_last_modified_dt is null) or (MEFRes_last_modified_dt='') or (MEFRes_last_modified_dt<'" + fnSqlSafe(strMdfDat) + "'))";
                                                     objDBConnect.OLTDBQuery(strDBQ);
                                                 }

@@ -319,12 +319,14 @@ namespace ProInfoDownloader
                                                     string strInsert = "update OLTPRO_MEF_responseinfo set ";
                                                     strInsert += "OLTPRO_mef_process_ack_ref=" + intMEFtransID + "";
                                                     strInsert = strInsert + " where db_server='" + intDBSVerID + "' and process_return_type='Indiv'";
+                                                    strInsert = strInsert + " and OLTPRO_masterID='" + JALVOTIXDskProInfoDownloaderHdrFunc.gstrPROMasterID + "'";
                                                     strInsert = strInsert + " and ((OLTPRO_mef_process_ack_ref is null) or (OLTPRO_mef_process_ack_ref<" + intMEFtransID + "))";
                                                     objDBConnect.OLTDBQuery(strInsert);
 
                                                     strInsert = "update OLTPRO_MEF_responseinfo set ";
                                                     strInsert = strInsert + "MEFRes_last_modified_dt='" + strModified + "'";
                                                     strInsert = strInsert + " where db_server='" + intDBSVerID + "' and process_return_type='Indiv'";
+                                                    strInsert = strInsert + " and OLTPRO_masterID='" + JALVOTIXDskProInfoDownloaderHdrFunc.gstrPROMasterID + "'";
                                                     strInsert = strInsert + " and ((MEFRes_last_modified_dt is null) or (MEFRes_last_modified_dt='') or (MEFRes_last_modified_dt<'" + strModified + "'))";
                                                     objDBConnect.OLTDBQuery(strInsert);
                                                 }
