@@ -303,7 +303,7 @@ namespace ProInfoDownloader
                                                 {
                                                     if (JALVOTIXDskProInfoDownloaderHdrFunc.gstrSoftwareModeInd == "SQL")
                                                     {
-                                                        strDBQ = "update OLTPRO_mef_process_ack set ind_trans_detail='" + fnSqlSafe(CusData) + "'";
+                                                        strDBQ = "update OLTPRO_mef_process_ack set ind_trans_detail='" + fnSqlSafe(CusData) + "',process_complete_ind='0'";
                                                         strDBQ += ",updated_dttm='" + DateTime.Now.ToString("MM-dd-yyyy hh:mm:ss.fff") + "'";
                                                         strDBQ += " where OLTPRO_masterID='" + JALVOTIXDskProInfoDownloaderHdrFunc.gstrPROMasterID + "'";
                                                         strDBQ += " and process_table_name='" + strCustomer.TableName.ToString() + "'";

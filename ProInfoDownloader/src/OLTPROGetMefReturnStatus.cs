@@ -266,7 +266,7 @@ namespace ProInfoDownloader
                                                 {
                                                     if (JALVOTIXDskProInfoDownloaderHdrFunc.gstrSoftwareModeInd == "SQL")
                                                     {
-                                                        objDBConnect.OLTDBQuery("update OLTPRO_mef_process_ack set ind_trans_detail='" + strCusData.Replace("'", "''") + "',updated_dttm='" + DateTime.Now.ToString("MM-dd-yyyy hh:mm:ss.fff") + "' where OLTPRO_masterID='" + JALVOTIXDskProInfoDownloaderHdrFunc.gstrPROMasterID + "' and process_table_name='" + dtGetMefStatus.TableName.ToString() + "' and CustomerXMLRef='" + strCustFileName.Trim().Replace("'", "''") + "' and process_return_type='F1040'");
+                                                        objDBConnect.OLTDBQuery("update OLTPRO_mef_process_ack set ind_trans_detail='" + strCusData.Replace("'", "''") + "',process_complete_ind='0',updated_dttm='" + DateTime.Now.ToString("MM-dd-yyyy hh:mm:ss.fff") + "' where OLTPRO_masterID='" + JALVOTIXDskProInfoDownloaderHdrFunc.gstrPROMasterID + "' and process_table_name='" + dtGetMefStatus.TableName.ToString() + "' and CustomerXMLRef='" + strCustFileName.Trim().Replace("'", "''") + "' and process_return_type='F1040'");
                                                     }
                                                     else
                                                     {
