@@ -81,6 +81,19 @@ namespace NorsaVo.Tests
             Assert.Equal("1", Find<UltraOptionSet>(new RALDEREXResidentalStatus(), "rdoWimariedjoinind").Value.ToString());
         }
 
+        // A resident taxpayer with a nonresident spouse files a nonresident return.
+        [Fact]
+        public void ResidencyOfAResidentTaxpayerWithANonresidentSpouseIsSavedAsANonresidentFiling()
+        {
+            RALDEREXResidentalStatus objScreen = new RALDEREXResidentalStatus();
+            mpnlPage.Controls.Add(objScreen);
+            Find<UltraOptionSet>(objScreen, "rdoWIPartNonResiInd").Value = "1";
+
+            Find<UltraButton>(objScreen, "cmdJALVOTIXSaveandContinue").PerformClick();
+
+            Assert.Equal("1", XMLConnect.XMLQuery("select state_filing_ind from ind_label_state where state='WI'").Rows[0][0]);
+        }
+
         // A single filer's file still holds a nonresident spouse answer from an earlier joint return.
         [Fact]
         public void ResidencyOfASingleFilerWithAnOldSpouseAnswerOpensWithTheTaxpayerStillResident()

@@ -433,9 +433,9 @@ namespace NorsaVo.ZentaNex.WI
                 strQueryClause = "";
                 strQueryClause = "update ind_label_state set ";
 
-                // state_filing_ind follows only the taxpayer's choice here, even though
-                // DynamicAllow also sets it from the spouse's choice.
-                if (rdoWiNonresind.CheckedIndex == 0)
+                // state_filing_ind is 0 only when both the taxpayer and the spouse are resident,
+                // as in DynamicAllow.
+                if (rdoWiNonresind.CheckedIndex == 0 && rdoWIPartNonResiInd.CheckedIndex == 0)
                 {
                     strQueryClause = strQueryClause + " state_filing_ind='0'";
                 }
