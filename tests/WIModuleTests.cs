@@ -94,6 +94,20 @@ namespace NorsaVo.Tests
             Assert.Equal("1", XMLConnect.XMLQuery("select state_filing_ind from ind_label_state where state='WI'").Rows[0][0]);
         }
 
+        // A federal widow whose spouse died before the tax year ticks the head of household box.
+        [Fact]
+        public void ResidencyOfAWidowWhoTicksHeadOfHouseholdSavesHeadOfHousehold()
+        {
+            XMLConnect.XMLQuery("update ind_filing_status set filing_status='widow'");
+            RALDEREXResidentalStatus objScreen = new RALDEREXResidentalStatus();
+            mpnlPage.Controls.Add(objScreen);
+            Find<CheckBox>(objScreen, "chkWiSchCGoth").Checked = true;
+
+            Find<UltraButton>(objScreen, "cmdJALVOTIXSaveandContinue").PerformClick();
+
+            Assert.Equal("hoh", XMLConnect.XMLQuery("select wi_filing_status from wi_form1").Rows[0][0]);
+        }
+
         // A single filer's file still holds a nonresident spouse answer from an earlier joint return.
         [Fact]
         public void ResidencyOfASingleFilerWithAnOldSpouseAnswerOpensWithTheTaxpayerStillResident()

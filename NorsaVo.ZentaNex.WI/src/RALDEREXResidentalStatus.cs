@@ -465,8 +465,12 @@ namespace NorsaVo.ZentaNex.WI
                     strUpdQuery = strUpdQuery + ",wi_married_njoint_live_ind='" + rdoWimariedjoinind.Value + "'";
                     strUpdQuery = strUpdQuery + ",wi_non_resi_ind='" + rdoWiNonresind.Value + "'";
 
-                    // Saves the derived Wisconsin status ("hoh", "single" or "joint" for a widow),
-                    // not the federal status.
+                    // Saves the derived Wisconsin status, not the federal status. For a federal widow
+                    // it is derived again as at load ("hoh", "single" or "joint"), from the head of
+                    // household box as it stands now.
+                    DataTable dtFedStatus = XMLConnect.XMLQuery("select filing_status from ind_filing_status");
+                    if (dtFedStatus.Rows.Count > 0 && dtFedStatus.Rows[0]["filing_status"].ToString() == "widow")
+                        FillingStatus = chkWiSchCGoth.Checked ? "hoh" : (WidowDeath.FormatAmount() < BraneNo.TaxYear ? "single" : "joint");
                     strUpdQuery = strUpdQuery + ",wi_filing_status ='" + FillingStatus + "'";
                     strUpdQuery = strUpdQuery + ",wi_wages_salarytips ='" + txtWINonmilitryservice.JALVOTIXText + "'";
                     XMLConnect.XMLQuery(strUpdQuery);
