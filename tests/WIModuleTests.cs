@@ -106,6 +106,13 @@ namespace NorsaVo.Tests
             Find<UltraButton>(objScreen, "cmdJALVOTIXSaveandContinue").PerformClick();
 
             Assert.Equal("hoh", XMLConnect.XMLQuery("select wi_filing_status from wi_form1").Rows[0][0]);
+
+            // The contributions page, saved later, keeps it.
+            mpnlPage.Controls.Clear();
+            mpnlPage.Controls.Add(new RALDEREXContributions());
+            Find<UltraButton>(mpnlPage, "cmdJALVOTIXSaveandContinue").PerformClick();
+
+            Assert.Equal("hoh", XMLConnect.XMLQuery("select wi_filing_status from wi_form1").Rows[0][0]);
         }
 
         // A single filer's file still holds a nonresident spouse answer from an earlier joint return.

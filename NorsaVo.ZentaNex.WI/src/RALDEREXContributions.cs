@@ -146,9 +146,15 @@ namespace NorsaVo.ZentaNex.WI
                     FillingStatus = dtblTemp.Rows[0]["filing_status"].ToString();
                     WidowDeath = dtblTemp.Rows[0]["widow_death"].ToString();
                 }
-                // A widow whose spouse died before the tax year is saved as single. A death in the
-                // tax year or later is saved as joint. Any other status is saved unchanged.
-                if (FillingStatus == "widow" && BraneNo.FormatAmount(WidowDeath) < BraneNo.TaxYear)
+                // A widow who files as head of household on the residency screen is saved as hoh.
+                // Else a widow whose spouse died before the tax year is saved as single. A death in
+                // the tax year or later is saved as joint. Any other status is saved unchanged.
+                dtblTemp = XMLConnect.XMLQuery("select wi_qual_hoh_ind from wi_form1");
+                if (FillingStatus == "widow" && dtblTemp.Rows.Count > 0 && dtblTemp.Rows[0]["wi_qual_hoh_ind"].ToString() == "1")
+                {
+                    FillingStatus = "hoh";
+                }
+                else if (FillingStatus == "widow" && BraneNo.FormatAmount(WidowDeath) < BraneNo.TaxYear)
                 {
                     FillingStatus = "single";
                 }
